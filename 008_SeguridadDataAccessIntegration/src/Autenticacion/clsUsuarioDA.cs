@@ -27,6 +27,21 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             CAMBIAR_PASSWORD = 7
         }
 
+        /// <summary>
+        /// Resultados del acceso al sistema y de la validación del password
+        /// </summary>
+        public enum AccesoSistema
+        {
+            SESION_CORRECTA = 6,
+            ERROR_PASSWORD_CADUCO = -7,
+            ERROR_PRIMER_INGRESO = -10,
+            ERROR_PASSWORD_INVALIDO = -11,
+            ERROR_PASSWORD_CONTIENE_USUARIO = -12,
+            ERROR_PASSWORD_CARACTERES_REPETIDOS = -13,
+            ERROR_TECLADO_SECUENCIA = -14,
+            ERROR_TECLADO_DERECHA = -15
+        }
+
         private tbl_CAT_Usuarios localUsuario;
 
         public tbl_CAT_Usuarios LocalUsuario
@@ -102,7 +117,7 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
                     /// el procedimiento almacenado actualizarInicioSesion aumenta el numero de intentos fallidos sin responder el objeto LocalUsuario de tbl_CAT_Usuarios, 
                     /// por lo que se requiere recargar el usuario para la validacion usuario bloqueado, debido a que aun cuenta con 0 intentos fallidos por ello no arroja bloqueado 
                     /// 
-                    LocalUsuario = GetUsuarios(usuario.vchUsuario, String.Empty, false, true).First();
+                    LocalUsuario = dbAutenticacion.tbl_CAT_Usuarios.Where(usu => usu.vchUsuario == usuario.vchUsuario && usu.bitEstatus).First();
                 }
             }
             catch (Exception ex)
@@ -312,7 +327,7 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
                 strQuery.Append(" ISNULL(usr.sintAreasID, 0) AS [sintAreaID], ");
                 strQuery.Append(" ISNULL(usr.sintDepartamentoID, 0) AS [sintDepartamentoID] ");
                 strQuery.Append(" FROM tbl_CAT_Usuarios AS usr INNER JOIN tbl_REL_Perfiles AS per ON usr.intUsuarioID = per.intUsuarioID");
-                strQuery.Append(" INNER JOIN tbl_REL_RolSistema AS rs ON per.intRolSistemaID = rs.intRolSistemaID AND rs.sintSistemaID = ");
+                strQuery.Append(" INNER JOIN tbl_REL_RolSistema AS rs ON per.intRolSistemaID = rs.intRolSistemaID AND per.bitEstatus = 1 AND rs.bitEstatus = 1 AND rs.sintSistemaID = ");
                 strQuery.Append(sistemaId);
                 strQuery.Append(" LEFT OUTER JOIN tbl_CAT_Areas AS area ON usr.sintAreasID = area.sintAreaID");
                 strQuery.Append(" LEFT OUTER JOIN tbl_CAT_Departamentos AS Dep ON usr.sintDepartamentoID = Dep.sintDepartamentoID");

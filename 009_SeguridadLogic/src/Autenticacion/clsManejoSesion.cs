@@ -1,5 +1,7 @@
 using Seguridad.DataAccess.Linq.Autenticacion;
 using Seguridad.DataAccess.Linq.Perfiles;
+using tbl_CAT_Usuarios = Seguridad.DataAccess.Linq.Autenticacion.tbl_CAT_Usuarios;
+using tbl_CAT_Sistemas = Seguridad.DataAccess.Linq.Perfiles.tbl_CAT_Sistemas;
 using Seguridad.DataAccessIntegration.Autenticacion;
 using Seguridad.Logic.Utilidades;
 using System;
@@ -21,7 +23,7 @@ namespace Seguridad.Logic.Autenticacion
                 usrAuth.vchPassword = clsEncriptacion.CifraPassword(password);
 
                 DataAccessIntegration.clsDatosOperaciones datos = new DataAccessIntegration.clsDatosOperaciones(0, ip);
-                int? IDAcceso = usuarioDA.RealizarOperacionUsuario(clsUsuarioDA.OperacionUsuarios.AccesoSistema, usrAuth, datos, false);
+                int? IDAcceso = usuarioDA.RealizarOperacionUsuario(clsUsuarioDA.OperacionUsuarios.INICIAR_SESION, usrAuth, datos, false);
 
                 //Para regresar el usuario solo en los casos donde el password es correcto o ha caducado (-7 = ERROR_PASSWORD_CADUCO  o -10 = ERROR_PRIMER_INGRESO)
                 List<object> lstIniciarSesion = new List<object>(2);
@@ -92,7 +94,7 @@ namespace Seguridad.Logic.Autenticacion
                     sesion.bitEstatusToken = false;
                     DataAccessIntegration.clsDatosOperaciones datos = new DataAccessIntegration.clsDatosOperaciones(usuario, ip);
 
-                    sesionesDA.RealizarOperacionSesion(clsSesionesDA.OperacionSesiones.ConsumirToken, sesion, datos);
+                    sesionesDA.RealizarOperacionSesion(clsSesionesDA.OperacionSesiones.ACTUALIZAR_TOKEN_ESTATUS, sesion, datos);
                 }
 
                 return sesion;

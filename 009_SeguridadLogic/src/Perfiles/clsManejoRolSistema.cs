@@ -48,7 +48,7 @@ namespace Seguridad.Logic.Perfiles
                 foreach (short item in roles2Borrar)
                 {
                     rolSistema.sintRolID = item;
-                    aBorrar.Add((int)rolDa.RealizarOperacionRolSistema(clsRolSistemaDA.OperacionRolesSistema.Baja, rolSistema, datos));
+                    aBorrar.Add((int)rolDa.RealizarOperacionRolSistema(clsRolSistemaDA.OperacionRolesSistema.ELIMINAR_POR_ROL_SISTEMA, rolSistema, datos));
                 }
 
                 result[0] = aBorrar.Where(rsb=> rsb <= 0).Count();
@@ -56,7 +56,7 @@ namespace Seguridad.Logic.Perfiles
                 foreach (short item in roles2Agregar)
                 {
                     rolSistema.sintRolID = item;
-                    aAgregar.Add((int)rolDa.RealizarOperacionRolSistema(clsRolSistemaDA.OperacionRolesSistema.Alta, rolSistema, datos));
+                    aAgregar.Add((int)rolDa.RealizarOperacionRolSistema(clsRolSistemaDA.OperacionRolesSistema.INSERTAR, rolSistema, datos));
                 }
 
                 result[1] = aAgregar.Where(rsa => rsa > 0).Count();
@@ -71,7 +71,7 @@ namespace Seguridad.Logic.Perfiles
             List<tbl_CAT_Roles> lRolesNuevos = new List<tbl_CAT_Roles>();
             try
             {
-                List<tbl_CAT_Roles> lRolesPorSistema = GetRolesPorSistemaFaltantes(sistemaId);
+                List<tbl_CAT_Roles> lRolesPorSistema = GetRolesPorSistemaFaltantes(sistemaId) ?? new List<tbl_CAT_Roles>();
                 lRolesNuevos = lRolesPorSistema.Where( rs => rolesId.Contains(rs.sintRolID)).ToList();
                 
                 

@@ -21,7 +21,7 @@ namespace Seguridad.Logic.Utilidades
                 try
                 {
                     client = new TcpClient();
-                    client.Connect(parametros.vchPELNELOR, parametros.intPuerto.Value);
+                    client.Connect(parametros.vchSIBAMEX, parametros.intPuerto.Value);
                     clientStream = client.GetStream();
 
                     byte[] mensajeBytes = Encoding.ASCII.GetBytes(mensaje);

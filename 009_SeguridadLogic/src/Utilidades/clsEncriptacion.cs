@@ -132,7 +132,7 @@ namespace Seguridad.Logic.Utilidades
                 Salida.Append(clsEncriptacion.RepiteCaracterString(12, "X"));
                 Salida.Append(clsEncriptacion.RepiteCaracterString(12, " "));
 
-                wsSalida = clsClienteSocket.ConectarEncriptarSIBAMEX(Salida.ToString());
+                wsSalida = clsClienteSocket.ConectarEncriptarPELNELOR(Salida.ToString());
                  
 
                 if (string.IsNullOrEmpty(wsSalida))
