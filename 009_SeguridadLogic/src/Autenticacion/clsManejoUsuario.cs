@@ -18,7 +18,7 @@ namespace Seguridad.Logic.Autenticacion
         public static int VerificarPassword(string password, string usuario)
         {
             //Si es ñ Ñ o un caracter especial De tipo &^#45*() ERROR
-            string sPatron = @"^(?=.{8,15}$)(?=.+\d)(?!.*[ñÑ\W_])(?=.+[a-z])(?=.+[A-Z])";
+            string sPatron = @"^(?=.{8,15}$)(?=.*\d)(?!.*[ñÑ\W_])(?=.*[a-z])(?=.*[A-Z])";
 
             //(?=.{8,15}$) La longitud deberá ser de 8 a 15 caracteres. OK
             //(?=.+\d) Deberá existir un número. OK
@@ -26,7 +26,7 @@ namespace Seguridad.Logic.Autenticacion
             //(?=.+[a-z]) Deberá existir al menos una letra minúscula. OK
             //(?=.+[A-Z]) Deberá existir al menos una letra mayúscula. OK
 
-            if (Regex.IsMatch(password, sPatron, RegexOptions.IgnoreCase))
+            if (Regex.IsMatch(password, sPatron))
             {
                 //PRIMERO Determinar que el password no contenga el nombre de usuario
                 if(password.Contains(usuario))
@@ -114,7 +114,7 @@ namespace Seguridad.Logic.Autenticacion
         public List<tbl_CAT_Usuarios> GetUsuarios(string nombre, string usuario, bool bloqueado, bool eliminado)
         {
             clsUsuarioDA usuarioDA = new clsUsuarioDA();
-            return usuarioDA.GetUsuarios(nombre, usuario, bloqueado, eliminado);
+            return usuarioDA.GetUsuarios(usuario, nombre, bloqueado, eliminado);
         }
 
         public bool EsPasswordCorrecto(int usuarioId, string password)
