@@ -311,3 +311,702 @@ VALUES
   (7, 'Prueba', 'frmPrueba', '~/Interfaces/frmPrueba.aspx', 0, 0, 10, 7, NULL, 1, 1, NULL),
   (8, 'Descarga', 'frmDescarga', '~/frmDescarga.aspx', 0, 0, 10, 8, NULL, 1, 1, NULL);
 
+-- =====================================================================================
+-- Functions used by 008's raw SQL
+-- =====================================================================================
+
+DELIMITER $$
+
+-- Name of a branch ('' when NULL or unknown is handled by the caller's ISNULL).
+CREATE FUNCTION ObtenerNombreSucursal(pSucursalID SMALLINT) RETURNS VARCHAR(100)
+  READS SQL DATA
+BEGIN
+  DECLARE vNombre VARCHAR(100) DEFAULT NULL;
+  SELECT s.vchNombre INTO vNombre FROM tbl_CAT_Sucursales s WHERE s.sintSucursalID = pSucursalID LIMIT 1;
+  RETURN vNombre;
+END$$
+
+-- 1 when the permission is assigned (active) to the active link of role pRolID with system pSistemaID.
+CREATE FUNCTION EvaluarPermiso(pPermisoID INT, pRolID SMALLINT, pSistemaID SMALLINT) RETURNS BOOLEAN
+  READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1
+                   FROM tbl_REL_PermisosRoles pr
+                   JOIN tbl_REL_RolSistema rs ON rs.intRolSistemaID = pr.intRolSistemaID
+                  WHERE pr.intPermisoID = pPermisoID AND pr.bitEstatus = 1
+                    AND rs.sintRolID = pRolID AND rs.sintSistemaID = pSistemaID AND rs.bitEstatus = 1);
+END$$
+
+-- =====================================================================================
+-- Internal helper: writes one row of the incident log (tbl_BIT_Incidencias).
+-- =====================================================================================
+
+CREATE PROCEDURE stpInternoRegistraIncidencia(pIncidencia SMALLINT, pDescripcion VARCHAR(4000),
+                                              pUsuarioID INT, pIP VARCHAR(15), pUsuarioIDInsert INT)
+  MODIFIES SQL DATA
+BEGIN
+  INSERT INTO tbl_BIT_Incidencias (sintIncidenciaID, vchDescripcion, intUsuarioID, vchIP, datFechaHoraEvento, intUsuarioID_Insert)
+  VALUES (pIncidencia, pDescripcion,
+          (SELECT u.intUsuarioID FROM tbl_CAT_Usuarios u WHERE u.intUsuarioID = pUsuarioID),
+          LEFT(pIP, 15), NOW(), NULLIF(pUsuarioIDInsert, 0));
+END$$
+
+-- =====================================================================================
+-- stpOperacionesUsuarios
+--  pOpcion: 1 INSERTAR, 2 ACTUALIZAR, 3 ELIMINAR, 4 BLOQUEAR_DESBLOQUEAR, 5 PRIMER_INGRESO,
+--           6 INICIAR_SESION (login; 8 is accepted as the same login), 7 CAMBIAR_PASSWORD.
+--  Login answers: 6 ok, -7 password expired, -10 first login (password must be changed),
+--           -1 unknown user, -2 user inactive (deleted), -3 user locked, -4 wrong password,
+--           -5 wrong password and the user is now locked (sintNoMaxIntentos reached).
+--  Other options: see the report in database/README-dbSIE.md.
+-- =====================================================================================
+
+CREATE PROCEDURE stpOperacionesUsuarios(
+  pOpcion INT, pUsuarioID INT, pNombre VARCHAR(50), pApPaterno VARCHAR(50), pApMaterno VARCHAR(50),
+  pCorreoFENNETO VARCHAR(50), pCorreoAlterno VARCHAR(50), pUsuario VARCHAR(20), pPassword VARCHAR(40),
+  pBloqueado BOOLEAN, pAreaID SMALLINT, pSucursalID SMALLINT, pDepartamentoID SMALLINT, pPuestoID INT,
+  pUsuarioIDCreacion INT, pIP VARCHAR(15), pFuncionario TINYINT UNSIGNED, INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  DECLARE vID INT DEFAULT NULL;
+  DECLARE vEstatus BOOLEAN;
+  DECLARE vBloqueado BOOLEAN;
+  DECLARE vPrimer BOOLEAN;
+  DECLARE vPassword VARCHAR(40);
+  DECLARE vInicio DATETIME;
+  DECLARE vIntentos SMALLINT;
+  DECLARE vMaxIntentos SMALLINT;
+  DECLARE vDiasVigencia SMALLINT;
+  DECLARE vPrimerIngresoGral BOOLEAN;
+  DECLARE vAud VARCHAR(80) DEFAULT LEFT(CONCAT(IFNULL(pUsuarioIDCreacion, 0), '|', IFNULL(pIP, '')), 80);
+  DECLARE CONTINUE HANDLER FOR NOT FOUND BEGIN END;
+
+  SET pResultado = 0;
+
+  IF pOpcion = 1 THEN                                   -- INSERTAR: answers the new intUsuarioID
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Usuarios u WHERE u.vchUsuario = pUsuario) THEN
+      SET pResultado = -1; LEAVE proc;                  -- login already taken
+    END IF;
+    IF pUsuario IS NULL OR pUsuario = '' OR pPassword IS NULL OR pPassword = '' THEN
+      SET pResultado = -2; LEAVE proc;                  -- login or password missing
+    END IF;
+    INSERT INTO tbl_CAT_Usuarios (vchNombre, vchApPaterno, vchApMaterno, vchCorreoFENNETO, vchCorreoAlterno,
+                                  vchUsuario, vchPassword, bitEstatus, bitBloqueado, bitPrimerIngreso,
+                                  sintAreasId, sintSucursalID, sintDepartamentoID, intPuestoEmpleadoID,
+                                  sdatInicioVigenciaPassword, sintNoIntentos, AUDUSUARIO)
+    VALUES (IFNULL(pNombre, ''), IFNULL(pApPaterno, ''), IFNULL(pApMaterno, ''), pCorreoFENNETO, pCorreoAlterno,
+            pUsuario, pPassword, 1, IFNULL(pBloqueado, 0), 1,
+            NULLIF(pAreaID, 0), NULLIF(pSucursalID, 0), NULLIF(pDepartamentoID, 0), NULLIF(pPuestoID, 0),
+            NOW(), 0, vAud);
+    SET vID = LAST_INSERT_ID();
+    INSERT INTO tbl_HST_Passwords (intUsuarioID, vchPassword, datFechaActualizacion) VALUES (vID, pPassword, NOW());
+    INSERT INTO tbl_CAT_UsuariosFuncionario (intUsuarioID, tintFuncionario) VALUES (vID, IFNULL(pFuncionario, 0));
+    SET pResultado = vID;
+
+  ELSEIF pOpcion = 2 THEN                               -- ACTUALIZAR: 1 ok, -1 not found, -2 login taken
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Usuarios u WHERE u.intUsuarioID = pUsuarioID) THEN
+      SET pResultado = -1; LEAVE proc;
+    END IF;
+    IF pUsuario IS NOT NULL AND pUsuario <> '' AND
+       EXISTS (SELECT 1 FROM tbl_CAT_Usuarios u WHERE u.vchUsuario = pUsuario AND u.intUsuarioID <> pUsuarioID) THEN
+      SET pResultado = -2; LEAVE proc;
+    END IF;
+    UPDATE tbl_CAT_Usuarios u
+       SET u.vchNombre = IFNULL(pNombre, u.vchNombre),
+           u.vchApPaterno = IFNULL(pApPaterno, u.vchApPaterno),
+           u.vchApMaterno = IFNULL(pApMaterno, u.vchApMaterno),
+           u.vchCorreoFENNETO = pCorreoFENNETO,
+           u.vchCorreoAlterno = pCorreoAlterno,
+           u.vchUsuario = IF(pUsuario IS NULL OR pUsuario = '', u.vchUsuario, pUsuario),
+           u.bitBloqueado = IFNULL(pBloqueado, u.bitBloqueado),
+           u.sintAreasId = NULLIF(pAreaID, 0),
+           u.sintSucursalID = NULLIF(pSucursalID, 0),
+           u.sintDepartamentoID = NULLIF(pDepartamentoID, 0),
+           u.intPuestoEmpleadoID = NULLIF(pPuestoID, 0),
+           u.AUDUSUARIO = vAud
+     WHERE u.intUsuarioID = pUsuarioID;
+    INSERT INTO tbl_CAT_UsuariosFuncionario (intUsuarioID, tintFuncionario) VALUES (pUsuarioID, IFNULL(pFuncionario, 0))
+      ON DUPLICATE KEY UPDATE tintFuncionario = IFNULL(pFuncionario, 0);
+    SET pResultado = 1;
+
+  ELSEIF pOpcion = 3 THEN                               -- ELIMINAR (logical): 1 ok, -1 not found
+    UPDATE tbl_CAT_Usuarios u SET u.bitEstatus = 0, u.AUDUSUARIO = vAud WHERE u.intUsuarioID = pUsuarioID;
+    IF ROW_COUNT() = 0 AND NOT EXISTS (SELECT 1 FROM tbl_CAT_Usuarios u WHERE u.intUsuarioID = pUsuarioID) THEN
+      SET pResultado = -1; LEAVE proc;
+    END IF;
+    UPDATE tbl_BIT_Sesiones s SET s.bitEstatusSesion = 0, s.bitEstatusToken = 0, s.datFechaCierre = NOW()
+     WHERE s.intUsuarioID = pUsuarioID AND s.bitEstatusSesion = 1;
+    SET pResultado = 1;
+
+  ELSEIF pOpcion = 4 THEN                               -- BLOQUEAR_DESBLOQUEAR: 1 ok, -1 not found
+    SELECT u.intUsuarioID, u.bitBloqueado INTO vID, vBloqueado FROM tbl_CAT_Usuarios u WHERE u.intUsuarioID = pUsuarioID;
+    IF vID IS NULL THEN SET pResultado = -1; LEAVE proc; END IF;
+    SET vBloqueado = IFNULL(pBloqueado, NOT vBloqueado);  -- NULL toggles
+    UPDATE tbl_CAT_Usuarios u
+       SET u.bitBloqueado = vBloqueado,
+           u.sintNoIntentos = IF(vBloqueado, u.sintNoIntentos, 0),
+           u.AUDUSUARIO = vAud
+     WHERE u.intUsuarioID = vID;
+    CALL stpInternoRegistraIncidencia(IF(vBloqueado, 3, 4),
+         IF(vBloqueado, 'Usuario bloqueado por el administrador', 'Usuario desbloqueado por el administrador'),
+         vID, pIP, pUsuarioIDCreacion);
+    SET pResultado = 1;
+
+  ELSEIF pOpcion IN (5, 7) THEN                         -- PRIMER_INGRESO / CAMBIAR_PASSWORD: 1 ok, -1 not found, -2 no password
+    IF pUsuarioID IS NOT NULL AND pUsuarioID > 0 THEN
+      SELECT u.intUsuarioID INTO vID FROM tbl_CAT_Usuarios u WHERE u.intUsuarioID = pUsuarioID;
+    ELSE
+      SELECT u.intUsuarioID INTO vID FROM tbl_CAT_Usuarios u WHERE u.vchUsuario = pUsuario;
+    END IF;
+    IF vID IS NULL THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF pPassword IS NULL OR pPassword = '' THEN SET pResultado = -2; LEAVE proc; END IF;
+    UPDATE tbl_CAT_Usuarios u
+       SET u.vchPassword = pPassword,
+           u.sdatInicioVigenciaPassword = NOW(),
+           u.bitPrimerIngreso = 0,
+           u.sintNoIntentos = 0,
+           u.AUDUSUARIO = vAud
+     WHERE u.intUsuarioID = vID;
+    INSERT INTO tbl_HST_Passwords (intUsuarioID, vchPassword, datFechaActualizacion) VALUES (vID, pPassword, NOW());
+    CALL stpInternoRegistraIncidencia(6, IF(pOpcion = 5, 'Cambio de password en el primer ingreso', 'Cambio de password'),
+         vID, pIP, pUsuarioIDCreacion);
+    SET pResultado = 1;
+
+  ELSEIF pOpcion IN (6, 8) THEN                         -- INICIAR_SESION / AccesoSistema (login)
+    SELECT p.sintNoMaxIntentos, p.sintDiasVigenciaPassword, p.bitPrimerIngreso
+      INTO vMaxIntentos, vDiasVigencia, vPrimerIngresoGral
+      FROM tbl_ParametrosGenerales p ORDER BY p.sintParametroID LIMIT 1;
+    SELECT u.intUsuarioID, u.bitEstatus, u.bitBloqueado, u.bitPrimerIngreso, u.vchPassword,
+           u.sdatInicioVigenciaPassword, IFNULL(u.sintNoIntentos, 0)
+      INTO vID, vEstatus, vBloqueado, vPrimer, vPassword, vInicio, vIntentos
+      FROM tbl_CAT_Usuarios u WHERE u.vchUsuario = pUsuario LIMIT 1;
+    IF vID IS NULL THEN
+      CALL stpInternoRegistraIncidencia(2, LEFT(CONCAT('Usuario inexistente: ', IFNULL(pUsuario, '')), 4000), NULL, pIP, NULL);
+      SET pResultado = -1; LEAVE proc;
+    END IF;
+    IF NOT vEstatus THEN
+      CALL stpInternoRegistraIncidencia(2, 'Usuario inactivo', vID, pIP, NULL);
+      SET pResultado = -2; LEAVE proc;
+    END IF;
+    IF vBloqueado THEN
+      CALL stpInternoRegistraIncidencia(2, 'Usuario bloqueado', vID, pIP, NULL);
+      SET pResultado = -3; LEAVE proc;
+    END IF;
+    IF pPassword IS NULL OR BINARY vPassword <> BINARY pPassword THEN
+      SET vIntentos = vIntentos + 1;
+      IF vMaxIntentos IS NOT NULL AND vMaxIntentos > 0 AND vIntentos >= vMaxIntentos THEN
+        UPDATE tbl_CAT_Usuarios u SET u.sintNoIntentos = vIntentos, u.bitBloqueado = 1 WHERE u.intUsuarioID = vID;
+        CALL stpInternoRegistraIncidencia(2, 'Password incorrecto', vID, pIP, NULL);
+        CALL stpInternoRegistraIncidencia(3, 'Usuario bloqueado por intentos fallidos', vID, pIP, NULL);
+        SET pResultado = -5;
+      ELSE
+        UPDATE tbl_CAT_Usuarios u SET u.sintNoIntentos = vIntentos WHERE u.intUsuarioID = vID;
+        CALL stpInternoRegistraIncidencia(2, 'Password incorrecto', vID, pIP, NULL);
+        SET pResultado = -4;
+      END IF;
+      LEAVE proc;
+    END IF;
+    UPDATE tbl_CAT_Usuarios u SET u.sintNoIntentos = 0 WHERE u.intUsuarioID = vID;
+    CALL stpInternoRegistraIncidencia(1, 'Acceso al sistema', vID, pIP, NULL);
+    IF IFNULL(vPrimer, 0) = 1 AND IFNULL(vPrimerIngresoGral, 0) = 1 THEN
+      SET pResultado = -10;
+    ELSEIF vDiasVigencia IS NOT NULL AND vDiasVigencia > 0
+           AND (vInicio IS NULL OR DATE_ADD(vInicio, INTERVAL vDiasVigencia DAY) < NOW()) THEN
+      SET pResultado = -7;
+    ELSE
+      SET pResultado = 6;
+    END IF;
+
+  ELSE
+    SET pResultado = -99;                               -- unknown option
+  END IF;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- =====================================================================================
+-- stpOperacionesSesiones
+--  pOpcion: 1 INSERTAR (opens a session; answers the new intSesionId; token = pToken or a new UUID),
+--           2 ACTUALIZAR_TOKEN_ESTATUS (bitEstatusToken = pEstatusToken, NULL -> 0; this is the
+--             "consume token" step), 3 ACTUALIZAR_SESION_ESTATUS (bitEstatusSesion = pEstatusSesion;
+--             closing also consumes the token and stamps datFechaCierre), 4 CERRAR_SESIONES_POR_USUARIO
+--             (answers how many were closed, >= 0), 5 CERRAR_SESION_POR_USUARIO (the user's open session
+--             in pSistemaID, narrowed by pToken / pSesionID when given), 6 ConsumirToken (= 2 with 0).
+--  Answers: id / 1 ok; -1 user (1) or session (2,3,5) not found; -2 system not found or inactive.
+-- =====================================================================================
+
+CREATE PROCEDURE stpOperacionesSesiones(
+  pOpcion INT, pToken UUID, pSistemaID SMALLINT, pUsuarioID INT, pSesionID VARCHAR(50), pIP VARCHAR(15),
+  pEstatusToken BOOLEAN, pEstatusSesion BOOLEAN, INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  DECLARE vN INT DEFAULT 0;
+  SET pResultado = 0;
+
+  IF pOpcion = 1 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Usuarios u WHERE u.intUsuarioID = pUsuarioID AND u.bitEstatus = 1) THEN
+      SET pResultado = -1; LEAVE proc;
+    END IF;
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Sistemas s WHERE s.sintSistemaID = pSistemaID AND s.bitEstatus = 1) THEN
+      SET pResultado = -2; LEAVE proc;
+    END IF;
+    INSERT INTO tbl_BIT_Sesiones (guidToken, sintSistemaID, intUsuarioID, vchSesionID, bitEstatusToken,
+                                  bitEstatusSesion, datFechaApertura, datFechaCierre, vchIP)
+    VALUES (IFNULL(pToken, UUID()), pSistemaID, pUsuarioID, pSesionID, IFNULL(pEstatusToken, 1),
+            IFNULL(pEstatusSesion, 1), NOW(), NULL, LEFT(pIP, 15));
+    SET pResultado = LAST_INSERT_ID();
+
+  ELSEIF pOpcion IN (2, 6) THEN
+    UPDATE tbl_BIT_Sesiones s
+       SET s.bitEstatusToken = IF(pOpcion = 6, 0, IFNULL(pEstatusToken, 0))
+     WHERE s.guidToken = pToken
+       AND (pUsuarioID IS NULL OR pUsuarioID = 0 OR s.intUsuarioID = pUsuarioID)
+       AND (pSistemaID IS NULL OR pSistemaID = 0 OR s.sintSistemaID = pSistemaID)
+       AND s.bitEstatusSesion = 1;
+    SET vN = ROW_COUNT();
+    SET pResultado = IF(vN > 0 OR EXISTS (SELECT 1 FROM tbl_BIT_Sesiones s WHERE s.guidToken = pToken AND s.bitEstatusSesion = 1), 1, -1);
+
+  ELSEIF pOpcion = 3 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_BIT_Sesiones s WHERE s.guidToken = pToken
+                    AND (pUsuarioID IS NULL OR pUsuarioID = 0 OR s.intUsuarioID = pUsuarioID)) THEN
+      SET pResultado = -1; LEAVE proc;
+    END IF;
+    UPDATE tbl_BIT_Sesiones s
+       SET s.bitEstatusSesion = IFNULL(pEstatusSesion, 0),
+           s.bitEstatusToken = IF(IFNULL(pEstatusSesion, 0) = 0, 0, s.bitEstatusToken),
+           s.datFechaCierre = IF(IFNULL(pEstatusSesion, 0) = 0, IFNULL(s.datFechaCierre, NOW()), NULL)
+     WHERE s.guidToken = pToken
+       AND (pUsuarioID IS NULL OR pUsuarioID = 0 OR s.intUsuarioID = pUsuarioID);
+    SET pResultado = 1;
+
+  ELSEIF pOpcion = 4 THEN
+    UPDATE tbl_BIT_Sesiones s
+       SET s.bitEstatusSesion = 0, s.bitEstatusToken = 0, s.datFechaCierre = NOW()
+     WHERE s.intUsuarioID = pUsuarioID AND s.bitEstatusSesion = 1;
+    SET pResultado = ROW_COUNT();
+
+  ELSEIF pOpcion = 5 THEN
+    UPDATE tbl_BIT_Sesiones s
+       SET s.bitEstatusSesion = 0, s.bitEstatusToken = 0, s.datFechaCierre = NOW()
+     WHERE s.intUsuarioID = pUsuarioID AND s.bitEstatusSesion = 1
+       AND (pSistemaID IS NULL OR pSistemaID = 0 OR s.sintSistemaID = pSistemaID)
+       AND (pToken IS NULL OR s.guidToken = pToken)
+       AND (pSesionID IS NULL OR pSesionID = '' OR s.vchSesionID = pSesionID);
+    SET pResultado = IF(ROW_COUNT() > 0, 1, -1);
+
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+-- =====================================================================================
+-- stpOperacionesSistemas
+--  pOpcion: 1 INSERTAR (answers the new sintSistemaID; -1 name already used),
+--           2 ACTUALIZAR (1 ok; -1 not found; -2 name used by another system),
+--           3 ELIMINAR (1 deleted; -1 not found; -2 in use: roles, permissions, sessions or parameters).
+-- =====================================================================================
+
+CREATE PROCEDURE stpOperacionesSistemas(
+  pOpcion INT, pSistemaID SMALLINT, pNombre VARCHAR(100), pDescripcion VARCHAR(200), pUrl VARCHAR(200),
+  pRutaIP VARCHAR(200), pEstatus BOOLEAN, pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  DECLARE vAud VARCHAR(80) DEFAULT LEFT(CONCAT(IFNULL(pUsuarioID, 0), '|', IFNULL(pIP, '')), 80);
+  SET pResultado = 0;
+  IF pOpcion = 1 THEN
+    IF pNombre IS NULL OR pNombre = '' THEN SET pResultado = -2; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Sistemas s WHERE s.vchNombre = pNombre) THEN SET pResultado = -1; LEAVE proc; END IF;
+    INSERT INTO tbl_CAT_Sistemas (vchNombre, vchDescripcion, bitEstatus, AUDUSUARIO, vchURL, vchIP)
+    VALUES (pNombre, pDescripcion, IFNULL(pEstatus, 1), vAud, pUrl, pRutaIP);
+    SET pResultado = LAST_INSERT_ID();
+  ELSEIF pOpcion = 2 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Sistemas s WHERE s.sintSistemaID = pSistemaID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Sistemas s WHERE s.vchNombre = pNombre AND s.sintSistemaID <> pSistemaID) THEN
+      SET pResultado = -2; LEAVE proc;
+    END IF;
+    UPDATE tbl_CAT_Sistemas s
+       SET s.vchNombre = IFNULL(NULLIF(pNombre, ''), s.vchNombre), s.vchDescripcion = pDescripcion,
+           s.vchURL = pUrl, s.vchIP = pRutaIP, s.bitEstatus = IFNULL(pEstatus, s.bitEstatus), s.AUDUSUARIO = vAud
+     WHERE s.sintSistemaID = pSistemaID;
+    SET pResultado = 1;
+  ELSEIF pOpcion = 3 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Sistemas s WHERE s.sintSistemaID = pSistemaID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_REL_RolSistema r WHERE r.sintSistemaID = pSistemaID)
+       OR EXISTS (SELECT 1 FROM tbl_CAT_Permisos p WHERE p.sintSistemaID = pSistemaID)
+       OR EXISTS (SELECT 1 FROM tbl_BIT_Sesiones b WHERE b.sintSistemaID = pSistemaID) THEN
+      SET pResultado = -2; LEAVE proc;
+    END IF;
+    DELETE FROM tbl_ParametrosSistema WHERE sintSistemaId = pSistemaID;
+    DELETE FROM tbl_CAT_Sistemas WHERE sintSistemaID = pSistemaID;
+    SET pResultado = 1;
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+-- =====================================================================================
+-- stpOperacionesPermisos
+--  pOpcion: 1 INSERTAR (new intPermisoID), 2 ACTUALIZAR (1), 3 ELIMINAR (1; refused with -4 while it has
+--           children), 4 ELIMINAR_POR_SISTEMA (all of pSistemaID; answers how many, >= 0),
+--           5 ELIMINAR_POR_PADRE (every descendant of pObjetoPadre; answers how many, >= 0).
+--  Refusals: -1 system not found, -2 object type not found, -3 parent not found in the same system
+--           (or the object would be its own ancestor), -5 permission not found.
+--  Deleting also removes the permission's role assignments (tbl_REL_PermisosRoles).
+-- =====================================================================================
+
+CREATE PROCEDURE stpOperacionesPermisos(
+  pOpcion INT, pPermisoID INT, pObjeto VARCHAR(50), pNombreObjeto VARCHAR(100), pPagina VARCHAR(100),
+  pObjetoPadre INT, pNumObjetos INT, pTipoObjeto SMALLINT, pOrden SMALLINT, pOpcionPermiso VARCHAR(100),
+  pSistemaID SMALLINT, pEstatus BOOLEAN, pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  DECLARE vAud VARCHAR(80) DEFAULT LEFT(CONCAT(IFNULL(pUsuarioID, 0), '|', IFNULL(pIP, '')), 80);
+  DECLARE vPadre INT DEFAULT IFNULL(pObjetoPadre, 0);
+  DECLARE vN INT DEFAULT 0;
+  SET pResultado = 0;
+
+  IF pOpcion IN (1, 2) THEN
+    IF pOpcion = 2 AND NOT EXISTS (SELECT 1 FROM tbl_CAT_Permisos p WHERE p.intPermisoID = pPermisoID) THEN
+      SET pResultado = -5; LEAVE proc;
+    END IF;
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Sistemas s WHERE s.sintSistemaID = pSistemaID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_TiposObjeto t WHERE t.sintTipoObjetoID = pTipoObjeto) THEN SET pResultado = -2; LEAVE proc; END IF;
+    IF vPadre <> 0 AND NOT EXISTS (SELECT 1 FROM tbl_CAT_Permisos p WHERE p.intPermisoID = vPadre AND p.sintSistemaID = pSistemaID) THEN
+      SET pResultado = -3; LEAVE proc;
+    END IF;
+    IF pOpcion = 2 AND vPadre <> 0 AND EXISTS (
+         WITH RECURSIVE anc (id) AS (
+           SELECT vPadre
+           UNION
+           SELECT p.sintObjetoPadre FROM tbl_CAT_Permisos p JOIN anc ON p.intPermisoID = anc.id WHERE p.sintObjetoPadre <> 0)
+         SELECT 1 FROM anc WHERE anc.id = pPermisoID) THEN
+      SET pResultado = -3; LEAVE proc;
+    END IF;
+    IF pOpcion = 1 THEN
+      INSERT INTO tbl_CAT_Permisos (vchObjeto, vchNombreObjeto, vchPagina, sintObjetoPadre, intNumObjetos, sintTipoObjetoID,
+                                    sintOrden, vchOpcion, sintSistemaID, bitEstatus, AUDUSUARIO)
+      VALUES (pObjeto, pNombreObjeto, pPagina, vPadre, IFNULL(pNumObjetos, 0), pTipoObjeto,
+              pOrden, pOpcionPermiso, pSistemaID, IFNULL(pEstatus, 1), vAud);
+      SET pResultado = LAST_INSERT_ID();
+    ELSE
+      UPDATE tbl_CAT_Permisos p
+         SET p.vchObjeto = pObjeto, p.vchNombreObjeto = pNombreObjeto, p.vchPagina = pPagina, p.sintObjetoPadre = vPadre,
+             p.intNumObjetos = IFNULL(pNumObjetos, p.intNumObjetos), p.sintTipoObjetoID = pTipoObjeto, p.sintOrden = pOrden,
+             p.vchOpcion = pOpcionPermiso, p.sintSistemaID = pSistemaID, p.bitEstatus = IFNULL(pEstatus, p.bitEstatus),
+             p.AUDUSUARIO = vAud
+       WHERE p.intPermisoID = pPermisoID;
+      SET pResultado = 1;
+    END IF;
+
+  ELSEIF pOpcion = 3 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Permisos p WHERE p.intPermisoID = pPermisoID) THEN SET pResultado = -5; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Permisos p WHERE p.sintObjetoPadre = pPermisoID AND p.intPermisoID <> pPermisoID) THEN
+      SET pResultado = -4; LEAVE proc;
+    END IF;
+    DELETE FROM tbl_REL_PermisosRoles WHERE intPermisoID = pPermisoID;
+    DELETE FROM tbl_CAT_Permisos WHERE intPermisoID = pPermisoID;
+    SET pResultado = 1;
+
+  ELSEIF pOpcion IN (4, 5) THEN
+    DROP TEMPORARY TABLE IF EXISTS tmp_PermisosBorrar;
+    CREATE TEMPORARY TABLE tmp_PermisosBorrar (intPermisoID INT NOT NULL PRIMARY KEY);
+    IF pOpcion = 4 THEN
+      INSERT INTO tmp_PermisosBorrar SELECT p.intPermisoID FROM tbl_CAT_Permisos p WHERE p.sintSistemaID = pSistemaID;
+    ELSE
+      INSERT IGNORE INTO tmp_PermisosBorrar
+        WITH RECURSIVE des (id) AS (
+          SELECT p.intPermisoID FROM tbl_CAT_Permisos p WHERE p.sintObjetoPadre = vPadre AND vPadre <> 0 AND p.intPermisoID <> vPadre
+          UNION
+          SELECT p.intPermisoID FROM tbl_CAT_Permisos p JOIN des ON p.sintObjetoPadre = des.id)
+        SELECT id FROM des;
+    END IF;
+    DELETE pr FROM tbl_REL_PermisosRoles pr JOIN tmp_PermisosBorrar t ON t.intPermisoID = pr.intPermisoID;
+    DELETE p FROM tbl_CAT_Permisos p JOIN tmp_PermisosBorrar t ON t.intPermisoID = p.intPermisoID;
+    SET vN = ROW_COUNT();
+    DROP TEMPORARY TABLE IF EXISTS tmp_PermisosBorrar;
+    SET pResultado = vN;
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+-- =====================================================================================
+-- stpOperacionesPermisosRoles (permission <-> RolSistema)
+--  pOpcion: 1 INSERTAR (assigns pPermisoID to pRolSistemaID; answers the intPermisoRolID, reactivating an
+--             existing row; -1 permission not found, -2 RolSistema not found),
+--           2 ELIMINAR (by pPermisoRolId, or by pPermisoID + pRolSistemaID when pPermisoRolId is 0/NULL;
+--             1 ok, -1 not found),
+--           3 ELIMINAR_POR_ROL_SISTEMA (every permission of pRolSistemaID; answers how many, >= 0).
+-- =====================================================================================
+
+CREATE PROCEDURE stpOperacionesPermisosRoles(
+  pOpcion INT, pPermisoRolId INT, pPermisoID INT, pRolSistemaID INT, pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  DECLARE vID INT DEFAULT NULL;
+  SET pResultado = 0;
+  IF pOpcion = 1 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Permisos p WHERE p.intPermisoID = pPermisoID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF NOT EXISTS (SELECT 1 FROM tbl_REL_RolSistema r WHERE r.intRolSistemaID = pRolSistemaID) THEN SET pResultado = -2; LEAVE proc; END IF;
+    SET vID = (SELECT MIN(pr.intPermisoRolID) FROM tbl_REL_PermisosRoles pr
+                WHERE pr.intPermisoID = pPermisoID AND pr.intRolSistemaID = pRolSistemaID);
+    IF vID IS NULL THEN
+      INSERT INTO tbl_REL_PermisosRoles (intPermisoID, intRolSistemaID, bitEstatus) VALUES (pPermisoID, pRolSistemaID, 1);
+      SET vID = LAST_INSERT_ID();
+    ELSE
+      UPDATE tbl_REL_PermisosRoles pr SET pr.bitEstatus = 1 WHERE pr.intPermisoRolID = vID;
+    END IF;
+    SET pResultado = vID;
+  ELSEIF pOpcion = 2 THEN
+    IF IFNULL(pPermisoRolId, 0) <> 0 THEN
+      DELETE FROM tbl_REL_PermisosRoles WHERE intPermisoRolID = pPermisoRolId;
+    ELSE
+      DELETE FROM tbl_REL_PermisosRoles WHERE intPermisoID = pPermisoID AND intRolSistemaID = pRolSistemaID;
+    END IF;
+    SET pResultado = IF(ROW_COUNT() > 0, 1, -1);
+  ELSEIF pOpcion = 3 THEN
+    DELETE FROM tbl_REL_PermisosRoles WHERE intRolSistemaID = pRolSistemaID;
+    SET pResultado = ROW_COUNT();
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+DELIMITER ;
+
+DELIMITER $$
+
+-- =====================================================================================
+-- Catalog procedures. Common answers:
+--  1 INSERTAR: the new id (> 0); -1 name already used; -2 name missing.
+--  2 ACTUALIZAR / MODIFICAR: 1 ok; -1 not found; -2 name used by another row.
+--  3 ELIMINAR / BORRAR: 1 deleted; -1 not found; -3 in use (referenced), nothing deleted.
+--  Unknown pOpcion: -99.
+-- =====================================================================================
+
+-- stpOperacionesTiposObjeto: object types (tbl_CAT_TiposObjeto).
+CREATE PROCEDURE stpOperacionesTiposObjeto(
+  pOpcion INT, pTipoObjetoID INT, pDescripcion VARCHAR(200), pNombre VARCHAR(200), pEstatus BOOLEAN,
+  pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  SET pResultado = 0;
+  IF pOpcion = 1 THEN
+    IF pNombre IS NULL OR pNombre = '' THEN SET pResultado = -2; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_TiposObjeto t WHERE t.vchNombre = pNombre) THEN SET pResultado = -1; LEAVE proc; END IF;
+    INSERT INTO tbl_CAT_TiposObjeto (vchNombre, vchDescripcion, bitEstatus) VALUES (LEFT(pNombre, 50), LEFT(pDescripcion, 100), IFNULL(pEstatus, 1));
+    SET pResultado = LAST_INSERT_ID();
+  ELSEIF pOpcion = 2 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_TiposObjeto t WHERE t.sintTipoObjetoID = pTipoObjetoID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_TiposObjeto t WHERE t.vchNombre = pNombre AND t.sintTipoObjetoID <> pTipoObjetoID) THEN SET pResultado = -2; LEAVE proc; END IF;
+    UPDATE tbl_CAT_TiposObjeto t
+       SET t.vchNombre = IFNULL(NULLIF(LEFT(pNombre, 50), ''), t.vchNombre), t.vchDescripcion = LEFT(pDescripcion, 100),
+           t.bitEstatus = IFNULL(pEstatus, t.bitEstatus)
+     WHERE t.sintTipoObjetoID = pTipoObjetoID;
+    SET pResultado = 1;
+  ELSEIF pOpcion = 3 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_TiposObjeto t WHERE t.sintTipoObjetoID = pTipoObjetoID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Permisos p WHERE p.sintTipoObjetoID = pTipoObjetoID) THEN SET pResultado = -3; LEAVE proc; END IF;
+    DELETE FROM tbl_CAT_TiposObjeto WHERE sintTipoObjetoID = pTipoObjetoID;
+    SET pResultado = 1;
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+-- stpOperacionesRoles: roles (tbl_CAT_Roles). 1 INSERTAR, 2 MODIFICAR, 3 ELIMINAR (-3 while linked to a system).
+CREATE PROCEDURE stpOperacionesRoles(
+  pOpcion INT, pRolID SMALLINT, pNombre VARCHAR(100), pDescripcion VARCHAR(200), pEstatus BOOLEAN,
+  pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  DECLARE vAud VARCHAR(80) DEFAULT LEFT(CONCAT(IFNULL(pUsuarioID, 0), '|', IFNULL(pIP, '')), 80);
+  SET pResultado = 0;
+  IF pOpcion = 1 THEN
+    IF pNombre IS NULL OR pNombre = '' THEN SET pResultado = -2; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Roles r WHERE r.vchRolNombre = pNombre) THEN SET pResultado = -1; LEAVE proc; END IF;
+    INSERT INTO tbl_CAT_Roles (vchRolNombre, vchRolDescripcion, bitEstatus, AUDUSUARIO) VALUES (pNombre, pDescripcion, IFNULL(pEstatus, 1), vAud);
+    SET pResultado = LAST_INSERT_ID();
+  ELSEIF pOpcion = 2 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Roles r WHERE r.sintRolID = pRolID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Roles r WHERE r.vchRolNombre = pNombre AND r.sintRolID <> pRolID) THEN SET pResultado = -2; LEAVE proc; END IF;
+    UPDATE tbl_CAT_Roles r
+       SET r.vchRolNombre = IFNULL(NULLIF(pNombre, ''), r.vchRolNombre), r.vchRolDescripcion = pDescripcion,
+           r.bitEstatus = IFNULL(pEstatus, r.bitEstatus), r.AUDUSUARIO = vAud
+     WHERE r.sintRolID = pRolID;
+    SET pResultado = 1;
+  ELSEIF pOpcion = 3 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Roles r WHERE r.sintRolID = pRolID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_REL_RolSistema rs WHERE rs.sintRolID = pRolID AND rs.bitEstatus = 1) THEN SET pResultado = -3; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_REL_RolSistema rs WHERE rs.sintRolID = pRolID) THEN
+      -- only inactive links left: they and what hangs from them go with the role
+      DELETE pr FROM tbl_REL_PermisosRoles pr JOIN tbl_REL_RolSistema rs ON rs.intRolSistemaID = pr.intRolSistemaID WHERE rs.sintRolID = pRolID;
+      DELETE pe FROM tbl_REL_Perfiles pe JOIN tbl_REL_RolSistema rs ON rs.intRolSistemaID = pe.intRolSistemaID WHERE rs.sintRolID = pRolID;
+      DELETE pl FROM tbl_REL_PlantillaRol pl JOIN tbl_REL_RolSistema rs ON rs.intRolSistemaID = pl.intRolSistemaID WHERE rs.sintRolID = pRolID;
+      DELETE FROM tbl_REL_RolSistema WHERE sintRolID = pRolID;
+    END IF;
+    DELETE FROM tbl_CAT_Roles WHERE sintRolID = pRolID;
+    SET pResultado = 1;
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+-- =====================================================================================
+-- stpOperacionesRolSistema (role <-> system; logical delete with bitEstatus)
+--  pOpcion: 1 INSERTAR / Alta (pRolID + pSistemaID; answers intRolSistemaID, reactivating an inactive link;
+--             -1 role not found, -2 system not found),
+--           2 ELIMINAR / Baja (by pRolSistemaID, or by pRolID + pSistemaID when pRolSistemaID is 0/NULL;
+--             1 ok, -1 no active link found),
+--           3 ELIMINAR_POR_SISTEMA, 4 ELIMINAR_POR_ROL (answer how many links were deactivated, >= 0),
+--           5 ELIMINAR_POR_ROL_SISTEMA (pRolID + pSistemaID; 1 ok, -1 not found).
+-- =====================================================================================
+
+CREATE PROCEDURE stpOperacionesRolSistema(
+  pOpcion INT, pRolSistemaID INT, pRolID SMALLINT, pSistemaID SMALLINT, pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  DECLARE vID INT DEFAULT NULL;
+  SET pResultado = 0;
+  IF pOpcion = 1 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Roles r WHERE r.sintRolID = pRolID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Sistemas s WHERE s.sintSistemaID = pSistemaID) THEN SET pResultado = -2; LEAVE proc; END IF;
+    SET vID = (SELECT rs.intRolSistemaID FROM tbl_REL_RolSistema rs WHERE rs.sintRolID = pRolID AND rs.sintSistemaID = pSistemaID);
+    IF vID IS NULL THEN
+      INSERT INTO tbl_REL_RolSistema (sintRolID, sintSistemaID, bitEstatus) VALUES (pRolID, pSistemaID, 1);
+      SET vID = LAST_INSERT_ID();
+    ELSE
+      UPDATE tbl_REL_RolSistema rs SET rs.bitEstatus = 1 WHERE rs.intRolSistemaID = vID;
+    END IF;
+    SET pResultado = vID;
+  ELSEIF pOpcion IN (2, 5) THEN
+    IF pOpcion = 2 AND IFNULL(pRolSistemaID, 0) <> 0 THEN
+      UPDATE tbl_REL_RolSistema rs SET rs.bitEstatus = 0 WHERE rs.intRolSistemaID = pRolSistemaID AND rs.bitEstatus = 1;
+    ELSE
+      UPDATE tbl_REL_RolSistema rs SET rs.bitEstatus = 0 WHERE rs.sintRolID = pRolID AND rs.sintSistemaID = pSistemaID AND rs.bitEstatus = 1;
+    END IF;
+    SET pResultado = IF(ROW_COUNT() > 0, 1, -1);
+  ELSEIF pOpcion = 3 THEN
+    UPDATE tbl_REL_RolSistema rs SET rs.bitEstatus = 0 WHERE rs.sintSistemaID = pSistemaID AND rs.bitEstatus = 1;
+    SET pResultado = ROW_COUNT();
+  ELSEIF pOpcion = 4 THEN
+    UPDATE tbl_REL_RolSistema rs SET rs.bitEstatus = 0 WHERE rs.sintRolID = pRolID AND rs.bitEstatus = 1;
+    SET pResultado = ROW_COUNT();
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+-- =====================================================================================
+-- stpOperacionesPerfiles (user <-> RolSistema)
+--  pOpcion: 1 INSERTAR (answers intPerfilID, reactivating an existing row; -1 user not found,
+--             -2 RolSistema not found or inactive),
+--           2 ELIMINAR (by pPerfilID, or by pUsuarioID + pRolSistemaID when pPerfilID is 0/NULL; 1 ok, -1 not found),
+--           3 ELIMINAR_POR_USUARIO (every profile of pUsuarioID; answers how many, >= 0).
+-- =====================================================================================
+
+CREATE PROCEDURE stpOperacionesPerfiles(
+  pOpcion INT, pPerfilID INT, pUsuarioID INT, pRolSistemaID INT, pUsuarioIDCreacion INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  DECLARE vAud VARCHAR(80) DEFAULT LEFT(CONCAT(IFNULL(pUsuarioIDCreacion, 0), '|', IFNULL(pIP, '')), 80);
+  DECLARE vID INT DEFAULT NULL;
+  SET pResultado = 0;
+  IF pOpcion = 1 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Usuarios u WHERE u.intUsuarioID = pUsuarioID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF NOT EXISTS (SELECT 1 FROM tbl_REL_RolSistema rs WHERE rs.intRolSistemaID = pRolSistemaID AND rs.bitEstatus = 1) THEN SET pResultado = -2; LEAVE proc; END IF;
+    SET vID = (SELECT MIN(p.intPerfilID) FROM tbl_REL_Perfiles p WHERE p.intUsuarioID = pUsuarioID AND p.intRolSistemaID = pRolSistemaID);
+    IF vID IS NULL THEN
+      INSERT INTO tbl_REL_Perfiles (intUsuarioID, bitEstatus, intRolSistemaID, AUDUSUARIO) VALUES (pUsuarioID, 1, pRolSistemaID, vAud);
+      SET vID = LAST_INSERT_ID();
+    ELSE
+      UPDATE tbl_REL_Perfiles p SET p.bitEstatus = 1, p.AUDUSUARIO = vAud WHERE p.intPerfilID = vID;
+    END IF;
+    SET pResultado = vID;
+  ELSEIF pOpcion = 2 THEN
+    IF IFNULL(pPerfilID, 0) <> 0 THEN
+      DELETE FROM tbl_REL_Perfiles WHERE intPerfilID = pPerfilID;
+    ELSE
+      DELETE FROM tbl_REL_Perfiles WHERE intUsuarioID = pUsuarioID AND intRolSistemaID = pRolSistemaID;
+    END IF;
+    SET pResultado = IF(ROW_COUNT() > 0, 1, -1);
+  ELSEIF pOpcion = 3 THEN
+    DELETE FROM tbl_REL_Perfiles WHERE intUsuarioID = pUsuarioID;
+    SET pResultado = ROW_COUNT();
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+-- =====================================================================================
+-- stpOperacionesPlantillas (tbl_CAT_Plantillas): 1 INSERTAR, 2 ACTUALIZAR, 3 ELIMINAR (deletes its
+-- template-role rows too).
+-- =====================================================================================
+
+CREATE PROCEDURE stpOperacionesPlantillas(
+  pOpcion INT, pPlantillaID SMALLINT, pNombre VARCHAR(100), pDescripcion VARCHAR(200), pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  DECLARE vAud VARCHAR(80) DEFAULT LEFT(CONCAT(IFNULL(pUsuarioID, 0), '|', IFNULL(pIP, '')), 80);
+  SET pResultado = 0;
+  IF pOpcion = 1 THEN
+    IF pNombre IS NULL OR pNombre = '' THEN SET pResultado = -2; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Plantillas t WHERE t.vchPlantillaNombre = pNombre) THEN SET pResultado = -1; LEAVE proc; END IF;
+    INSERT INTO tbl_CAT_Plantillas (vchPlantillaNombre, vchPlantillaDescripcion, bitEstatus, AUDUSUARIO) VALUES (pNombre, pDescripcion, 1, vAud);
+    SET pResultado = LAST_INSERT_ID();
+  ELSEIF pOpcion = 2 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Plantillas t WHERE t.sintPlantillaID = pPlantillaID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Plantillas t WHERE t.vchPlantillaNombre = pNombre AND t.sintPlantillaID <> pPlantillaID) THEN SET pResultado = -2; LEAVE proc; END IF;
+    UPDATE tbl_CAT_Plantillas t
+       SET t.vchPlantillaNombre = IFNULL(NULLIF(pNombre, ''), t.vchPlantillaNombre), t.vchPlantillaDescripcion = pDescripcion, t.AUDUSUARIO = vAud
+     WHERE t.sintPlantillaID = pPlantillaID;
+    SET pResultado = 1;
+  ELSEIF pOpcion = 3 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Plantillas t WHERE t.sintPlantillaID = pPlantillaID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    DELETE FROM tbl_REL_PlantillaRol WHERE sintPlantillaID = pPlantillaID;
+    DELETE FROM tbl_CAT_Plantillas WHERE sintPlantillaID = pPlantillaID;
+    SET pResultado = 1;
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+-- =====================================================================================
+-- stpOperacionesPlantillaRol (template <-> RolSistema). 007 maps it IsComposable (see the report).
+--  pOpcion: 1 INSERTAR (answers sintPlantillaRolID, the existing one if already linked; -1 template not
+--             found, -2 RolSistema not found), 2 ELIMINAR (by pPlantillaRolID; 1 / -1),
+--           3 ELIMINAR_POR_ROL_SISTEMA, 4 ELIMINAR_POR_PLANTILLA (answer how many, >= 0).
+-- =====================================================================================
+
+CREATE PROCEDURE stpOperacionesPlantillaRol(
+  pOpcion INT, pPlantillaRolID SMALLINT, pPlantillaID SMALLINT, pRolSistemaID INT, pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  DECLARE vID INT DEFAULT NULL;
+  SET pResultado = 0;
+  IF pOpcion = 1 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Plantillas t WHERE t.sintPlantillaID = pPlantillaID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF NOT EXISTS (SELECT 1 FROM tbl_REL_RolSistema rs WHERE rs.intRolSistemaID = pRolSistemaID) THEN SET pResultado = -2; LEAVE proc; END IF;
+    SET vID = (SELECT MIN(x.sintPlantillaRolID) FROM tbl_REL_PlantillaRol x WHERE x.sintPlantillaID = pPlantillaID AND x.intRolSistemaID = pRolSistemaID);
+    IF vID IS NULL THEN
+      INSERT INTO tbl_REL_PlantillaRol (sintPlantillaID, intRolSistemaID) VALUES (pPlantillaID, pRolSistemaID);
+      SET vID = LAST_INSERT_ID();
+    END IF;
+    SET pResultado = vID;
+  ELSEIF pOpcion = 2 THEN
+    DELETE FROM tbl_REL_PlantillaRol WHERE sintPlantillaRolID = pPlantillaRolID;
+    SET pResultado = IF(ROW_COUNT() > 0, 1, -1);
+  ELSEIF pOpcion = 3 THEN
+    DELETE FROM tbl_REL_PlantillaRol WHERE intRolSistemaID = pRolSistemaID;
+    SET pResultado = ROW_COUNT();
+  ELSEIF pOpcion = 4 THEN
+    DELETE FROM tbl_REL_PlantillaRol WHERE sintPlantillaID = pPlantillaID;
+    SET pResultado = ROW_COUNT();
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+DELIMITER ;
