@@ -1010,3 +1010,217 @@ proc: BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- stpOperacionesAreas (tbl_CAT_Areas): 1 INSERTAR, 2 ACTUALIZAR, 3 ELIMINAR (-3 while departments or users use it).
+CREATE PROCEDURE stpOperacionesAreas(
+  pOpcion INT, pAreaID INT, pDescripcion VARCHAR(200), pNombre VARCHAR(200), pEstatus BOOLEAN,
+  pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  SET pResultado = 0;
+  IF pOpcion = 1 THEN
+    IF pNombre IS NULL OR pNombre = '' THEN SET pResultado = -2; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Areas a WHERE a.vchNombre = pNombre) THEN SET pResultado = -1; LEAVE proc; END IF;
+    INSERT INTO tbl_CAT_Areas (vchDescripcion, vchNombre, bitEstatus) VALUES (pDescripcion, pNombre, IFNULL(pEstatus, 1));
+    SET pResultado = LAST_INSERT_ID();
+  ELSEIF pOpcion = 2 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Areas a WHERE a.sintAreaID = pAreaID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Areas a WHERE a.vchNombre = pNombre AND a.sintAreaID <> pAreaID) THEN SET pResultado = -2; LEAVE proc; END IF;
+    UPDATE tbl_CAT_Areas a SET a.vchDescripcion = pDescripcion, a.vchNombre = IFNULL(NULLIF(pNombre, ''), a.vchNombre),
+           a.bitEstatus = IFNULL(pEstatus, a.bitEstatus)
+     WHERE a.sintAreaID = pAreaID;
+    SET pResultado = 1;
+  ELSEIF pOpcion = 3 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Areas a WHERE a.sintAreaID = pAreaID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Departamentos d WHERE d.sintAreaID = pAreaID)
+       OR EXISTS (SELECT 1 FROM tbl_CAT_Usuarios u WHERE u.sintAreasId = pAreaID) THEN SET pResultado = -3; LEAVE proc; END IF;
+    DELETE FROM tbl_CAT_Areas WHERE sintAreaID = pAreaID;
+    SET pResultado = 1;
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+-- stpOperacionesDepartamentos (tbl_CAT_Departamentos): 1 INSERTAR, 2 ACTUALIZAR, 3 BORRAR (-3 while users use it);
+-- -4 area not found (when pAreaID is given).
+CREATE PROCEDURE stpOperacionesDepartamentos(
+  pOpcion INT, pDeptoID INT, pAreaID SMALLINT, pDescripcion VARCHAR(200), pNombre VARCHAR(200), pEstatus BOOLEAN,
+  pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  SET pResultado = 0;
+  IF pOpcion IN (1, 2) AND IFNULL(pAreaID, 0) <> 0 AND NOT EXISTS (SELECT 1 FROM tbl_CAT_Areas a WHERE a.sintAreaID = pAreaID) THEN
+    SET pResultado = -4; LEAVE proc;
+  END IF;
+  IF pOpcion = 1 THEN
+    IF pNombre IS NULL OR pNombre = '' THEN SET pResultado = -2; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Departamentos d WHERE d.vchNombre = pNombre AND d.sintAreaID <=> NULLIF(pAreaID, 0)) THEN SET pResultado = -1; LEAVE proc; END IF;
+    INSERT INTO tbl_CAT_Departamentos (sintAreaID, vchDescripcion, vchNombre, bitEstatus) VALUES (NULLIF(pAreaID, 0), pDescripcion, pNombre, IFNULL(pEstatus, 1));
+    SET pResultado = LAST_INSERT_ID();
+  ELSEIF pOpcion = 2 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Departamentos d WHERE d.sintDepartamentoID = pDeptoID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Departamentos d WHERE d.vchNombre = pNombre AND d.sintAreaID <=> NULLIF(pAreaID, 0) AND d.sintDepartamentoID <> pDeptoID) THEN
+      SET pResultado = -2; LEAVE proc;
+    END IF;
+    UPDATE tbl_CAT_Departamentos d SET d.sintAreaID = NULLIF(pAreaID, 0), d.vchDescripcion = pDescripcion,
+           d.vchNombre = IFNULL(NULLIF(pNombre, ''), d.vchNombre), d.bitEstatus = IFNULL(pEstatus, d.bitEstatus)
+     WHERE d.sintDepartamentoID = pDeptoID;
+    SET pResultado = 1;
+  ELSEIF pOpcion = 3 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Departamentos d WHERE d.sintDepartamentoID = pDeptoID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Usuarios u WHERE u.sintDepartamentoID = pDeptoID) THEN SET pResultado = -3; LEAVE proc; END IF;
+    DELETE FROM tbl_CAT_Departamentos WHERE sintDepartamentoID = pDeptoID;
+    SET pResultado = 1;
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+-- stpOperacionesSucursales (tbl_CAT_Sucursales): 1 INSERTAR, 2 ACTUALIZAR, 3 ELIMINAR (-3 while users use it).
+CREATE PROCEDURE stpOperacionesSucursales(
+  pOpcion INT, pSucursalID SMALLINT, pNombre VARCHAR(100), pDescripcion VARCHAR(200), pEstatus BOOLEAN,
+  pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  SET pResultado = 0;
+  IF pOpcion = 1 THEN
+    IF pNombre IS NULL OR pNombre = '' THEN SET pResultado = -2; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Sucursales s WHERE s.vchNombre = pNombre) THEN SET pResultado = -1; LEAVE proc; END IF;
+    INSERT INTO tbl_CAT_Sucursales (vchDescripcion, vchNombre, bitEstatus) VALUES (pDescripcion, pNombre, IFNULL(pEstatus, 1));
+    SET pResultado = LAST_INSERT_ID();
+  ELSEIF pOpcion = 2 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Sucursales s WHERE s.sintSucursalID = pSucursalID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Sucursales s WHERE s.vchNombre = pNombre AND s.sintSucursalID <> pSucursalID) THEN SET pResultado = -2; LEAVE proc; END IF;
+    UPDATE tbl_CAT_Sucursales s SET s.vchDescripcion = pDescripcion, s.vchNombre = IFNULL(NULLIF(pNombre, ''), s.vchNombre),
+           s.bitEstatus = IFNULL(pEstatus, s.bitEstatus)
+     WHERE s.sintSucursalID = pSucursalID;
+    SET pResultado = 1;
+  ELSEIF pOpcion = 3 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Sucursales s WHERE s.sintSucursalID = pSucursalID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Usuarios u WHERE u.sintSucursalID = pSucursalID) THEN SET pResultado = -3; LEAVE proc; END IF;
+    DELETE FROM tbl_CAT_Sucursales WHERE sintSucursalID = pSucursalID;
+    SET pResultado = 1;
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+-- stpOperacionesPuestoEmpleado (tbl_CAT_PuestoEmpleado): 1 INSERTAR, 2 ACTUALIZAR, 3 ELIMINAR (-3 while users use it).
+CREATE PROCEDURE stpOperacionesPuestoEmpleado(
+  pOpcion INT, pPuestoID INT, pNombre VARCHAR(50), pDescripcion VARCHAR(100), pEstatus BOOLEAN,
+  pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  SET pResultado = 0;
+  IF pOpcion = 1 THEN
+    IF pNombre IS NULL OR pNombre = '' THEN SET pResultado = -2; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_PuestoEmpleado p WHERE p.vchNombre = pNombre) THEN SET pResultado = -1; LEAVE proc; END IF;
+    INSERT INTO tbl_CAT_PuestoEmpleado (vchDescripcion, vchNombre, bitEstatus) VALUES (pDescripcion, pNombre, IFNULL(pEstatus, 1));
+    SET pResultado = LAST_INSERT_ID();
+  ELSEIF pOpcion = 2 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_PuestoEmpleado p WHERE p.intPuestoEmpleadoID = pPuestoID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_PuestoEmpleado p WHERE p.vchNombre = pNombre AND p.intPuestoEmpleadoID <> pPuestoID) THEN SET pResultado = -2; LEAVE proc; END IF;
+    UPDATE tbl_CAT_PuestoEmpleado p SET p.vchDescripcion = pDescripcion, p.vchNombre = IFNULL(NULLIF(pNombre, ''), p.vchNombre),
+           p.bitEstatus = IFNULL(pEstatus, p.bitEstatus)
+     WHERE p.intPuestoEmpleadoID = pPuestoID;
+    SET pResultado = 1;
+  ELSEIF pOpcion = 3 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_PuestoEmpleado p WHERE p.intPuestoEmpleadoID = pPuestoID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Usuarios u WHERE u.intPuestoEmpleadoID = pPuestoID) THEN SET pResultado = -3; LEAVE proc; END IF;
+    DELETE FROM tbl_CAT_PuestoEmpleado WHERE intPuestoEmpleadoID = pPuestoID;
+    SET pResultado = 1;
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+-- stpOperacionesIncidenciasCat (tbl_CAT_Incidencias): 1 INSERTAR, 2 ACTUALIZAR, 3 ELIMINAR (-3 while logged events use it).
+CREATE PROCEDURE stpOperacionesIncidenciasCat(
+  pOpcion INT, pIncidenciaID INT, pDescripcion VARCHAR(200), pNombre VARCHAR(200), pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  SET pResultado = 0;
+  IF pOpcion = 1 THEN
+    IF pNombre IS NULL OR pNombre = '' THEN SET pResultado = -2; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Incidencias i WHERE i.vchNombre = LEFT(pNombre, 50)) THEN SET pResultado = -1; LEAVE proc; END IF;
+    INSERT INTO tbl_CAT_Incidencias (vchDescripcion, vchNombre, bitEstatus) VALUES (LEFT(pDescripcion, 50), LEFT(pNombre, 50), 1);
+    SET pResultado = LAST_INSERT_ID();
+  ELSEIF pOpcion = 2 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Incidencias i WHERE i.sintIncidenciaID = pIncidenciaID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_CAT_Incidencias i WHERE i.vchNombre = LEFT(pNombre, 50) AND i.sintIncidenciaID <> pIncidenciaID) THEN SET pResultado = -2; LEAVE proc; END IF;
+    UPDATE tbl_CAT_Incidencias i SET i.vchDescripcion = LEFT(pDescripcion, 50), i.vchNombre = IFNULL(NULLIF(LEFT(pNombre, 50), ''), i.vchNombre)
+     WHERE i.sintIncidenciaID = pIncidenciaID;
+    SET pResultado = 1;
+  ELSEIF pOpcion = 3 THEN
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Incidencias i WHERE i.sintIncidenciaID = pIncidenciaID) THEN SET pResultado = -1; LEAVE proc; END IF;
+    IF EXISTS (SELECT 1 FROM tbl_BIT_Incidencias b WHERE b.sintIncidenciaID = pIncidenciaID) THEN SET pResultado = -3; LEAVE proc; END IF;
+    DELETE FROM tbl_CAT_Incidencias WHERE sintIncidenciaID = pIncidenciaID;
+    SET pResultado = 1;
+  ELSE
+    SET pResultado = -99;
+  END IF;
+END$$
+
+-- stpOperacionesIncidencias: writes one event to the incident log (error log: pSintIncidencia = 5).
+-- Answers the new intIncidenciaID; -1 unknown incident type. An unknown user id is stored as NULL.
+CREATE PROCEDURE stpOperacionesIncidencias(
+  pSintIncidencia SMALLINT, pVchDescripcion VARCHAR(4000), pIntUsuarioID INT, pVchIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  SET pResultado = 0;
+  IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Incidencias i WHERE i.sintIncidenciaID = pSintIncidencia) THEN SET pResultado = -1; LEAVE proc; END IF;
+  CALL stpInternoRegistraIncidencia(pSintIncidencia, pVchDescripcion, pIntUsuarioID, pVchIP, pIntUsuarioID);
+  SET pResultado = LAST_INSERT_ID();
+END$$
+
+-- stpOperacionesParametrosGenerales: updates the one row of tbl_ParametrosGenerales (inserts it if missing).
+-- @pSIBAMEX goes to vchSIBAMEX and vchPELNELOR. Answers 1.
+CREATE PROCEDURE stpOperacionesParametrosGenerales(
+  pDiasVigenciaPwd SMALLINT, pNoMaxIntentos SMALLINT, pPrimerIngreso BOOLEAN, pCambiosSinRepeticion SMALLINT,
+  pPoliticaPassword VARCHAR(100), pDiasNotifCambioPwd SMALLINT, pLonMaxPassword SMALLINT, pLongMinPassword SMALLINT,
+  pDiferenciacion BOOLEAN, pCantidadMinLetras SMALLINT, pCantidadMinNumeros SMALLINT, pMaxNoCarRepetidos SMALLINT,
+  pMaxNoCarRepCons SMALLINT, bitContenerClaveUsuario BOOLEAN, pSIBAMEX VARCHAR(15), pPuerto INT,
+  pServidorCorreo VARCHAR(50), pPuertoCorreo INT, pCuentaCorreo VARCHAR(100), pCuentaCorreoCC VARCHAR(100),
+  pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+BEGIN
+  DECLARE vAud VARCHAR(80) DEFAULT LEFT(CONCAT(IFNULL(pUsuarioID, 0), '|', IFNULL(pIP, '')), 80);
+  DECLARE vContener BOOLEAN DEFAULT bitContenerClaveUsuario;
+  IF NOT EXISTS (SELECT 1 FROM tbl_ParametrosGenerales) THEN
+    INSERT INTO tbl_ParametrosGenerales (bitEstatus) VALUES (1);
+  END IF;
+  UPDATE tbl_ParametrosGenerales g
+     SET g.sintDiasVigenciaPassword = pDiasVigenciaPwd, g.sintNoMaxIntentos = pNoMaxIntentos,
+         g.bitPrimerIngreso = pPrimerIngreso, g.sintCambioSinRepeticion = pCambiosSinRepeticion,
+         g.vchPoliticaPassword = pPoliticaPassword, g.sintDiasNotifCambioPwd = pDiasNotifCambioPwd,
+         g.sintLonMaxPassword = pLonMaxPassword, g.sintLonMinPassword = pLongMinPassword,
+         g.bitDiferenciacion = pDiferenciacion, g.sintCantidadMinLetras = pCantidadMinLetras,
+         g.sintCantidadMinNumeros = pCantidadMinNumeros, g.sintMaxNoCarRepetidos = pMaxNoCarRepetidos,
+         g.sintMaxNoCarRepCons = pMaxNoCarRepCons, g.bitContenerClaveUsuario = vContener,
+         g.vchSIBAMEX = pSIBAMEX, g.vchPELNELOR = pSIBAMEX, g.intPuerto = pPuerto,
+         g.vchServidorCorreo = pServidorCorreo, g.intPuertoCorreo = pPuertoCorreo,
+         g.vchCuentaCorreo = pCuentaCorreo, g.vchCuentaCorreoCopia = pCuentaCorreoCC,
+         g.AUDUSUARIO = vAud
+   WHERE g.sintParametroID = (SELECT MIN(x.sintParametroID) FROM (SELECT sintParametroID FROM tbl_ParametrosGenerales) x);
+  SET pResultado = 1;
+END$$
+
+-- stpOperacionesParametrosSistema (tbl_ParametrosSistema, one row per system):
+--  pOpcion: 1 NUEVO (insert; an existing row is updated), 2 MODIFICAR (update; a missing row is inserted).
+--  Answers 1; -1 system not found.
+CREATE PROCEDURE stpOperacionesParametrosSistema(
+  pOpcion INT, pMultiSesion BOOLEAN, pNoMaxSesiones SMALLINT, pSistemaID SMALLINT, pUsuarioID INT, pIP VARCHAR(15), INOUT pResultado INT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  SET pResultado = 0;
+  IF pOpcion NOT IN (1, 2) THEN SET pResultado = -99; LEAVE proc; END IF;
+  IF NOT EXISTS (SELECT 1 FROM tbl_CAT_Sistemas s WHERE s.sintSistemaID = pSistemaID) THEN SET pResultado = -1; LEAVE proc; END IF;
+  INSERT INTO tbl_ParametrosSistema (sintSistemaId, bitMultiSesion, sintNoMaxSesiones)
+  VALUES (pSistemaID, IFNULL(pMultiSesion, 0), pNoMaxSesiones)
+  ON DUPLICATE KEY UPDATE bitMultiSesion = IFNULL(pMultiSesion, 0), sintNoMaxSesiones = pNoMaxSesiones;
+  SET pResultado = 1;
+END$$
+
+DELIMITER ;
