@@ -1224,3 +1224,254 @@ proc: BEGIN
 END$$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- =====================================================================================
+-- Read procedures
+-- =====================================================================================
+
+-- stp_getEsFuncionario: one row, Result INT = 1 when the user was saved as "funcionario", else 0.
+CREATE PROCEDURE stp_getEsFuncionario(intUsuarioId INT)
+  READS SQL DATA
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_EsFuncionario;
+  CREATE TEMPORARY TABLE tmp_EsFuncionario (Result INT NOT NULL);
+  INSERT INTO tmp_EsFuncionario (Result)
+  SELECT IF(IFNULL((SELECT f.tintFuncionario FROM tbl_CAT_UsuariosFuncionario f WHERE f.intUsuarioID = intUsuarioId), 0) <> 0, 1, 0);
+  SELECT t.Result FROM tmp_EsFuncionario t;
+  DROP TEMPORARY TABLE tmp_EsFuncionario;
+END$$
+
+-- stp_getRolSistema (006): the intRolSistemaID of the user's active profile in the system
+-- (active profile, active role-system link, active role); no row when there is none.
+CREATE PROCEDURE stp_getRolSistema(sintSistemaID SMALLINT, intUsuarioID INT)
+  READS SQL DATA
+BEGIN
+  SELECT rs.intRolSistemaID
+    FROM tbl_REL_Perfiles pe
+    JOIN tbl_REL_RolSistema rs ON rs.intRolSistemaID = pe.intRolSistemaID
+    JOIN tbl_CAT_Roles r ON r.sintRolID = rs.sintRolID
+   WHERE pe.intUsuarioID = intUsuarioID AND rs.sintSistemaID = sintSistemaID
+     AND pe.bitEstatus = 1 AND rs.bitEstatus = 1 AND r.bitEstatus = 1
+   ORDER BY pe.intPerfilID
+   LIMIT 1;
+END$$
+
+-- stp_getListaObjetosPorPerfil (006): the page at vchRuta and the objects under it (active permissions of
+-- the page's system), for the profile intPerfilID (= intRolSistemaID, what DatosUsuario.Perfil_Id and
+-- stp_getRolSistema give). vchRuta matches vchPagina with or without the leading '~', case-insensitively,
+-- also when it carries a virtual-directory prefix ('/app/Interfaces/frmBusqueda.aspx').
+-- bObjetoVisible: 1 when the object is assigned (active) to that RolSistema. sintObjetoPadre carries the
+-- object's type (tbl_CAT_TiposObjeto id), which is what 001's Permisos.cs switches on; sintOrden 0 when NULL.
+CREATE PROCEDURE stp_getListaObjetosPorPerfil(intPerfilID INT, vchRuta TEXT)
+  READS SQL DATA
+BEGIN
+  DECLARE vRuta VARCHAR(1000) DEFAULT LOWER(TRIM(IFNULL(vchRuta, '')));
+  IF LEFT(vRuta, 1) = '~' THEN SET vRuta = SUBSTRING(vRuta, 2); END IF;
+  IF LOCATE('?', vRuta) > 0 THEN SET vRuta = LEFT(vRuta, LOCATE('?', vRuta) - 1); END IF;
+
+  DROP TEMPORARY TABLE IF EXISTS tmp_ObjetosPerfil;
+  CREATE TEMPORARY TABLE tmp_ObjetosPerfil (
+    sintObjetoID INT NOT NULL, vchNombreObjeto VARCHAR(100) NULL, vchObjeto VARCHAR(50) NULL,
+    bObjetoVisible BOOLEAN NOT NULL, sintObjetoPadre SMALLINT NOT NULL, sintOrden SMALLINT NOT NULL,
+    vchPagina VARCHAR(100) NULL, intNivel INT NOT NULL);
+
+  IF vRuta <> '' THEN
+    INSERT INTO tmp_ObjetosPerfil
+    WITH RECURSIVE obj (id, nivel) AS (
+      SELECT p.intPermisoID, 0 FROM tbl_CAT_Permisos p
+       WHERE p.bitEstatus = 1 AND p.vchPagina IS NOT NULL AND p.vchPagina <> ''
+         AND (vRuta = LOWER(IF(LEFT(p.vchPagina, 1) = '~', SUBSTRING(p.vchPagina, 2), p.vchPagina))
+              OR vRuta LIKE CONCAT('%', LOWER(IF(LEFT(p.vchPagina, 1) = '~', SUBSTRING(p.vchPagina, 2), p.vchPagina))))
+      UNION
+      SELECT c.intPermisoID, obj.nivel + 1 FROM tbl_CAT_Permisos c JOIN obj ON c.sintObjetoPadre = obj.id
+       WHERE c.bitEstatus = 1 AND c.intPermisoID <> obj.id AND obj.nivel < 50)
+    SELECT p.intPermisoID, p.vchNombreObjeto, p.vchObjeto,
+           EXISTS (SELECT 1 FROM tbl_REL_PermisosRoles pr JOIN tbl_REL_RolSistema rs ON rs.intRolSistemaID = pr.intRolSistemaID
+                    WHERE pr.intPermisoID = p.intPermisoID AND pr.intRolSistemaID = intPerfilID
+                      AND pr.bitEstatus = 1 AND rs.bitEstatus = 1),
+           p.sintTipoObjetoID, IFNULL(p.sintOrden, 0), p.vchPagina, MIN(obj.nivel)
+      FROM obj JOIN tbl_CAT_Permisos p ON p.intPermisoID = obj.id
+     GROUP BY p.intPermisoID;
+  END IF;
+
+  SELECT t.sintObjetoID, t.vchNombreObjeto, t.vchObjeto, t.bObjetoVisible, t.sintObjetoPadre, t.sintOrden, t.vchPagina
+    FROM tmp_ObjetosPerfil t ORDER BY t.intNivel, t.sintOrden, t.sintObjetoID;
+  DROP TEMPORARY TABLE tmp_ObjetosPerfil;
+END$$
+
+-- stp_getPeriodoIncidenciaOsesiones: the months that have data, newest first.
+--  sintOpcion 1: months with logged incidents (tbl_BIT_Incidencias); 2: months with sessions (tbl_BIT_Sesiones).
+--  vchID = 'YYYYMM', vchPeriodo = 'Month YYYY' (Spanish month name).
+CREATE PROCEDURE stp_getPeriodoIncidenciaOsesiones(sintOpcion SMALLINT)
+  READS SQL DATA
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_Periodos;
+  CREATE TEMPORARY TABLE tmp_Periodos (vchID VARCHAR(6) NULL, vchPeriodo VARCHAR(37) NULL);
+  IF sintOpcion = 2 THEN
+    INSERT INTO tmp_Periodos (vchID)
+    SELECT DISTINCT DATE_FORMAT(s.datFechaApertura, '%Y%m') FROM tbl_BIT_Sesiones s WHERE s.datFechaApertura IS NOT NULL;
+  ELSE
+    INSERT INTO tmp_Periodos (vchID)
+    SELECT DISTINCT DATE_FORMAT(b.datFechaHoraEvento, '%Y%m') FROM tbl_BIT_Incidencias b;
+  END IF;
+  UPDATE tmp_Periodos t
+     SET t.vchPeriodo = CONCAT(ELT(CAST(SUBSTRING(t.vchID, 5, 2) AS UNSIGNED), 'Enero', 'Febrero', 'Marzo', 'Abril', 'Mayo',
+                                   'Junio', 'Julio', 'Agosto', 'Septiembre', 'Octubre', 'Noviembre', 'Diciembre'),
+                               ' ', LEFT(t.vchID, 4));
+  SELECT t.vchID, t.vchPeriodo FROM tmp_Periodos t ORDER BY t.vchID DESC;
+  DROP TEMPORARY TABLE tmp_Periodos;
+END$$
+
+-- =====================================================================================
+-- Reports. Filters: vchUsuario '' or NULL = every user (else login contains the text); numeric ids 0 or
+-- NULL = any; vchPeriodo '' or NULL = any, else a prefix of 'YYYYMMDD' of the event date ('YYYYMM' = month).
+-- tintOpcion 1: answers the rows; 2: leaves them in the temporary table tmp_ReporteXLS (for stp_generaReportesXLS).
+-- =====================================================================================
+
+-- stp_ReporteGralIncidencia: per user, counts of accesses (type 1), failed accesses (2), locks (3), unlocks (4).
+CREATE PROCEDURE stp_ReporteGralIncidencia(vchUsuario VARCHAR(25), sintSucursalID SMALLINT, sintAreaID SMALLINT,
+                                           sintDepartamentoID SMALLINT, vchPeriodo VARCHAR(6), tintOpcion TINYINT UNSIGNED)
+  READS SQL DATA
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_ReporteXLS;
+  CREATE TEMPORARY TABLE tmp_ReporteXLS (
+    intUsuarioID INT NULL, vchUsuario VARCHAR(30) NULL, vchNombreUsuari VARCHAR(150) NULL,
+    intTotalAccesos INT NULL, intTotalFallidos INT NULL, intTotalBloqueo INT NULL, intTotalDesBloqueo INT NULL);
+  INSERT INTO tmp_ReporteXLS
+  SELECT u.intUsuarioID, u.vchUsuario, LEFT(CONCAT_WS(' ', u.vchNombre, u.vchApPaterno, u.vchApMaterno), 150),
+         SUM(b.sintIncidenciaID = 1), SUM(b.sintIncidenciaID = 2), SUM(b.sintIncidenciaID = 3), SUM(b.sintIncidenciaID = 4)
+    FROM tbl_BIT_Incidencias b
+    JOIN tbl_CAT_Usuarios u ON u.intUsuarioID = b.intUsuarioID
+   WHERE b.sintIncidenciaID IN (1, 2, 3, 4)
+     AND (IFNULL(vchUsuario, '') = '' OR u.vchUsuario LIKE CONCAT('%', vchUsuario, '%'))
+     AND (IFNULL(sintSucursalID, 0) = 0 OR u.sintSucursalID = sintSucursalID)
+     AND (IFNULL(sintAreaID, 0) = 0 OR u.sintAreasId = sintAreaID)
+     AND (IFNULL(sintDepartamentoID, 0) = 0 OR u.sintDepartamentoID = sintDepartamentoID)
+     AND (IFNULL(vchPeriodo, '') = '' OR DATE_FORMAT(b.datFechaHoraEvento, '%Y%m%d') LIKE CONCAT(vchPeriodo, '%'))
+   GROUP BY u.intUsuarioID, u.vchUsuario, u.vchNombre, u.vchApPaterno, u.vchApMaterno
+   ORDER BY u.vchUsuario;
+  IF IFNULL(tintOpcion, 1) <> 2 THEN
+    SELECT * FROM tmp_ReporteXLS;
+    DROP TEMPORARY TABLE tmp_ReporteXLS;
+  END IF;
+END$$
+
+-- stp_ReporteDetalleIncidencia: every logged event (of type sintIncidenciaID, 0 = any) of users, newest first.
+CREATE PROCEDURE stp_ReporteDetalleIncidencia(vchUsuario VARCHAR(25), sintIncidenciaID SMALLINT, vchPeriodo VARCHAR(8),
+                                              tintOpcion TINYINT UNSIGNED)
+  READS SQL DATA
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_ReporteXLS;
+  CREATE TEMPORARY TABLE tmp_ReporteXLS (
+    intUsuarioID INT NOT NULL, vchNombreUsuari VARCHAR(152) NOT NULL, vchUsuario VARCHAR(50) NOT NULL,
+    vchDescripcion VARCHAR(50) NULL, vchIP VARCHAR(15) NULL, datFechaHoraEvento VARCHAR(30) NULL);
+  INSERT INTO tmp_ReporteXLS
+  SELECT u.intUsuarioID, LEFT(CONCAT_WS(' ', u.vchNombre, u.vchApPaterno, u.vchApMaterno), 152), u.vchUsuario,
+         c.vchDescripcion, b.vchIP, DATE_FORMAT(b.datFechaHoraEvento, '%d/%m/%Y %H:%i:%s')
+    FROM tbl_BIT_Incidencias b
+    JOIN tbl_CAT_Usuarios u ON u.intUsuarioID = b.intUsuarioID
+    JOIN tbl_CAT_Incidencias c ON c.sintIncidenciaID = b.sintIncidenciaID
+   WHERE (IFNULL(vchUsuario, '') = '' OR u.vchUsuario LIKE CONCAT('%', vchUsuario, '%'))
+     AND (IFNULL(sintIncidenciaID, 0) = 0 OR b.sintIncidenciaID = sintIncidenciaID)
+     AND (IFNULL(vchPeriodo, '') = '' OR DATE_FORMAT(b.datFechaHoraEvento, '%Y%m%d') LIKE CONCAT(vchPeriodo, '%'))
+   ORDER BY b.datFechaHoraEvento DESC, b.intIncidenciaID DESC;
+  IF IFNULL(tintOpcion, 1) <> 2 THEN
+    SELECT * FROM tmp_ReporteXLS;
+    DROP TEMPORARY TABLE tmp_ReporteXLS;
+  END IF;
+END$$
+
+-- stp_ReporteSesionesAbiertas: the sessions opened (in the period), with bitEstatus 'ABIERTA' / 'CERRADA'.
+CREATE PROCEDURE stp_ReporteSesionesAbiertas(vchUsuario VARCHAR(25), sintSucursalID SMALLINT, sintAreaID SMALLINT,
+                                             sintDepartamentoID SMALLINT, vchPeriodo VARCHAR(6), sintSistemaID SMALLINT,
+                                             tintOpcion TINYINT UNSIGNED)
+  READS SQL DATA
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS tmp_ReporteXLS;
+  CREATE TEMPORARY TABLE tmp_ReporteXLS (
+    intUsuarioID INT NOT NULL, vchNombreSistema VARCHAR(100) NULL, vchUsuario VARCHAR(50) NULL,
+    vchNombreUsuari VARCHAR(152) NULL, bitEstatus VARCHAR(7) NOT NULL, datFechaApertura VARCHAR(30) NULL,
+    datFechaCierre VARCHAR(30) NULL);
+  INSERT INTO tmp_ReporteXLS
+  SELECT u.intUsuarioID, s.vchNombre, u.vchUsuario, LEFT(CONCAT_WS(' ', u.vchNombre, u.vchApPaterno, u.vchApMaterno), 152),
+         IF(b.bitEstatusSesion = 1, 'ABIERTA', 'CERRADA'),
+         DATE_FORMAT(b.datFechaApertura, '%d/%m/%Y %H:%i:%s'), DATE_FORMAT(b.datFechaCierre, '%d/%m/%Y %H:%i:%s')
+    FROM tbl_BIT_Sesiones b
+    JOIN tbl_CAT_Usuarios u ON u.intUsuarioID = b.intUsuarioID
+    JOIN tbl_CAT_Sistemas s ON s.sintSistemaID = b.sintSistemaID
+   WHERE (IFNULL(vchUsuario, '') = '' OR u.vchUsuario LIKE CONCAT('%', vchUsuario, '%'))
+     AND (IFNULL(sintSucursalID, 0) = 0 OR u.sintSucursalID = sintSucursalID)
+     AND (IFNULL(sintAreaID, 0) = 0 OR u.sintAreasId = sintAreaID)
+     AND (IFNULL(sintDepartamentoID, 0) = 0 OR u.sintDepartamentoID = sintDepartamentoID)
+     AND (IFNULL(sintSistemaID, 0) = 0 OR b.sintSistemaID = sintSistemaID)
+     AND (IFNULL(vchPeriodo, '') = '' OR DATE_FORMAT(b.datFechaApertura, '%Y%m%d') LIKE CONCAT(vchPeriodo, '%'))
+   ORDER BY b.datFechaApertura DESC, b.intSesionId DESC;
+  IF IFNULL(tintOpcion, 1) <> 2 THEN
+    SELECT * FROM tmp_ReporteXLS;
+    DROP TEMPORARY TABLE tmp_ReporteXLS;
+  END IF;
+END$$
+
+-- =====================================================================================
+-- stp_generaReportesXLS: writes one report as a tab-separated file with a header row (opens in a
+-- spreadsheet) named Reporte<Tipo>_<usuario>_<yyyyMMddHHmmss>.xls under the folder vchRuta, and answers
+-- the file name in vchRespuesta (the caller appends '|' + folder).
+--  tyintOpcion: 1 general incident report, 2 incident detail, 3 sessions.
+--  A Windows folder ('C:\Repositorio\SIE\ReportesXLS\') is taken as the same path without the drive letter
+--  and with '/' separators ('/Repositorio/SIE/ReportesXLS/'). The folder must exist and be writable by the
+--  MariaDB server, and secure_file_priv must be empty or contain it. Unknown option: vchRespuesta = ''.
+-- =====================================================================================
+CREATE PROCEDURE stp_generaReportesXLS(tyintOpcion TINYINT UNSIGNED, vchUsuario VARCHAR(25), sintIncidenciaID SMALLINT,
+                                       sintSucursalID SMALLINT, sintAreaID SMALLINT, sintDepartamentoID SMALLINT,
+                                       sintSistemaID SMALLINT, vchPeriodo VARCHAR(6), vchRuta VARCHAR(250),
+                                       INOUT vchRespuesta TEXT)
+  MODIFIES SQL DATA
+proc: BEGIN
+  DECLARE vCarpeta VARCHAR(250) DEFAULT REPLACE(TRIM(IFNULL(vchRuta, '')), '\\', '/');
+  DECLARE vArchivo VARCHAR(250);
+  DECLARE vTipo VARCHAR(30);
+  DECLARE vEncabezado TEXT;
+  DECLARE vColumnas TEXT;
+
+  SET vchRespuesta = '';
+  IF vCarpeta REGEXP '^[A-Za-z]:' THEN SET vCarpeta = SUBSTRING(vCarpeta, 3); END IF;
+  IF vCarpeta = '' THEN SET vCarpeta = '.'; END IF;
+  IF RIGHT(vCarpeta, 1) <> '/' THEN SET vCarpeta = CONCAT(vCarpeta, '/'); END IF;
+
+  IF tyintOpcion = 1 THEN
+    CALL stp_ReporteGralIncidencia(vchUsuario, sintSucursalID, sintAreaID, sintDepartamentoID, vchPeriodo, 2);
+    SET vTipo = 'GralIncidencia';
+    SET vEncabezado = '''Id usuario'',''Usuario'',''Nombre'',''Accesos'',''Fallidos'',''Bloqueos'',''Desbloqueos''';
+    SET vColumnas = 'intUsuarioID,vchUsuario,vchNombreUsuari,intTotalAccesos,intTotalFallidos,intTotalBloqueo,intTotalDesBloqueo';
+  ELSEIF tyintOpcion = 2 THEN
+    CALL stp_ReporteDetalleIncidencia(vchUsuario, sintIncidenciaID, vchPeriodo, 2);
+    SET vTipo = 'DetalleIncidencia';
+    SET vEncabezado = '''Id usuario'',''Nombre'',''Usuario'',''Incidencia'',''IP'',''Fecha''';
+    SET vColumnas = 'intUsuarioID,vchNombreUsuari,vchUsuario,vchDescripcion,vchIP,datFechaHoraEvento';
+  ELSEIF tyintOpcion = 3 THEN
+    CALL stp_ReporteSesionesAbiertas(vchUsuario, sintSucursalID, sintAreaID, sintDepartamentoID, vchPeriodo, sintSistemaID, 2);
+    SET vTipo = 'SesionesAbiertas';
+    SET vEncabezado = '''Id usuario'',''Sistema'',''Usuario'',''Nombre'',''Estatus'',''Apertura'',''Cierre''';
+    SET vColumnas = 'intUsuarioID,vchNombreSistema,vchUsuario,vchNombreUsuari,bitEstatus,datFechaApertura,datFechaCierre';
+  ELSE
+    LEAVE proc;
+  END IF;
+
+  SET vArchivo = CONCAT('Reporte', vTipo, '_',
+                        IFNULL(NULLIF(REGEXP_REPLACE(IFNULL(vchUsuario, ''), '[^A-Za-z0-9]', ''), ''), 'todos'), '_',
+                        DATE_FORMAT(NOW(), '%Y%m%d%H%i%s'), '.xls');
+  -- INTO OUTFILE takes only a literal file name: it is quoted with QUOTE(); the query has no other values.
+  SET @stpXLS_sql = CONCAT('SELECT ', vEncabezado, ' UNION ALL SELECT ', vColumnas, ' FROM tmp_ReporteXLS',
+                           ' INTO OUTFILE ', QUOTE(CONCAT(vCarpeta, vArchivo)),
+                           ' CHARACTER SET utf8mb4 FIELDS TERMINATED BY ''\\t'' LINES TERMINATED BY ''\\r\\n''');
+  PREPARE stpXLS FROM @stpXLS_sql;
+  EXECUTE stpXLS;
+  DEALLOCATE PREPARE stpXLS;
+  SET @stpXLS_sql = NULL;
+  DROP TEMPORARY TABLE IF EXISTS tmp_ReporteXLS;
+  SET vchRespuesta = vArchivo;
+END$$
+
+DELIMITER ;
