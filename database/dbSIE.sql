@@ -358,7 +358,11 @@ END$$
 --  Login answers: 6 ok, -7 password expired, -10 first login (password must be changed),
 --           -1 unknown user, -2 user inactive (deleted), -3 user locked, -4 wrong password,
 --           -5 wrong password and the user is now locked (sintNoMaxIntentos reached).
---  Other options: see the report in database/README-dbSIE.md.
+--  Other options: 1 new intUsuarioID (-1 login taken, -2 login or password missing); 2 1 (-1 not found,
+--           -2 login taken); 3 logical delete, closes open sessions, 1 (-1); 4 lock (pBloqueado=1) or unlock
+--           (0, resets tries; NULL toggles), 1 (-1); 5 and 7 new password (pUsuarioID, or pUsuario when 0),
+--           restarts validity, clears bitPrimerIngreso, saves to tbl_HST_Passwords, 1 (-1 not found, -2 empty).
+--  Unknown pOpcion: -99.
 -- =====================================================================================
 
 CREATE PROCEDURE stpOperacionesUsuarios(
