@@ -26,6 +26,17 @@ namespace FENNETO.DataAccess.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=203.0.113.10\\DESARROLLO;Initial Catalog=QUASALIO_SBX;Persist Security In" +
+            "fo=True;User ID=YOUR_USER;Password=YOUR_PASSWORD")]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        public string QUASALIO_SBXConnectionString {
+            get {
+                return ((string)(this["QUASALIO_SBXConnectionString"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Data Source=local;Initial Catalog=dbSIE;User ID=YOUR_USER;Password=YOUR_PASSWORD")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         public string dbSIEConnectionString {
