@@ -52,6 +52,7 @@ namespace FENNETO.IxneRa.BusinessLogic
             try
             {
                 response.ResultValue = AccionistasDA.InsertarEditar(accionista);
+                response.ServiceOk = true;
             }
 
             catch (Exception ex)

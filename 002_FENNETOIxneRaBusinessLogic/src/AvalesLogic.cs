@@ -56,6 +56,7 @@ namespace FENNETO.IxneRa.BusinessLogic
             {
                 //Realiza el proceso para Guardar el nuevo Aval que va en el método definido en la clase AvalDataAcces
                 obj.ResultValue = AvalesDA.InsertarEditar(aval);
+                obj.ServiceOk = true;
             }
             catch (Exception ex)
             {

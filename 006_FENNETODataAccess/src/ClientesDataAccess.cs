@@ -153,6 +153,7 @@ namespace FENNETO.DataAccess
             {
                 using (lnqPersonasDataContext oPersonaDataContext = new lnqPersonasDataContext(Helper.ConnectionString()))
                 {
+                    int intNuevos = 0;
                     foreach (var item in lstCorreos)
                     {
                         if (item.intCorreoID != 0)
@@ -164,7 +165,7 @@ namespace FENNETO.DataAccess
                         }
                         else
                         {
-                            int intId = oPersonaDataContext.tbl_Personas_Identificaciones.Select(a => a.iIdentificacionId).Max() + 1;
+                            int intId = oPersonaDataContext.tbl_Personas_Identificaciones.Select(a => a.iIdentificacionId).Max() + 1 + intNuevos++;
                             var lnqPersIden = new FENNETO.DataAccess.Context.tbl_Personas_Identificaciones
                             {
                                 iIdentificacionId = intId,

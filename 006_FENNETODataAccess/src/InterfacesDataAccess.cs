@@ -225,7 +225,7 @@ namespace FENNETO.DataAccess
 
                 File.Copy(fuente + archivo, destino + archivo, true);
 
-                PinvokeWindowsNetworking.DisconnectRemote(Repositorio);
+                PinvokeWindowsNetworking.DisconnectRemote(destino);
                 boRegistroExitoso = true;
 
             }
