@@ -6,3 +6,11 @@ mkdir -p run
 service mariadb start >/dev/null 2>&1 || (mysqld_safe >/dev/null 2>&1 &)
 for i in $(seq 30); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
 bash database/create.sh
+# The services program (004) under Mono, in the background. It waits on Console.ReadKey: Mono's console
+# returns at once from ReadKey unless stdin and stdout are a terminal, so `script` gives it one and
+# `sleep infinity` keeps its input open.
+export MONO_IOMAP=all
+mkdir -p run/repositorio
+nohup bash -c 'sleep infinity | TERM=xterm script -qfec "mono 004_FENNETOIxneRaTestHost/bin/Debug/FENNETO.IxneRa.TestHost.exe" /dev/null' > run/services.log 2>&1 &
+for i in $(seq 60); do [ "$(grep -c 'Iniciado!' run/services.log)" -ge 10 ] && break; sleep 1; done
+grep -q 'InterfacesServicePermisos Iniciado!' run/services.log || { cat run/services.log; exit 1; }
