@@ -11,3 +11,11 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/7500) 2>/dev/null; then
   nohup mono stubs/Pelnelor/bin/Debug/Pelnelor.exe 7500 > run/pelnelor.log 2>&1 &
 fi
 for i in $(seq 30); do (exec 3<>/dev/tcp/127.0.0.1/7500) 2>/dev/null && break; sleep 1; done
+# The services program (004) under Mono, in the background. It waits on Console.ReadKey: Mono's console
+# returns at once from ReadKey unless stdin and stdout are a terminal, so `script` gives it one and
+# `sleep infinity` keeps its input open.
+export MONO_IOMAP=all
+mkdir -p run/repositorio
+nohup bash -c 'sleep infinity | TERM=xterm script -qfec "mono 004_FENNETOIxneRaTestHost/bin/Debug/FENNETO.IxneRa.TestHost.exe" /dev/null' > run/services.log 2>&1 &
+for i in $(seq 60); do [ "$(grep -c 'Iniciado!' run/services.log)" -ge 10 ] && break; sleep 1; done
+grep -q 'InterfacesServicePermisos Iniciado!' run/services.log || { cat run/services.log; exit 1; }
