@@ -1420,3 +1420,707 @@ BEGIN
    WHERE a.Consec = Consec AND a.iParticipeTipoId = 2 AND a.FInactivo IS NULL;
 END//
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Guarantees (lnqGarantiasDataContext)
+-- ---------------------------------------------------------------------------------------------
+DELIMITER //
+-- iGarantiasId NULL/0 adds a guarantee, otherwise updates it; returns its id. Catalogue ids
+-- -1/0 ("[Seleccionar...]") are stored as NULL.
+CREATE PROCEDURE sp_iOperacionesGarantia(IN iGarantiasId INT, IN iOperacionId INT, IN sintTipoGarantiaID SMALLINT,
+    IN nValorComercial DECIMAL(15,2), IN sintMonedaID SMALLINT, IN datFechaValuacion DATE,
+    IN sintGradoPrelacion SMALLINT, IN vchDescripcion VARCHAR(100), IN bitBursatilidad BOOLEAN,
+    IN bitLiquidez BOOLEAN, IN sintInstitucionID SMALLINT, IN UAlta INT, IN sintIndividual SMALLINT)
+BEGIN
+  DECLARE vId INT DEFAULT IFNULL(iGarantiasId, 0);
+  IF vId <> 0 AND EXISTS (SELECT 1 FROM tbl_Garantias g WHERE g.iGarantiasId = vId) THEN
+    UPDATE tbl_Garantias g SET g.iOperacionId = iOperacionId,
+           g.sintTipoGarantiaID = IF(sintTipoGarantiaID > 0, sintTipoGarantiaID, NULL),
+           g.nValorComercial = nValorComercial, g.sintMonedaID = IF(sintMonedaID > 0, sintMonedaID, NULL),
+           g.datFechaValuacion = datFechaValuacion, g.sintGradoPrelacion = sintGradoPrelacion,
+           g.vchDescripcion = vchDescripcion, g.bitBursatilidad = bitBursatilidad, g.bitLiquidez = bitLiquidez,
+           g.sintInstitucionID = IF(sintInstitucionID > 0, sintInstitucionID, NULL),
+           g.sintIndividual = IFNULL(sintIndividual, g.sintIndividual)
+     WHERE g.iGarantiasId = vId;
+  ELSE
+    INSERT INTO tbl_Garantias (iOperacionId, sintTipoGarantiaID, nValorComercial, sintMonedaID, datFechaValuacion,
+        sintGradoPrelacion, vchDescripcion, bitBursatilidad, bitLiquidez, sintInstitucionID, sintIndividual, UAlta)
+    VALUES (iOperacionId, IF(sintTipoGarantiaID > 0, sintTipoGarantiaID, NULL), nValorComercial,
+        IF(sintMonedaID > 0, sintMonedaID, NULL), datFechaValuacion, sintGradoPrelacion, vchDescripcion,
+        bitBursatilidad, bitLiquidez, IF(sintInstitucionID > 0, sintInstitucionID, NULL),
+        IFNULL(sintIndividual, 0), IFNULL(UAlta, 0));
+    SET vId = LAST_INSERT_ID();
+  END IF;
+  SELECT fn_int(vId) AS iGarantiasId;
+END//
+-- Active guarantees of an operation for one business (sintIndividual 1 individual, 0 empresarial),
+-- with the names of their type, currency and institution.
+CREATE PROCEDURE sp_getOperacionesGarantia(IN iOperacionId INT, IN sintIndividual INT)
+BEGIN
+  SELECT g.iOperacionId, g.dcSuperficie, g.iFiguraJuridicaId, g.nValorComercial, g.sNumeroEscritura,
+         g.bOrigenEjidal, g.iEstatusJuridicoId, g.FAlta, g.FInactivo, g.UAlta, g.iGarantiasId,
+         g.sintInstitucionID, ki.vchDescripcion AS strInstitucion,
+         g.sintTipoGarantiaID, kt.vchDescripcion AS strTipoGrantia,
+         g.sintMonedaID, km.vchDescripcion AS strMoneda,
+         g.datFechaValuacion, g.sintGradoPrelacion, g.vchDescripcion, g.bitBursatilidad, g.bitLiquidez
+    FROM tbl_Garantias g
+    LEFT JOIN tbl_CAT_Institucion ki ON ki.sintInstitucionID = g.sintInstitucionID
+    LEFT JOIN tbl_CAT_TipoGarantia kt ON kt.sintTipoGarantiaID = g.sintTipoGarantiaID
+    LEFT JOIN tbl_CAT_Moneda km ON km.sintMonedaID = g.sintMonedaID
+   WHERE g.iOperacionId = iOperacionId AND g.sintIndividual = IFNULL(sintIndividual, 0)
+     AND g.FInactivo IS NULL
+   ORDER BY g.iGarantiasId;
+END//
+
+-- ---------------------------------------------------------------------------------------------
+-- Commercial credit (CreditoEmpresarialDataContext)
+-- ---------------------------------------------------------------------------------------------
+-- The regulatory data of a credit (one row per credit in tbl_Creditos; NULLs where nothing was
+-- captured). sintClasificacionContaID1 is the id of the accounting classification found in the
+-- product names catalogue.
+CREATE PROCEDURE stp_ListarCreditoEmpresarialBajaWere(IN iOperacionId INT)
+BEGIN
+  SELECT c.iOperacionId, e.sintDestinoCredID, e.sintTasaRefID, e.tintMetodologiaID, e.tintTipoAltaID,
+         e.sintTipoCreditoID, e.sintClasificaLegID, e.tintTipoDispCredID, e.tintPeriodicidadInt,
+         e.tintPreferenciaID, e.tintTipoLinRevID, e.tintTipoBajaID, e.tintPeriodicidadCap, e.tintOperFormaID,
+         e.tintExpedienCompID, e.tintInfoRecuperaID, e.sintInstitucionID, e.sintClasificacionContaID,
+         e.decPorGarantiaFon, np.sintNomProductoID AS sintClasificacionContaID1, e.sintTipoCreditoIDPromo
+    FROM tbl_Creditos c
+    LEFT JOIN tbl_CreditoEmpresarial e ON e.iOperacionId = c.iOperacionId
+    LEFT JOIN tbl_CAT_NombreProducto np ON np.sintNomProductoID = e.sintClasificacionContaID AND np.chTipo = '2'
+   WHERE c.iOperacionId = iOperacionId;
+END//
+-- Saves (inserts or updates) the regulatory data of a commercial credit. 255 in a TINYINT id is
+-- the caller's -1 ("[Seleccionar...]") and is stored as NULL. iOpcion is accepted and not used.
+-- RETURNS the operation id, or -1 when iOperacionId is NULL or no such credit exists.
+CREATE FUNCTION sp_uCreditoEmpresarial(iOpcion INT, iOperacionId INT, sintDestinoCredID SMALLINT, sintTasaRefID SMALLINT,
+    tintMetodologiaID TINYINT UNSIGNED, tintTipoAltaID TINYINT UNSIGNED, sintTipoCreditoID SMALLINT,
+    sintClasificaLegID SMALLINT, tintTipoDispCredID TINYINT UNSIGNED, tintPeriodicidadInt TINYINT UNSIGNED,
+    tintPreferenciaID TINYINT UNSIGNED, tintTipoLinRevID TINYINT UNSIGNED, tintTipoBajaID TINYINT UNSIGNED,
+    tintPeriodicidadCap TINYINT UNSIGNED, tintOperFormaID TINYINT UNSIGNED, tintExpedienCompID TINYINT UNSIGNED,
+    tintInfoRecuperaID TINYINT UNSIGNED, iInstitutoFondea INT, sintClasificacionContaID SMALLINT,
+    sintTipoCreditoIDPromo SMALLINT, decPorGarantiaFon DECIMAL(9,2)) RETURNS INT
+    MODIFIES SQL DATA
+BEGIN
+  IF iOperacionId IS NULL OR NOT EXISTS (SELECT 1 FROM tbl_Creditos c WHERE c.iOperacionId = iOperacionId) THEN
+    RETURN -1;
+  END IF;
+  INSERT INTO tbl_CreditoEmpresarial (iOperacionId, sintDestinoCredID, sintTasaRefID, tintMetodologiaID, tintTipoAltaID,
+      sintTipoCreditoID, sintClasificaLegID, tintTipoDispCredID, tintPeriodicidadInt, tintPreferenciaID,
+      tintTipoLinRevID, tintTipoBajaID, tintPeriodicidadCap, tintOperFormaID, tintExpedienCompID,
+      tintInfoRecuperaID, sintInstitucionID, sintClasificacionContaID, sintTipoCreditoIDPromo, decPorGarantiaFon)
+  VALUES (iOperacionId, sintDestinoCredID, sintTasaRefID, NULLIF(tintMetodologiaID, 255), NULLIF(tintTipoAltaID, 255),
+      sintTipoCreditoID, sintClasificaLegID, NULLIF(tintTipoDispCredID, 255), NULLIF(tintPeriodicidadInt, 255),
+      NULLIF(tintPreferenciaID, 255), NULLIF(tintTipoLinRevID, 255), NULLIF(tintTipoBajaID, 255),
+      NULLIF(tintPeriodicidadCap, 255), NULLIF(tintOperFormaID, 255), NULLIF(tintExpedienCompID, 255),
+      NULLIF(tintInfoRecuperaID, 255), iInstitutoFondea, sintClasificacionContaID, sintTipoCreditoIDPromo, decPorGarantiaFon)
+  ON DUPLICATE KEY UPDATE sintDestinoCredID = VALUES(sintDestinoCredID), sintTasaRefID = VALUES(sintTasaRefID),
+      tintMetodologiaID = VALUES(tintMetodologiaID), tintTipoAltaID = VALUES(tintTipoAltaID),
+      sintTipoCreditoID = VALUES(sintTipoCreditoID), sintClasificaLegID = VALUES(sintClasificaLegID),
+      tintTipoDispCredID = VALUES(tintTipoDispCredID), tintPeriodicidadInt = VALUES(tintPeriodicidadInt),
+      tintPreferenciaID = VALUES(tintPreferenciaID), tintTipoLinRevID = VALUES(tintTipoLinRevID),
+      tintTipoBajaID = VALUES(tintTipoBajaID), tintPeriodicidadCap = VALUES(tintPeriodicidadCap),
+      tintOperFormaID = VALUES(tintOperFormaID), tintExpedienCompID = VALUES(tintExpedienCompID),
+      tintInfoRecuperaID = VALUES(tintInfoRecuperaID), sintInstitucionID = VALUES(sintInstitucionID),
+      sintClasificacionContaID = VALUES(sintClasificacionContaID),
+      sintTipoCreditoIDPromo = VALUES(sintTipoCreditoIDPromo), decPorGarantiaFon = VALUES(decPorGarantiaFon),
+      FModifica = NOW();
+  RETURN iOperacionId;
+END//
+
+-- ---------------------------------------------------------------------------------------------
+-- Mortgage credit (lnqCreditoHipotecarioDataContext)
+-- ---------------------------------------------------------------------------------------------
+CREATE PROCEDURE sp_getCreditoHipotecario(IN iOperacionId INT)
+BEGIN
+  SELECT c.iOperacionId, fn_int(IFNULL(h.iPersonaId, c.iPersonaId)) AS iPersonaId, h.sintDestinoCredID,
+         h.sintTasaRefID, h.tintTipoAltaID, h.tintTipoBajaID, h.sintTipoCreditoID, h.dpConcedido, h.dMProyecto,
+         h.sintEntAsegID, h.sintEntidadCofinanID, h.tintTipoSeguroID, h.bitSeguroCargoCli, h.tintTipoTasaIntID,
+         h.bitConvenio, h.GastosOriginacion, h.TasaComisiones, h.TasaInteres, h.tintSectorLabID,
+         h.iComprobanteEmpleoId, h.iEstadoId, h.iMunicipioDelegacionId, h.sCodigoPostal, h.decImporteIngreso
+    FROM tbl_Creditos c LEFT JOIN tbl_CreditoHipotecario h ON h.iOperacionId = c.iOperacionId
+   WHERE c.iOperacionId = iOperacionId;
+END//
+-- Saves (inserts or updates) the regulatory data of a mortgage credit. Catalogue ids 0 (and 255,
+-- the caller's -1) are stored as NULL. iOpcion is accepted and not used. RETURNS the operation
+-- id, or -1 when iOperacionId is NULL or no such credit exists.
+CREATE FUNCTION sp_uCreditoHipotecario(iOpcion INT, iOperacionId INT, iPersonaId INT, sintDestinoCredID SMALLINT,
+    sintTasaRefID SMALLINT, tintTipoAltaID TINYINT UNSIGNED, tintTipoBajaID TINYINT UNSIGNED,
+    sintTipoCreditoID SMALLINT, dMProyecto DECIMAL(8,2), sintEntAsegID SMALLINT, sintEntidadCofinanID SMALLINT,
+    tintTipoSeguroID TINYINT UNSIGNED, bitSeguroCargoCli BOOLEAN, tintTipoTasaIntID TINYINT UNSIGNED,
+    GastosOriginacion DECIMAL(18,0), TasaComisiones DECIMAL(18,0), TasaInteres DECIMAL(18,0),
+    tintSectorLabID TINYINT UNSIGNED, iComprobanteEmpleoId INT, sCodigoPostal VARCHAR(5), iEstadoId INT,
+    iMunicipioDelegacionId INT, decImporteIngreso DECIMAL(15,2), bitConvenio BOOLEAN) RETURNS INT
+    MODIFIES SQL DATA
+BEGIN
+  IF iOperacionId IS NULL OR NOT EXISTS (SELECT 1 FROM tbl_Creditos c WHERE c.iOperacionId = iOperacionId) THEN
+    RETURN -1;
+  END IF;
+  INSERT INTO tbl_CreditoHipotecario (iOperacionId, iPersonaId, sintDestinoCredID, sintTasaRefID, tintTipoAltaID,
+      tintTipoBajaID, sintTipoCreditoID, dMProyecto, sintEntAsegID, sintEntidadCofinanID, tintTipoSeguroID,
+      bitSeguroCargoCli, tintTipoTasaIntID, GastosOriginacion, TasaComisiones, TasaInteres, tintSectorLabID,
+      iComprobanteEmpleoId, sCodigoPostal, iEstadoId, iMunicipioDelegacionId, decImporteIngreso, bitConvenio)
+  VALUES (iOperacionId, NULLIF(iPersonaId, 0), NULLIF(sintDestinoCredID, 0), NULLIF(sintTasaRefID, 0),
+      IF(tintTipoAltaID IN (0, 255), NULL, tintTipoAltaID), IF(tintTipoBajaID IN (0, 255), NULL, tintTipoBajaID),
+      NULLIF(sintTipoCreditoID, 0), dMProyecto, NULLIF(sintEntAsegID, 0), NULLIF(sintEntidadCofinanID, 0),
+      IF(tintTipoSeguroID IN (0, 255), NULL, tintTipoSeguroID), bitSeguroCargoCli,
+      IF(tintTipoTasaIntID IN (0, 255), NULL, tintTipoTasaIntID), GastosOriginacion, TasaComisiones, TasaInteres,
+      IF(tintSectorLabID IN (0, 255), NULL, tintSectorLabID), NULLIF(iComprobanteEmpleoId, 0), sCodigoPostal,
+      NULLIF(iEstadoId, 0), NULLIF(iMunicipioDelegacionId, 0), decImporteIngreso, bitConvenio)
+  ON DUPLICATE KEY UPDATE iPersonaId = IFNULL(VALUES(iPersonaId), tbl_CreditoHipotecario.iPersonaId),
+      sintDestinoCredID = VALUES(sintDestinoCredID), sintTasaRefID = VALUES(sintTasaRefID),
+      tintTipoAltaID = VALUES(tintTipoAltaID), tintTipoBajaID = VALUES(tintTipoBajaID),
+      sintTipoCreditoID = VALUES(sintTipoCreditoID), dMProyecto = VALUES(dMProyecto),
+      sintEntAsegID = VALUES(sintEntAsegID), sintEntidadCofinanID = VALUES(sintEntidadCofinanID),
+      tintTipoSeguroID = VALUES(tintTipoSeguroID), bitSeguroCargoCli = VALUES(bitSeguroCargoCli),
+      tintTipoTasaIntID = VALUES(tintTipoTasaIntID), GastosOriginacion = VALUES(GastosOriginacion),
+      TasaComisiones = VALUES(TasaComisiones), TasaInteres = VALUES(TasaInteres),
+      tintSectorLabID = VALUES(tintSectorLabID), iComprobanteEmpleoId = VALUES(iComprobanteEmpleoId),
+      sCodigoPostal = VALUES(sCodigoPostal), iEstadoId = VALUES(iEstadoId),
+      iMunicipioDelegacionId = VALUES(iMunicipioDelegacionId), decImporteIngreso = VALUES(decImporteIngreso),
+      bitConvenio = VALUES(bitConvenio), FModifica = NOW();
+  RETURN iOperacionId;
+END//
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Running the interfaces
+-- ---------------------------------------------------------------------------------------------
+DELIMITER //
+-- Builds the text of one layout for a business line and cut-off date: one line per record, fields
+-- separated by '|', lines by CR LF. pRegistros is the number of lines.
+CREATE PROCEDURE stp_GeneraLayoutIxneRa(IN pLayout VARCHAR(30), IN pNegocio CHAR(1), IN pFechaCorte DATE,
+    OUT pRegistros INT, OUT pTexto LONGTEXT)
+BEGIN
+  DECLARE vRegistros INT DEFAULT 0;
+  DECLARE vTexto LONGTEXT DEFAULT NULL;
+  DECLARE vHasta DATETIME DEFAULT pFechaCorte + INTERVAL 1 DAY;
+  SET SESSION group_concat_max_len = 67108864;
+  IF pLayout = 'PERSONAS' THEN
+    SELECT COUNT(*), GROUP_CONCAT(CONCAT_WS('|', p.iPersonaId,
+             IFNULL(IF(p.iCveRegimenFiscal = 2, p.sRazonSocial, CONCAT_WS(' ', p.sPrimerNombre, p.sSegundoNombre, p.sApellidoPaterno, p.sApellidoMaterno)), ''),
+             IFNULL(p.vchRFC, ''), p.iCveRegimenFiscal, IFNULL(k.sintActividadID, ''), IFNULL(k.tintTamDeudorID, ''),
+             IFNULL(k.tintTipoAcreditadoRelID, ''), IFNULL(k.intEjecutivoID, ''), IFNULL(k.vchTelefono, ''),
+             IFNULL(k.sintSucursalBancariaID, ''), IFNULL(k.sintIndustriaID, ''), IFNULL(k.sintEntidadGobiernoID, ''),
+             IFNULL(k.tintRiesgoIndustriaID, ''), IFNULL(k.tintRiesgoFinancieroID, ''), IFNULL(k.tintRiesgoExperPagoID, ''),
+             IFNULL(k.sintNombreGrupoEconomicoID, ''), IFNULL(k.sintSectorID, ''), IFNULL(k.sintNumeroEmpleados, ''),
+             IFNULL(k.decIngresoBruto, ''), IFNULL(k.vchFolioConsultaBuro, ''), IFNULL(k.sintComprobanteIngresosID, ''),
+             IFNULL(k.tintSectorLabID, ''), IFNULL(k.vchNombreCNBV, ''), IFNULL(k.tintRelAcredID, ''))
+           ORDER BY p.iPersonaId SEPARATOR '\r\n') INTO vRegistros, vTexto
+      FROM tbl_ClientesIxneRa k JOIN tbl_Personas p ON p.iPersonaId = k.iPersonaId
+     WHERE k.chNegocio = pNegocio AND k.FAlta < vHasta;
+  ELSEIF pLayout = 'EJECUTIVOS' THEN
+    SELECT COUNT(*), GROUP_CONCAT(CONCAT_WS('|', x.sintEjecutivoID, x.vchNombre, IFNULL(x.vchTelefono, ''), IFNULL(x.vchCorreo, ''))
+           ORDER BY x.sintEjecutivoID SEPARATOR '\r\n') INTO vRegistros, vTexto
+      FROM tbl_CAT_EjecutivosBancarios x;
+  ELSEIF pLayout IN ('AVALES', 'ACCIONISTAS', 'CREDAVAL') THEN
+    SELECT COUNT(*), GROUP_CONCAT(
+             IF(pLayout = 'CREDAVAL', CONCAT_WS('|', a.iOperacionId, a.iParticipeId, IFNULL(a.pParticipacion, '')),
+             CONCAT_WS('|', a.iOperacionId, c.iPersonaId, a.iParticipeId,
+                 TRIM(CONCAT_WS(' ', a.sPrimerNombre, a.sSegundoNombre, a.sApellidoPaterno, a.sApellidoMaterno)),
+                 IFNULL(a.RFC, ''), a.iCveRegimenFiscal, IFNULL(a.pParticipacion, ''), IFNULL(a.tintTipoAvalID, ''),
+                 IFNULL(a.sintActividadINEGIID, ''), IFNULL(a.tintRiesgoIndustriaID, ''),
+                 IFNULL(a.tintRiesgoFinancieroID, ''), IFNULL(a.tintRiesgoExperPagoID, '')))
+           ORDER BY a.Consec SEPARATOR '\r\n') INTO vRegistros, vTexto
+      FROM tbl_Participes a JOIN tbl_Creditos c ON c.iOperacionId = a.iOperacionId
+     WHERE c.chTipoNegocio = pNegocio AND a.FInactivo IS NULL AND a.FAlta < vHasta
+       AND a.iParticipeTipoId = IF(pLayout = 'ACCIONISTAS', 1, 2);
+  ELSEIF pLayout = 'MOVCONTABLES' THEN
+    SELECT COUNT(*), GROUP_CONCAT(CONCAT_WS('|', m.iOperacionId, IFNULL(m.sintTipoMovimientoID, ''),
+             IFNULL(m.decMonto, ''), DATE_FORMAT(m.datFecha, '%Y%m%d'), IFNULL(m.chTipo, ''))
+           ORDER BY m.datFecha, m.iMovimientoId SEPARATOR '\r\n') INTO vRegistros, vTexto
+      FROM tbl_MovimientosContables m JOIN tbl_Creditos c ON c.iOperacionId = m.iOperacionId
+     WHERE c.chTipoNegocio = pNegocio
+       AND m.datFecha BETWEEN pFechaCorte - INTERVAL (DAY(pFechaCorte) - 1) DAY AND pFechaCorte;
+  ELSEIF pLayout IN ('GARANTIAS', 'CREDGARANTIA') THEN
+    SELECT COUNT(*), GROUP_CONCAT(
+             IF(pLayout = 'CREDGARANTIA',
+                CONCAT_WS('|', g.iOperacionId, g.iGarantiasId,
+                          IFNULL(ROUND(100 * g.nValorComercial / NULLIF(c.decMontoOriginal, 0), 2), '')),
+                CONCAT_WS('|', g.iGarantiasId, g.iOperacionId, IFNULL(g.sintTipoGarantiaID, ''), IFNULL(g.nValorComercial, ''),
+                          IFNULL(g.sintMonedaID, ''), IFNULL(DATE_FORMAT(g.datFechaValuacion, '%Y%m%d'), ''),
+                          IFNULL(g.sintGradoPrelacion, ''), IFNULL(g.vchDescripcion, ''), IFNULL(g.bitBursatilidad, ''),
+                          IFNULL(g.bitLiquidez, ''), IFNULL(g.sintInstitucionID, '')))
+           ORDER BY g.iGarantiasId SEPARATOR '\r\n') INTO vRegistros, vTexto
+      FROM tbl_Garantias g JOIN tbl_Creditos c ON c.iOperacionId = g.iOperacionId
+     WHERE c.chTipoNegocio = pNegocio AND g.FInactivo IS NULL AND g.FAlta < vHasta;
+  ELSEIF pLayout = 'PROYECTOS' THEN
+    SELECT COUNT(*), GROUP_CONCAT(CONCAT_WS('|', j.iPersonaId, IFNULL(j.vchNombre, ''), IFNULL(j.vchDescripcion, ''),
+             IFNULL(j.iOperacionId, ''), IFNULL(j.decSobrecosto, ''), IFNULL(j.decMontoCubiertoTerceros, ''),
+             IFNULL(j.sintMesesContemplados, ''), IFNULL(j.sintMesesAdicionales, ''), IFNULL(j.decVPTotal, ''),
+             IFNULL(j.decUtilidadPerdidaAcumulada, ''))
+           ORDER BY j.iProyectoId SEPARATOR '\r\n') INTO vRegistros, vTexto
+      FROM tbl_Proyectos j WHERE j.FAlta < vHasta;
+  ELSEIF pLayout = 'CREDEMPRESARIAL' THEN
+    SELECT COUNT(*), GROUP_CONCAT(CONCAT_WS('|', IFNULL(c.iPersonaId, ''), IFNULL(c.iOperacionId, ''), IFNULL(e.decPorGarantiaFon, ''), IFNULL(s.`SaldoCapitalVigente`, ''), IFNULL(s.`SaldoCapitalVencido`, ''), IFNULL(s.`SaldoInteresVigente`, ''), IFNULL(s.`SaldoInteresVencido`, ''), IFNULL(s.`InteresRefinanciado`, ''), IFNULL(s.`FechaTraspasoVigente`, ''), IFNULL(s.`FechaTraspasoVencido`, ''), IFNULL(s.`FechaProximaAmortizacion`, ''), IFNULL(s.`FechaAutorizacionOriginal`, ''), IFNULL(s.`FechaDisposicion`, ''), IFNULL(s.`FechaVencimiento`, ''), IFNULL(s.`MontoOriginal`, ''), IFNULL(s.`DiasMorosidad`, ''), IFNULL(s.`Reestructura`, ''), IFNULL(s.`NumeroReestructura`, ''), IFNULL(s.`SituacionCredito`, ''), IFNULL(e.sintClasificacionContaID, ''), IFNULL(s.`TipoCredito`, ''), IFNULL(s.`Moneda`, ''), IFNULL(e.sintDestinoCredID, ''), IFNULL(e.sintTasaRefID, ''), IFNULL(e.sintClasificaLegID, ''), IFNULL(s.`TasaInteresBruta`, ''), IFNULL(s.`MontoLinea`, ''), IFNULL(s.`NumeroAgrupacion`, ''), IFNULL(s.`FrecuenciaRevisionTasa`, ''), IFNULL(s.`NumeroLinea`, ''), IFNULL(e.tintOperFormaID, ''), IFNULL(e.tintInfoRecuperaID, ''), IFNULL(e.tintExpedienCompID, ''), IFNULL(s.`MesesVencidos`, ''), IFNULL(e.tintMetodologiaID, ''), IFNULL(s.`ParticipacionFederal`, ''), IFNULL((SELECT COUNT(*) FROM tbl_Participes a WHERE a.iOperacionId = c.iOperacionId AND a.iParticipeTipoId = 2 AND a.FInactivo IS NULL), ''), IFNULL(s.`FuenteFondeo`, ''), IFNULL(s.`InteresCarteraVencida`, ''), IFNULL(e.tintTipoAltaID, ''), IFNULL(e.tintTipoDispCredID, ''), IFNULL(s.`AjusteTasa`, ''), IFNULL(s.`ImporteApoyoBancaDesarrollo`, ''), IFNULL(e.sintInstitucionID, ''), IFNULL(s.`ComisionesCobradas`, ''), IFNULL(s.`NumeroDisposicion`, ''), IFNULL(s.`ImporteCreditoDispuesto`, ''), IFNULL(s.`PagoExigible`, ''), IFNULL(s.`PagoCliente`, ''), IFNULL(s.`InteresPagado`, ''), IFNULL(s.`ComisionesDevengadas`, ''), IFNULL(s.`DiasVencidos`, ''), IFNULL(e.tintTipoBajaID, ''), IFNULL(s.`ImporteQuebranto`, ''), IFNULL(s.`SaldoPrincipalFinal`, ''), IFNULL(s.`SaldoInicial`, ''), IFNULL(e.tintPeriodicidadCap, ''), IFNULL(e.tintPeriodicidadInt, ''), IFNULL(s.`CodigoCreditoReestructurado`, ''), IFNULL(e.sintTipoCreditoIDPromo, ''), IFNULL(s.`SaldoPromedio`, ''), IFNULL(s.`InteresDevengado`, ''), IFNULL(s.`Comision`, ''), IFNULL(e.sintTipoCreditoID, ''), IFNULL(e.tintPreferenciaID, ''), IFNULL(e.tintTipoLinRevID, ''), IFNULL(s.`ExposicionIncumplimiento`, '')) ORDER BY c.iOperacionId SEPARATOR '\r\n') INTO vRegistros, vTexto
+      FROM tbl_SaldosCreditoEmpresarial s
+    JOIN tbl_Creditos c ON c.iOperacionId = s.iOperacionId
+    LEFT JOIN tbl_CreditoEmpresarial e ON e.iOperacionId = s.iOperacionId
+    LEFT JOIN tbl_Personas p ON p.iPersonaId = c.iPersonaId
+  WHERE s.datFechaCorte = pFechaCorte;
+  ELSEIF pLayout = 'CREDHIPOTECARIO' THEN
+    SELECT COUNT(*), GROUP_CONCAT(CONCAT_WS('|', IFNULL(c.iOperacionId, ''), IFNULL(c.iPersonaId, ''), IFNULL(s.`CodigoCredito`, ''), IFNULL(s.`SaldoCapitalVigente`, ''), IFNULL(s.`SaldoInteresVigente`, ''), IFNULL(s.`SaldoCapitalVencido`, ''), IFNULL(s.`SaldointeresVencido`, ''), IFNULL(s.`ValorVivienda`, ''), IFNULL(s.`ValorOriginal`, ''), IFNULL(s.`AjusteTasaReferencia`, ''), IFNULL(s.`Categoria`, ''), IFNULL(s.`ComisionesCobradas`, ''), IFNULL(h.GastosOriginacion, ''), IFNULL(s.`Moneda`, ''), IFNULL(s.`MonedaOriginal`, ''), IFNULL(s.`MonedaReestructurado`, ''), IFNULL(s.`FechaReestructura`, ''), IFNULL(s.`FechaOtorgamiento`, ''), IFNULL(s.`FechaVencimiento`, ''), IFNULL(s.`FechaVencimientoReestructura`, ''), IFNULL(s.`FechaUltimoPagoCliente`, ''), IFNULL(h.decImporteIngreso, ''), IFNULL(s.`LocalidadVivienda`, ''), IFNULL(s.`MontoBonificacionAlCliente`, ''), IFNULL(s.`MontoExigible`, ''), IFNULL(s.`MontoPagadoCliente`, ''), IFNULL(s.`FolioBuroCredito`, ''), IFNULL(s.`NumeroAvaluo`, ''), IFNULL(s.`PorcentajeAsegurado`, ''), IFNULL(s.`ValorAvaluo`, ''), IFNULL(h.TasaInteres, ''), IFNULL(s.`CodigoCreditoReestructurado`, ''), IFNULL(h.iEstadoId, ''), IFNULL(h.iMunicipioDelegacionId, ''), IFNULL(s.`SaldoPromedio`, ''), IFNULL(s.`InteresCarteraVencida`, ''), IFNULL(s.`MontoApoyoBancaDesarrollo`, ''), IFNULL(s.`MontoSucbcuenta`, ''), IFNULL(s.`MontoOriginal`, ''), IFNULL(s.`MontoCofinanciado`, ''), IFNULL(s.`MontoReestructura`, ''), IFNULL(s.`MontoSubsidioFederal`, ''), IFNULL(s.`ProductoHipotecario`, ''), IFNULL(h.bitSeguroCargoCli, ''), IFNULL(s.`SituacionCredito`, ''), IFNULL(s.`ResponsabilidadTotal`, ''), IFNULL(s.`SaldoFinalCapital`, ''), IFNULL(s.`SaldoInicialCapital`, ''), IFNULL(s.`InteresDevengado`, ''), IFNULL(h.TasaComisiones, ''), IFNULL(h.sintDestinoCredID, ''), IFNULL(h.sintEntAsegID, ''), IFNULL(h.sintEntidadCofinanID, ''), IFNULL(s.`MontoBonificacionPorDeudor`, ''), IFNULL(h.tintSectorLabID, ''), IFNULL(h.sintTasaRefID, ''), IFNULL(h.tintTipoAltaID, ''), IFNULL(h.tintTipoBajaID, ''), IFNULL(h.iComprobanteEmpleoId, ''), IFNULL(h.tintTipoSeguroID, ''), IFNULL(h.tintTipoTasaIntID, ''), IFNULL(s.`ValorBienAdjudicado`, ''), IFNULL(s.`IntExp`, ''), IFNULL(s.`Atr`, ''), IFNULL(s.`MaxAtr`, ''), IFNULL(s.`PorPago`, ''), IFNULL(s.`PorCtlvi`, ''), IFNULL(s.`Tri`, ''), IFNULL(s.`Subcvi`, ''), IFNULL(s.`Sdesi`, ''), IFNULL(h.bitConvenio, ''), IFNULL(s.`PorCobPaMed`, ''), IFNULL(s.`PorCobPP`, ''), IFNULL(s.`Comision`, ''), IFNULL(h.sintTipoCreditoID, ''), IFNULL(s.`NumeroAmortizacionVigente`, ''), IFNULL(s.`CreditoReestructurado`, '')) ORDER BY c.iOperacionId SEPARATOR '\r\n') INTO vRegistros, vTexto
+      FROM tbl_SaldosCreditoHipotecario s
+    JOIN tbl_Creditos c ON c.iOperacionId = s.iOperacionId
+    LEFT JOIN tbl_CreditoHipotecario h ON h.iOperacionId = s.iOperacionId
+    LEFT JOIN tbl_Personas p ON p.iPersonaId = c.iPersonaId
+  WHERE s.datFechaCorte = pFechaCorte;
+  END IF;
+  SET pRegistros = IFNULL(vRegistros, 0), pTexto = IFNULL(vTexto, '');
+END//
+
+-- Runs the interfaces listed in vchInterfaceIDs (ids separated by commas) for the cut-off date
+-- vchFecha (yyyy-mm-dd, dd/mm/yyyy or yyyymmdd) and records each produced layout in the log.
+-- sintError: 0 done; 1 date unreadable; 2 no interface given; 3 an id is not an active interface;
+-- 4 an interface has no layout defined; 99 database error. vchError carries the message.
+CREATE PROCEDURE stp_EjecutaInterfacesIxneRa(IN vchInterfaceIDs VARCHAR(200), IN vchFecha VARCHAR(10),
+    IN vchUsuario VARCHAR(30), INOUT sintError SMALLINT, INOUT vchError VARCHAR(1000))
+proc: BEGIN
+  DECLARE vFecha DATE DEFAULT fn_fecha(vchFecha);
+  DECLARE vIds VARCHAR(200) DEFAULT REPLACE(IFNULL(vchInterfaceIDs, ''), ' ', '');
+  DECLARE vId VARCHAR(20);
+  DECLARE vPos INT DEFAULT 1;
+  DECLARE vTotal INT;
+  DECLARE vLayout VARCHAR(30);
+  DECLARE vNegocio CHAR(1);
+  DECLARE vRegistros INT;
+  DECLARE vTexto LONGTEXT;
+  DECLARE vHechas INT DEFAULT 0;
+  DECLARE EXIT HANDLER FOR SQLEXCEPTION
+  BEGIN
+    GET DIAGNOSTICS CONDITION 1 vchError = MESSAGE_TEXT;
+    SET sintError = 99;
+  END;
+  SET sintError = 0, vchError = '';
+  IF vFecha IS NULL THEN
+    SET sintError = 1, vchError = CONCAT('Fecha de corte no valida: ', IFNULL(vchFecha, '')); LEAVE proc;
+  END IF;
+  SET vIds = TRIM(BOTH ',' FROM vIds);
+  IF vIds = '' THEN
+    SET sintError = 2, vchError = 'No se indicaron interfaces'; LEAVE proc;
+  END IF;
+  SET vTotal = CHAR_LENGTH(vIds) - CHAR_LENGTH(REPLACE(vIds, ',', '')) + 1;
+  -- Every id must name an active interface with a layout before anything runs.
+  WHILE vPos <= vTotal DO
+    SET vId = SUBSTRING_INDEX(SUBSTRING_INDEX(vIds, ',', vPos), ',', -1);
+    SET vLayout = NULL;
+    IF NOT (vId REGEXP '^[0-9]+$') OR NOT EXISTS (SELECT 1 FROM tbl_Interfaces i WHERE i.intInterfaceid = vId AND i.bitActivo = 1) THEN
+      SET sintError = 3, vchError = CONCAT('La interfaz ', vId, ' no existe'); LEAVE proc;
+    END IF;
+    SELECT i.vchLayout INTO vLayout FROM tbl_Interfaces i WHERE i.intInterfaceid = vId;
+    IF IFNULL(vLayout, '') = '' THEN
+      SET sintError = 4, vchError = CONCAT('La interfaz ', vId, ' no tiene layout definido'); LEAVE proc;
+    END IF;
+    SET vPos = vPos + 1;
+  END WHILE;
+  SET vPos = 1;
+  WHILE vPos <= vTotal DO
+    SET vId = SUBSTRING_INDEX(SUBSTRING_INDEX(vIds, ',', vPos), ',', -1);
+    SELECT i.vchLayout, i.chNegocio INTO vLayout, vNegocio FROM tbl_Interfaces i WHERE i.intInterfaceid = vId;
+    CALL stp_GeneraLayoutIxneRa(vLayout, vNegocio, vFecha, vRegistros, vTexto);
+    INSERT INTO tbl_BitacoraInterfaces (intInterfaceid, datFechaCorte, vchUsuario, datFecha, intRegistros, txtLayout)
+    VALUES (vId, vFecha, IFNULL(vchUsuario, ''), NOW(), vRegistros, vTexto);
+    SET vHechas = vHechas + 1, vPos = vPos + 1;
+  END WHILE;
+  SET vchError = CONCAT('Se ejecutaron ', vHechas, ' interfaces al ', DATE_FORMAT(vFecha, '%Y-%m-%d'));
+END//
+DELIMITER ;
+
+DELIMITER //
+-- Clients of the empresarial business line ('E').
+CREATE PROCEDURE stp_getMonitoreoPersonas()
+BEGIN
+  SELECT fn_int(COUNT(*)) AS total,
+    fn_pct(SUM(IFNULL(IF(p.iCveRegimenFiscal = 2, p.sRazonSocial, p.sPrimerNombre), '') <> ''), COUNT(*)) AS NombreCliente,
+    fn_pct(SUM(p.iPersonaId > 0), COUNT(*)) AS CodigoCliente_sys,
+    fn_pct(SUM(CHAR_LENGTH(IFNULL(p.vchRFC, '')) IN (12, 13)), COUNT(*)) AS RFC,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_Actividades x WHERE x.sintActividadID = k.sintActividadID)), COUNT(*)) AS ActividadEconomica,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_TamanoDeudor x WHERE x.tintTamDeudorID = k.tintTamDeudorID)), COUNT(*)) AS TamanoDeudor,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_TipoDeudorRelacionado x WHERE x.tintTipoDeudorRelID = k.tintTipoAcreditadoRelID)), COUNT(*)) AS TipoAcreditadoRelacionado,
+    fn_pct(SUM(d.iDomicilioId IS NOT NULL AND IFNULL(d.sCalle, '') <> '' AND IFNULL(d.sCodigoPostal, '') <> ''), COUNT(*)) AS Domicilio,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_EjecutivosBancarios x WHERE x.sintEjecutivoID = k.intEjecutivoID)), COUNT(*)) AS Ejecutivo,
+    fn_pct(SUM(IFNULL(k.vchTelefono, '') <> ''), COUNT(*)) AS Telefono,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_Personas_Identificaciones x WHERE x.iPersonaId = p.iPersonaId AND x.iCveTipoIdentificacion = 16 AND x.sCampo1 LIKE '%_@_%')), COUNT(*)) AS Correo,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_SucursalesBancarias x WHERE x.sintSucursalBanID = k.sintSucursalBancariaID)), COUNT(*)) AS Sucursal,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_ActividadINEGI x WHERE x.sintActividadINEGIID = k.sintIndustriaID)), COUNT(*)) AS Industria,
+    fn_pct(SUM(k.sintEntidadGobiernoID IS NOT NULL), COUNT(*)) AS EntidadGobierno_sys,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_GradoRiesgo x WHERE x.tintGradoRiesgoID = k.tintRiesgoIndustriaID)), COUNT(*)) AS RiesgoIndustria,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_GradoRiesgo x WHERE x.tintGradoRiesgoID = k.tintRiesgoFinancieroID)), COUNT(*)) AS RiesgoFinanciero,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_GradoRiesgo x WHERE x.tintGradoRiesgoID = k.tintRiesgoExperPagoID)), COUNT(*)) AS ExperienciaPago,
+    fn_pct(SUM(k.sintNombreGrupoEconomicoID IS NOT NULL), COUNT(*)) AS NombreGrupoEconomico_sys,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_sistema_catalogos x WHERE x.iAgrupaCatId = 19 AND x.iCatalogoId = p.iCveRegimenFiscal)), COUNT(*)) AS PersonalidadJuridica,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_Sector x WHERE x.sintSectorID = k.sintSectorID)), COUNT(*)) AS SectorEconomico,
+    fn_pct(SUM(k.sintNumeroEmpleados > 0), COUNT(*)) AS NumeroEmpleados,
+    fn_pct(SUM(k.decIngresoBruto > 0), COUNT(*)) AS IngresosBrutos,
+    fn_pct(SUM(IFNULL(k.vchFolioConsultaBuro, '') <> ''), COUNT(*)) AS FolioConsultaBuro,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_ComprobanteIngreso x WHERE x.sintCompIngreID = k.sintComprobanteIngresosID)), COUNT(*)) AS ComprobanteIngresos,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_SectorLaboral x WHERE x.tintSectorLabID = k.tintSectorLabID)), COUNT(*)) AS SectorLaboral,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_Localidades x WHERE x.sintLocalidadID = d.sintLocalidadID)), COUNT(*)) AS Localidad,
+    fn_pct(SUM(IFNULL(k.vchNombreCNBV, '') <> ''), COUNT(*)) AS NombreCNBV,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_sistema_catalogos x WHERE x.iAgrupaCatId = 356 AND x.iCatalogoId = d.iEstadoId)), COUNT(*)) AS Estado,
+    fn_pct(SUM(d.iMunicipioDelegacionId IS NOT NULL), COUNT(*)) AS Municipio,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_RelacionAcreditado x WHERE x.tintRelAcredID = k.tintRelAcredID)), COUNT(*)) AS RelacionAcreditado
+  FROM tbl_ClientesIxneRa k
+  JOIN tbl_Personas p ON p.iPersonaId = k.iPersonaId
+  LEFT JOIN tbl_Personas_Domicilios d ON d.iDomicilioId = (SELECT MIN(d2.iDomicilioId) FROM tbl_Personas_Domicilios d2
+        WHERE d2.iPersonaId = k.iPersonaId AND d2.iTipoDomicilioId = 2 AND d2.FInactivo IS NULL)
+  WHERE k.chNegocio = 'E';
+END//
+CREATE PROCEDURE stp_getMonitoreoEjecutivos()
+BEGIN
+  SELECT fn_int(COUNT(*)) AS total,
+    fn_pct(SUM(x.sintEjecutivoID > 0), COUNT(*)) AS CodigoEjecutivo,
+    fn_pct(SUM(TRIM(x.vchNombre) <> ''), COUNT(*)) AS Nombre,
+    fn_pct(SUM(IFNULL(x.vchTelefono, '') <> ''), COUNT(*)) AS Telefono,
+    fn_pct(SUM(IFNULL(x.vchCorreo, '') LIKE '%_@_%'), COUNT(*)) AS Correo
+  FROM tbl_CAT_EjecutivosBancarios x;
+END//
+-- Avales (participants type 2).
+CREATE PROCEDURE stp_getMonitoreoAval()
+BEGIN
+  SELECT fn_int(COUNT(*)) AS total,
+    fn_pct(SUM(a.iParticipeId > 0), COUNT(*)) AS CodigoAval_sys,
+    fn_pct(SUM(IFNULL(a.sPrimerNombre, '') <> ''), COUNT(*)) AS NombreAval,
+    fn_pct(SUM(CHAR_LENGTH(IFNULL(a.RFC, '')) IN (12, 13)), COUNT(*)) AS RFC,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_Personas_Domicilios d WHERE d.iPersonaId = a.iParticipeId AND d.FInactivo IS NULL)), COUNT(*)) AS Domicilio,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_sistema_catalogos x WHERE x.iAgrupaCatId = 19 AND x.iCatalogoId = a.iCveRegimenFiscal)), COUNT(*)) AS PersonalidadJuridica,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_TipoAval x WHERE x.tintTipoAvalID = a.tintTipoAvalID)), COUNT(*)) AS TipoAval,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_ActividadINEGI x WHERE x.sintActividadINEGIID = a.sintActividadINEGIID)), COUNT(*)) AS Industria,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_GradoRiesgo x WHERE x.tintGradoRiesgoID = a.tintRiesgoIndustriaID)), COUNT(*)) AS RiesgoIndustria,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_GradoRiesgo x WHERE x.tintGradoRiesgoID = a.tintRiesgoFinancieroID)), COUNT(*)) AS RiesgoFinanciero,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_GradoRiesgo x WHERE x.tintGradoRiesgoID = a.tintRiesgoExperPagoID)), COUNT(*)) AS RiesgoExperienciaPago,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_Creditos c WHERE c.iOperacionId = a.iOperacionId AND c.chTipoNegocio = 'E')), COUNT(*)) AS Tipo
+  FROM tbl_Participes a WHERE a.iParticipeTipoId = 2 AND a.FInactivo IS NULL;
+END//
+-- Accounting movements of the month of the cut-off date up to that date.
+CREATE PROCEDURE stp_getMonitoreoMovContables(IN datFechaCorte DATE)
+BEGIN
+  SELECT fn_int(COUNT(*)) AS total,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_Creditos c WHERE c.iOperacionId = m.iOperacionId)), COUNT(*)) AS CodigoCredito_sys,
+    fn_pct(SUM(m.sintTipoMovimientoID IS NOT NULL), COUNT(*)) AS TipoMovimiento_sys,
+    fn_pct(SUM(m.decMonto > 0), COUNT(*)) AS Monto_sys,
+    fn_pct(SUM(m.datFecha IS NOT NULL), COUNT(*)) AS Fecha_sys,
+    fn_pct(SUM(m.chTipo IN ('C', 'A')), COUNT(*)) AS Tipo_sys
+  FROM tbl_MovimientosContables m
+  WHERE m.datFecha BETWEEN datFechaCorte - INTERVAL (DAY(datFechaCorte) - 1) DAY AND datFechaCorte;
+END//
+-- Guarantees of the empresarial business (sintIndividual 0).
+CREATE PROCEDURE stp_getMonitoreoGarantia()
+BEGIN
+  SELECT fn_int(COUNT(*)) AS Total,
+    fn_pct(SUM(g.iGarantiasId > 0), COUNT(*)) AS CodigoGarantia_sys,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_TipoGarantia x WHERE x.sintTipoGarantiaID = g.sintTipoGarantiaID)), COUNT(*)) AS TipoGarantia,
+    fn_pct(SUM(g.nValorComercial > 0), COUNT(*)) AS ValorGarantia,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_Moneda x WHERE x.sintMonedaID = g.sintMonedaID)), COUNT(*)) AS Moneda,
+    fn_pct(SUM(g.datFechaValuacion IS NOT NULL), COUNT(*)) AS FechaValuacion,
+    fn_pct(SUM(g.sintGradoPrelacion IS NOT NULL), COUNT(*)) AS GradoPrelacion,
+    fn_pct(SUM(IFNULL(g.vchDescripcion, '') <> ''), COUNT(*)) AS Descripcion,
+    fn_pct(SUM(g.bitBursatilidad IS NOT NULL), COUNT(*)) AS Bursatilidad,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_Creditos c WHERE c.iOperacionId = g.iOperacionId)), COUNT(*)) AS LineaCreditoGarantiza,
+    fn_pct(SUM(g.bitLiquidez IS NOT NULL), COUNT(*)) AS Liquidez,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_CAT_Institucion x WHERE x.sintInstitucionID = g.sintInstitucionID)), COUNT(*)) AS BancoGarantia,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_Creditos c WHERE c.iOperacionId = g.iOperacionId AND c.chTipoNegocio = 'E')), COUNT(*)) AS Tipo
+  FROM tbl_Garantias g WHERE g.sintIndividual = 0 AND g.FInactivo IS NULL;
+END//
+CREATE PROCEDURE stp_getMonitoreoProyectos()
+BEGIN
+  SELECT fn_int(COUNT(*)) AS total,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_Personas p WHERE p.iPersonaId = j.iPersonaId)), COUNT(*)) AS CveDeudor_sys,
+    fn_pct(SUM(IFNULL(j.vchNombre, '') <> ''), COUNT(*)) AS NombredelProyecto,
+    fn_pct(SUM(IFNULL(j.vchDescripcion, '') <> ''), COUNT(*)) AS DescripciondelProyecto,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_Creditos c WHERE c.iOperacionId = j.iOperacionId)), COUNT(*)) AS Linea_sys,
+    fn_pct(SUM(j.decSobrecosto >= 0), COUNT(*)) AS Sobrecosto_sys,
+    fn_pct(SUM(j.decMontoCubiertoTerceros >= 0), COUNT(*)) AS Montocubiertoporterceros_sys,
+    fn_pct(SUM(j.sintMesesContemplados > 0), COUNT(*)) AS MesesContemplados_sys,
+    fn_pct(SUM(j.sintMesesAdicionales >= 0), COUNT(*)) AS MesesAdicionales_sys,
+    fn_pct(SUM(j.decVPTotal IS NOT NULL), COUNT(*)) AS VPTotal_sys,
+    fn_pct(SUM(j.decUtilidadPerdidaAcumulada IS NOT NULL), COUNT(*)) AS UtilidadPerdidaAcumulada_sys,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_Creditos c WHERE c.iOperacionId = j.iOperacionId AND c.chTipoNegocio = 'E')), COUNT(*)) AS Tipo
+  FROM tbl_Proyectos j;
+END//
+-- Credit-guarantee relations: the guarantee's value as a percentage of the credit amount.
+CREATE PROCEDURE stp_getMonitoreoCredGarantia()
+BEGIN
+  SELECT fn_int(COUNT(*)) AS Total,
+    fn_pct(SUM(c.iOperacionId IS NOT NULL), COUNT(*)) AS CodigoCredito,
+    fn_pct(SUM(g.nValorComercial > 0 AND c.decMontoOriginal > 0), COUNT(*)) AS Porcentaje,
+    fn_pct(SUM(c.chTipoNegocio = 'E'), COUNT(*)) AS Tipo
+  FROM tbl_Garantias g LEFT JOIN tbl_Creditos c ON c.iOperacionId = g.iOperacionId
+  WHERE g.sintIndividual = 0 AND g.FInactivo IS NULL;
+END//
+-- Credit-aval relations (participants type 2).
+CREATE PROCEDURE stp_getMonitoreoCredAval()
+BEGIN
+  SELECT fn_int(COUNT(*)) AS total,
+    fn_pct(SUM(a.iParticipeId > 0), COUNT(*)) AS CodigoAval,
+    fn_pct(SUM(c.iOperacionId IS NOT NULL), COUNT(*)) AS CodigoCredito,
+    fn_pct(SUM(a.pParticipacion > 0 AND a.pParticipacion <= 100), COUNT(*)) AS Porcentaje,
+    fn_pct(SUM(c.chTipoNegocio = 'E'), COUNT(*)) AS Tipo
+  FROM tbl_Participes a LEFT JOIN tbl_Creditos c ON c.iOperacionId = a.iOperacionId
+  WHERE a.iParticipeTipoId = 2 AND a.FInactivo IS NULL;
+END//
+-- Accionistas (participants type 1).
+CREATE PROCEDURE stp_getMonitoreoAccionista()
+BEGIN
+  SELECT fn_int(COUNT(*)) AS total,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_Personas p WHERE p.iPersonaId = c.iPersonaId)), COUNT(*)) AS Deudor,
+    fn_pct(SUM(IFNULL(a.sPrimerNombre, '') <> ''), COUNT(*)) AS NombreAccionista,
+    fn_pct(SUM(c.chTipoNegocio = 'E'), COUNT(*)) AS Tipo
+  FROM tbl_Participes a LEFT JOIN tbl_Creditos c ON c.iOperacionId = a.iOperacionId
+  WHERE a.iParticipeTipoId = 1 AND a.FInactivo IS NULL;
+END//
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Load monitoring (lnqMonitoreoCargasDataContext): per field, the percentage of records whose value
+-- is present and valid; total = number of records. Tipo = records tied to an existing credit of the
+-- business line ('E').
+-- ---------------------------------------------------------------------------------------------
+DELIMITER //
+-- Commercial credits at the cut-off date: number of credits and, per field, the percentage of
+-- credits whose value is present and valid (amounts >= 0, catalogue ids that exist).
+CREATE PROCEDURE stp_getMonitoreoCredEmpresarial(IN datFechaCorte DATE)
+BEGIN
+  SELECT fn_int(COUNT(*)) AS total,
+    fn_pct(SUM(p.iPersonaId IS NOT NULL), COUNT(*)) AS `CodigoCliente_sys`,
+    fn_pct(SUM(c.iOperacionId IS NOT NULL), COUNT(*)) AS `CodigoCredito_sys`,
+    fn_pct(SUM(e.decPorGarantiaFon BETWEEN 0 AND 100), COUNT(*)) AS `PorcentajeGtiaFondos_sys`,
+    fn_pct(SUM(s.`SaldoCapitalVigente` IS NOT NULL AND s.`SaldoCapitalVigente` >= 0), COUNT(*)) AS `SaldoCapitalVigente_sys`,
+    fn_pct(SUM(s.`SaldoCapitalVencido` IS NOT NULL AND s.`SaldoCapitalVencido` >= 0), COUNT(*)) AS `SaldoCapitalVencido_sys`,
+    fn_pct(SUM(s.`SaldoInteresVigente` IS NOT NULL AND s.`SaldoInteresVigente` >= 0), COUNT(*)) AS `SaldoInteresVigente_sys`,
+    fn_pct(SUM(s.`SaldoInteresVencido` IS NOT NULL AND s.`SaldoInteresVencido` >= 0), COUNT(*)) AS `SaldoInteresVencido_sys`,
+    fn_pct(SUM(s.`InteresRefinanciado` IS NOT NULL AND s.`InteresRefinanciado` >= 0), COUNT(*)) AS `InteresRefinanciado_sys`,
+    fn_pct(SUM(s.`FechaTraspasoVigente` IS NOT NULL), COUNT(*)) AS `FechaTraspasoVigente_sys`,
+    fn_pct(SUM(s.`FechaTraspasoVencido` IS NOT NULL), COUNT(*)) AS `FechaTraspasoVencido_sys`,
+    fn_pct(SUM(s.`FechaProximaAmortizacion` IS NOT NULL), COUNT(*)) AS `FechaProximaAmortizacion_sys`,
+    fn_pct(SUM(s.`FechaAutorizacionOriginal` IS NOT NULL), COUNT(*)) AS `FechaAutorizacionOriginal_sys`,
+    fn_pct(SUM(s.`FechaDisposicion` IS NOT NULL), COUNT(*)) AS `FechaDisposicion_sys`,
+    fn_pct(SUM(s.`FechaVencimiento` IS NOT NULL), COUNT(*)) AS `FechaVencimiento_sys`,
+    fn_pct(SUM(s.`MontoOriginal` IS NOT NULL AND s.`MontoOriginal` >= 0), COUNT(*)) AS `MontoOriginal_sys`,
+    fn_pct(SUM(s.`DiasMorosidad` IS NOT NULL AND s.`DiasMorosidad` >= 0), COUNT(*)) AS `DiasMorosidad_sys`,
+    fn_pct(SUM(s.`Reestructura` IS NOT NULL), COUNT(*)) AS `Reestructura_sys`,
+    fn_pct(SUM(s.`NumeroReestructura` IS NOT NULL AND s.`NumeroReestructura` >= 0), COUNT(*)) AS `NumeroReestructura_sys`,
+    fn_pct(SUM(s.`SituacionCredito` IS NOT NULL), COUNT(*)) AS `SituacionCredito_sys`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_NombreProducto` k WHERE k.`sintNomProductoID` = e.sintClasificacionContaID)), COUNT(*)) AS `ClasificacionContable`,
+    fn_pct(SUM(s.`TipoCredito` IS NOT NULL), COUNT(*)) AS `TipoCredito_sys`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_Moneda` k WHERE k.`sintMonedaID` = s.`Moneda`)), COUNT(*)) AS `Moneda_sys`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_DestinoCredito` k WHERE k.`sintDestinoCredID` = e.sintDestinoCredID)), COUNT(*)) AS `DestinoCredito`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_TasaReferencia` k WHERE k.`sintTasaRefID` = e.sintTasaRefID)), COUNT(*)) AS `TasaReferencia`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_ClasificacionLegal` k WHERE k.`sintClasificaLegID` = e.sintClasificaLegID)), COUNT(*)) AS `ClasificacionLegal`,
+    fn_pct(SUM(s.`TasaInteresBruta` IS NOT NULL AND s.`TasaInteresBruta` >= 0), COUNT(*)) AS `TasaInteresBruta_sys`,
+    fn_pct(SUM(s.`MontoLinea` IS NOT NULL AND s.`MontoLinea` >= 0), COUNT(*)) AS `MontoLinea_sys`,
+    fn_pct(SUM(s.`NumeroAgrupacion` IS NOT NULL AND s.`NumeroAgrupacion` <> ''), COUNT(*)) AS `NumeroAgrupacion_sys`,
+    fn_pct(SUM(s.`FrecuenciaRevisionTasa` IS NOT NULL), COUNT(*)) AS `FrecuenciaRevisionTasa_sys`,
+    fn_pct(SUM(s.`NumeroLinea` IS NOT NULL AND s.`NumeroLinea` <> ''), COUNT(*)) AS `NumeroLinea_sys`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_OperacionFormalizada` k WHERE k.`tintOperFormaID` = e.tintOperFormaID)), COUNT(*)) AS `OperacionFormalizada`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_InformacionRecuperacion` k WHERE k.`tintInfoRecuperaID` = e.tintInfoRecuperaID)), COUNT(*)) AS `InformacionRecuperacion`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_ExpedienteCompleto` k WHERE k.`tintExpedienCompID` = e.tintExpedienCompID)), COUNT(*)) AS `ExpedienteCompleto`,
+    fn_pct(SUM(s.`MesesVencidos` IS NOT NULL AND s.`MesesVencidos` >= 0), COUNT(*)) AS `MesesVencidos_sys`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_Metodologia` k WHERE k.`tintMetodologiaID` = e.tintMetodologiaID)), COUNT(*)) AS `Metodologia`,
+    fn_pct(SUM(s.`ParticipacionFederal` IS NOT NULL AND s.`ParticipacionFederal` >= 0), COUNT(*)) AS `ParticipacionFederal_sys`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_Participes a WHERE a.iOperacionId = c.iOperacionId AND a.iParticipeTipoId = 2 AND a.FInactivo IS NULL)), COUNT(*)) AS `GarantiaPersonal`,
+    fn_pct(SUM(s.`FuenteFondeo` IS NOT NULL), COUNT(*)) AS `FuenteFondeo_sys`,
+    fn_pct(SUM(s.`InteresCarteraVencida` IS NOT NULL AND s.`InteresCarteraVencida` >= 0), COUNT(*)) AS `InteresCarteraVencida_sys`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_TipoAlta` k WHERE k.`tintTipoAltaID` = e.tintTipoAltaID)), COUNT(*)) AS `TipoAlta`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_DisposicionCredito` k WHERE k.`tintTipoDispCredID` = e.tintTipoDispCredID)), COUNT(*)) AS `DisposicionCredito`,
+    fn_pct(SUM(s.`AjusteTasa` IS NOT NULL AND s.`AjusteTasa` >= 0), COUNT(*)) AS `AjusteTasa_sys`,
+    fn_pct(SUM(s.`ImporteApoyoBancaDesarrollo` IS NOT NULL AND s.`ImporteApoyoBancaDesarrollo` >= 0), COUNT(*)) AS `ImporteApoyoBancaDesarrollo_sys`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_Institucion` k WHERE k.`sintInstitucionID` = e.sintInstitucionID)), COUNT(*)) AS `InstitutoFondea`,
+    fn_pct(SUM(s.`ComisionesCobradas` IS NOT NULL AND s.`ComisionesCobradas` >= 0), COUNT(*)) AS `ComisionesCobradas_sys`,
+    fn_pct(SUM(s.`NumeroDisposicion` IS NOT NULL AND s.`NumeroDisposicion` >= 0), COUNT(*)) AS `NumeroDisposicion_sys`,
+    fn_pct(SUM(s.`ImporteCreditoDispuesto` IS NOT NULL AND s.`ImporteCreditoDispuesto` >= 0), COUNT(*)) AS `ImporteCreditoDispuesto_sys`,
+    fn_pct(SUM(s.`PagoExigible` IS NOT NULL AND s.`PagoExigible` >= 0), COUNT(*)) AS `PagoExigible_sys`,
+    fn_pct(SUM(s.`PagoCliente` IS NOT NULL AND s.`PagoCliente` >= 0), COUNT(*)) AS `PagoCliente_sys`,
+    fn_pct(SUM(s.`InteresPagado` IS NOT NULL AND s.`InteresPagado` >= 0), COUNT(*)) AS `InteresPagado_sys`,
+    fn_pct(SUM(s.`ComisionesDevengadas` IS NOT NULL AND s.`ComisionesDevengadas` >= 0), COUNT(*)) AS `ComisionesDevengadas_sys`,
+    fn_pct(SUM(s.`DiasVencidos` IS NOT NULL AND s.`DiasVencidos` >= 0), COUNT(*)) AS `DiasVencidos_sys`,
+    fn_pct(SUM((e.tintTipoBajaID IS NULL OR EXISTS(SELECT 1 FROM `tbl_CAT_TipoBaja` k WHERE k.`tintTipoBajaID` = e.tintTipoBajaID))), COUNT(*)) AS `TipoBaja`,
+    fn_pct(SUM(s.`ImporteQuebranto` IS NOT NULL AND s.`ImporteQuebranto` >= 0), COUNT(*)) AS `ImporteQuebranto_sys`,
+    fn_pct(SUM(s.`SaldoPrincipalFinal` IS NOT NULL AND s.`SaldoPrincipalFinal` >= 0), COUNT(*)) AS `SaldoPrincipalFinal_sys`,
+    fn_pct(SUM(s.`SaldoInicial` IS NOT NULL AND s.`SaldoInicial` >= 0), COUNT(*)) AS `SaldoInicial_sys`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_PeriodicidadCap` k WHERE k.`tintPeriodicidadCap` = e.tintPeriodicidadCap)), COUNT(*)) AS `PeriodicidadCapital`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_PeriodicidadInt` k WHERE k.`tintPeriodicidadInt` = e.tintPeriodicidadInt)), COUNT(*)) AS `PeriodicidadInteres`,
+    fn_pct(SUM((IFNULL(s.`Reestructura`, 0) = 0 OR IFNULL(s.`CodigoCreditoReestructurado`, '') <> '')), COUNT(*)) AS `CodigoCreditoReestructurado_sys`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_NombreProducto` k WHERE k.`sintNomProductoID` = e.sintTipoCreditoIDPromo)), COUNT(*)) AS `ProductoComercial`,
+    fn_pct(SUM(s.`SaldoPromedio` IS NOT NULL AND s.`SaldoPromedio` >= 0), COUNT(*)) AS `SaldoPromedio_sys`,
+    fn_pct(SUM(s.`InteresDevengado` IS NOT NULL AND s.`InteresDevengado` >= 0), COUNT(*)) AS `InteresDevengado_sys`,
+    fn_pct(SUM(s.`Comision` IS NOT NULL AND s.`Comision` >= 0), COUNT(*)) AS `Comision_sys`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_TipoCreditoR04A` k WHERE k.`sintTipoCreditoID` = e.sintTipoCreditoID)), COUNT(*)) AS `TipoCreditoR04A`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_Preferencia` k WHERE k.`tintPreferenciaID` = e.tintPreferenciaID)), COUNT(*)) AS `Posicion`,
+    fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_TipoLineaRevoca` k WHERE k.`tintTipoLinRevID` = e.tintTipoLinRevID)), COUNT(*)) AS `TipoLinea`,
+    fn_pct(SUM(s.`ExposicionIncumplimiento` IS NOT NULL AND s.`ExposicionIncumplimiento` >= 0), COUNT(*)) AS `ExposicionIncumplimiento`
+  FROM tbl_SaldosCreditoEmpresarial s
+    JOIN tbl_Creditos c ON c.iOperacionId = s.iOperacionId
+    LEFT JOIN tbl_CreditoEmpresarial e ON e.iOperacionId = s.iOperacionId
+    LEFT JOIN tbl_Personas p ON p.iPersonaId = c.iPersonaId
+  WHERE s.datFechaCorte = datFechaCorte;
+END//
+
+-- Mortgage credits at the cut-off date: per field, the percentage of credits whose value is
+-- present and valid; Indtotal is the average of all the indicators. One row, all zeros if there
+-- are no credits at that date.
+CREATE PROCEDURE stp_getLayoutCreditoHipotecario(IN datFechaCorte DATE)
+BEGIN
+  SELECT CAST(ROUND((x.`IndOperacion` + x.`IndCodigoCliente` + x.`IndCodigoCredito` + x.`IndSaldoCapitalVigente` + x.`IndSaldoInteresVigente` + x.`IndSaldoCapitalVencido` + x.`IndSaldointeresVencido` + x.`IndValorVivienda` + x.`IndValorOriginal` + x.`IndAjusteTasaReferencia` + x.`Categoria` + x.`IndComisionesCobradas` + x.`IndGastosOriginacion` + x.`IndMoneda` + x.`IndMonedaOriginal` + x.`IndMonedaReestructurado` + x.`IndFechaReestructura` + x.`IndFechaOtorgamiento` + x.`IndFechaVencimiento` + x.`IndFechaVencimientoReestructura` + x.`IndFechaUltimoPagoCliente` + x.`IndIngresosAnuales` + x.`IndLocalidadVivienda` + x.`IndMontoBonificacionAlCliente` + x.`IndMontoExigible` + x.`IndMontoPagadoCliente` + x.`IndFolioBuroCredito` + x.`IndNumeroAvaluo` + x.`IndPorcentajeAsegurado` + x.`IndValorAvaluo` + x.`IndTasaInteres` + x.`IndCodigoCreditoReestructurado` + x.`IndEstado` + x.`IndMunicipio` + x.`IndSaldoPromedio` + x.`IndInteresCarteraVencida` + x.`IndMontoApoyoBancaDesarrollo` + x.`IndMontoSucbcuenta` + x.`IndMontoOriginal` + x.`IndMontoCofinanciado` + x.`IndMontoReestructura` + x.`IndMontoSubsidioFederal` + x.`IndProductoHipotecario` + x.`IndSeguroCargoCliente` + x.`IndSituacionCredito` + x.`IndResponsabilidadTotal` + x.`IndSaldoFinalCapital` + x.`IndSaldoInicialCapital` + x.`IndInteresDevengado` + x.`IndTasaComisiones` + x.`IndDestino` + x.`IndEntidadSeguro` + x.`IndEntidadCofinanciadora` + x.`IndMontoBonificacionPorDeudor` + x.`IndSectorLaboral` + x.`IndTasaReferencia` + x.`IndTipoAlta` + x.`IndTipoBaja` + x.`IndTipoComprobacionIngresos` + x.`IndTipoSeguro` + x.`IndTipoTasaInteres` + x.`IndValorBienAdjudicado` + x.`IndIntExp` + x.`IndAtr` + x.`IndMaxAtr` + x.`IndPorPago` + x.`IndPorCtlvi` + x.`IndTri` + x.`IndSubcvi` + x.`IndSdesi` + x.`IndConvenio` + x.`IndPorCobPaMed` + x.`IndPorCobPP` + x.`IndComision` + x.`IndTipoCreditoR04A` + x.`IndNumeroAmortizacionVigente` + x.`IndCreditoReestructurado`) / 77, 2) AS DECIMAL(5,2)) AS Indtotal,
+    x.`IndOperacion`,
+    x.`IndCodigoCliente`,
+    x.`IndCodigoCredito`,
+    x.`IndSaldoCapitalVigente`,
+    x.`IndSaldoInteresVigente`,
+    x.`IndSaldoCapitalVencido`,
+    x.`IndSaldointeresVencido`,
+    x.`IndValorVivienda`,
+    x.`IndValorOriginal`,
+    x.`IndAjusteTasaReferencia`,
+    x.`Categoria`,
+    x.`IndComisionesCobradas`,
+    x.`IndGastosOriginacion`,
+    x.`IndMoneda`,
+    x.`IndMonedaOriginal`,
+    x.`IndMonedaReestructurado`,
+    x.`IndFechaReestructura`,
+    x.`IndFechaOtorgamiento`,
+    x.`IndFechaVencimiento`,
+    x.`IndFechaVencimientoReestructura`,
+    x.`IndFechaUltimoPagoCliente`,
+    x.`IndIngresosAnuales`,
+    x.`IndLocalidadVivienda`,
+    x.`IndMontoBonificacionAlCliente`,
+    x.`IndMontoExigible`,
+    x.`IndMontoPagadoCliente`,
+    x.`IndFolioBuroCredito`,
+    x.`IndNumeroAvaluo`,
+    x.`IndPorcentajeAsegurado`,
+    x.`IndValorAvaluo`,
+    x.`IndTasaInteres`,
+    x.`IndCodigoCreditoReestructurado`,
+    x.`IndEstado`,
+    x.`IndMunicipio`,
+    x.`IndSaldoPromedio`,
+    x.`IndInteresCarteraVencida`,
+    x.`IndMontoApoyoBancaDesarrollo`,
+    x.`IndMontoSucbcuenta`,
+    x.`IndMontoOriginal`,
+    x.`IndMontoCofinanciado`,
+    x.`IndMontoReestructura`,
+    x.`IndMontoSubsidioFederal`,
+    x.`IndProductoHipotecario`,
+    x.`IndSeguroCargoCliente`,
+    x.`IndSituacionCredito`,
+    x.`IndResponsabilidadTotal`,
+    x.`IndSaldoFinalCapital`,
+    x.`IndSaldoInicialCapital`,
+    x.`IndInteresDevengado`,
+    x.`IndTasaComisiones`,
+    x.`IndDestino`,
+    x.`IndEntidadSeguro`,
+    x.`IndEntidadCofinanciadora`,
+    x.`IndMontoBonificacionPorDeudor`,
+    x.`IndSectorLaboral`,
+    x.`IndTasaReferencia`,
+    x.`IndTipoAlta`,
+    x.`IndTipoBaja`,
+    x.`IndTipoComprobacionIngresos`,
+    x.`IndTipoSeguro`,
+    x.`IndTipoTasaInteres`,
+    x.`IndValorBienAdjudicado`,
+    x.`IndIntExp`,
+    x.`IndAtr`,
+    x.`IndMaxAtr`,
+    x.`IndPorPago`,
+    x.`IndPorCtlvi`,
+    x.`IndTri`,
+    x.`IndSubcvi`,
+    x.`IndSdesi`,
+    x.`IndConvenio`,
+    x.`IndPorCobPaMed`,
+    x.`IndPorCobPP`,
+    x.`IndComision`,
+    x.`IndTipoCreditoR04A`,
+    x.`IndNumeroAmortizacionVigente`,
+    x.`IndCreditoReestructurado`
+  FROM (SELECT
+      fn_pct(SUM(c.iOperacionId IS NOT NULL), COUNT(*)) AS `IndOperacion`,
+      fn_pct(SUM(p.iPersonaId IS NOT NULL), COUNT(*)) AS `IndCodigoCliente`,
+      fn_pct(SUM(s.`CodigoCredito` IS NOT NULL AND s.`CodigoCredito` <> ''), COUNT(*)) AS `IndCodigoCredito`,
+      fn_pct(SUM(s.`SaldoCapitalVigente` IS NOT NULL AND s.`SaldoCapitalVigente` >= 0), COUNT(*)) AS `IndSaldoCapitalVigente`,
+      fn_pct(SUM(s.`SaldoInteresVigente` IS NOT NULL AND s.`SaldoInteresVigente` >= 0), COUNT(*)) AS `IndSaldoInteresVigente`,
+      fn_pct(SUM(s.`SaldoCapitalVencido` IS NOT NULL AND s.`SaldoCapitalVencido` >= 0), COUNT(*)) AS `IndSaldoCapitalVencido`,
+      fn_pct(SUM(s.`SaldointeresVencido` IS NOT NULL AND s.`SaldointeresVencido` >= 0), COUNT(*)) AS `IndSaldointeresVencido`,
+      fn_pct(SUM(s.`ValorVivienda` IS NOT NULL AND s.`ValorVivienda` >= 0), COUNT(*)) AS `IndValorVivienda`,
+      fn_pct(SUM(s.`ValorOriginal` IS NOT NULL AND s.`ValorOriginal` >= 0), COUNT(*)) AS `IndValorOriginal`,
+      fn_pct(SUM(s.`AjusteTasaReferencia` IS NOT NULL AND s.`AjusteTasaReferencia` >= 0), COUNT(*)) AS `IndAjusteTasaReferencia`,
+      fn_pct(SUM(s.`Categoria` IS NOT NULL), COUNT(*)) AS `Categoria`,
+      fn_pct(SUM(s.`ComisionesCobradas` IS NOT NULL AND s.`ComisionesCobradas` >= 0), COUNT(*)) AS `IndComisionesCobradas`,
+      fn_pct(SUM(h.GastosOriginacion IS NOT NULL AND h.GastosOriginacion >= 0), COUNT(*)) AS `IndGastosOriginacion`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_Moneda` k WHERE k.`sintMonedaID` = s.`Moneda`)), COUNT(*)) AS `IndMoneda`,
+      fn_pct(SUM(s.`MonedaOriginal` IS NOT NULL), COUNT(*)) AS `IndMonedaOriginal`,
+      fn_pct(SUM(s.`MonedaReestructurado` IS NOT NULL), COUNT(*)) AS `IndMonedaReestructurado`,
+      fn_pct(SUM(s.`FechaReestructura` IS NOT NULL), COUNT(*)) AS `IndFechaReestructura`,
+      fn_pct(SUM(s.`FechaOtorgamiento` IS NOT NULL), COUNT(*)) AS `IndFechaOtorgamiento`,
+      fn_pct(SUM(s.`FechaVencimiento` IS NOT NULL), COUNT(*)) AS `IndFechaVencimiento`,
+      fn_pct(SUM(s.`FechaVencimientoReestructura` IS NOT NULL), COUNT(*)) AS `IndFechaVencimientoReestructura`,
+      fn_pct(SUM(s.`FechaUltimoPagoCliente` IS NOT NULL), COUNT(*)) AS `IndFechaUltimoPagoCliente`,
+      fn_pct(SUM(h.decImporteIngreso > 0), COUNT(*)) AS `IndIngresosAnuales`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_Localidades` k WHERE k.`sintLocalidadID` = s.`LocalidadVivienda`)), COUNT(*)) AS `IndLocalidadVivienda`,
+      fn_pct(SUM(s.`MontoBonificacionAlCliente` IS NOT NULL AND s.`MontoBonificacionAlCliente` >= 0), COUNT(*)) AS `IndMontoBonificacionAlCliente`,
+      fn_pct(SUM(s.`MontoExigible` IS NOT NULL AND s.`MontoExigible` >= 0), COUNT(*)) AS `IndMontoExigible`,
+      fn_pct(SUM(s.`MontoPagadoCliente` IS NOT NULL AND s.`MontoPagadoCliente` >= 0), COUNT(*)) AS `IndMontoPagadoCliente`,
+      fn_pct(SUM(s.`FolioBuroCredito` IS NOT NULL AND s.`FolioBuroCredito` <> ''), COUNT(*)) AS `IndFolioBuroCredito`,
+      fn_pct(SUM(s.`NumeroAvaluo` IS NOT NULL AND s.`NumeroAvaluo` <> ''), COUNT(*)) AS `IndNumeroAvaluo`,
+      fn_pct(SUM(s.`PorcentajeAsegurado` BETWEEN 0 AND 100), COUNT(*)) AS `IndPorcentajeAsegurado`,
+      fn_pct(SUM(s.`ValorAvaluo` IS NOT NULL AND s.`ValorAvaluo` >= 0), COUNT(*)) AS `IndValorAvaluo`,
+      fn_pct(SUM(h.TasaInteres IS NOT NULL AND h.TasaInteres >= 0), COUNT(*)) AS `IndTasaInteres`,
+      fn_pct(SUM((IFNULL(s.`CreditoReestructurado`, 0) = 0 OR IFNULL(s.`CodigoCreditoReestructurado`, '') <> '')), COUNT(*)) AS `IndCodigoCreditoReestructurado`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_sistema_catalogos k WHERE k.iAgrupaCatId = 356 AND k.iCatalogoId = h.iEstadoId)), COUNT(*)) AS `IndEstado`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_sistema_sepomex k WHERE k.iClaveEstado = h.iEstadoId AND k.iClaveMunicipio = h.iMunicipioDelegacionId)), COUNT(*)) AS `IndMunicipio`,
+      fn_pct(SUM(s.`SaldoPromedio` IS NOT NULL AND s.`SaldoPromedio` >= 0), COUNT(*)) AS `IndSaldoPromedio`,
+      fn_pct(SUM(s.`InteresCarteraVencida` IS NOT NULL AND s.`InteresCarteraVencida` >= 0), COUNT(*)) AS `IndInteresCarteraVencida`,
+      fn_pct(SUM(s.`MontoApoyoBancaDesarrollo` IS NOT NULL AND s.`MontoApoyoBancaDesarrollo` >= 0), COUNT(*)) AS `IndMontoApoyoBancaDesarrollo`,
+      fn_pct(SUM(s.`MontoSucbcuenta` IS NOT NULL AND s.`MontoSucbcuenta` >= 0), COUNT(*)) AS `IndMontoSucbcuenta`,
+      fn_pct(SUM(s.`MontoOriginal` IS NOT NULL AND s.`MontoOriginal` >= 0), COUNT(*)) AS `IndMontoOriginal`,
+      fn_pct(SUM(s.`MontoCofinanciado` IS NOT NULL AND s.`MontoCofinanciado` >= 0), COUNT(*)) AS `IndMontoCofinanciado`,
+      fn_pct(SUM(s.`MontoReestructura` IS NOT NULL AND s.`MontoReestructura` >= 0), COUNT(*)) AS `IndMontoReestructura`,
+      fn_pct(SUM(s.`MontoSubsidioFederal` IS NOT NULL AND s.`MontoSubsidioFederal` >= 0), COUNT(*)) AS `IndMontoSubsidioFederal`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_Condiciones k WHERE k.iProductoId = 8 AND k.iCondicionId = s.`ProductoHipotecario`)), COUNT(*)) AS `IndProductoHipotecario`,
+      fn_pct(SUM(h.bitSeguroCargoCli IS NOT NULL), COUNT(*)) AS `IndSeguroCargoCliente`,
+      fn_pct(SUM(s.`SituacionCredito` IS NOT NULL), COUNT(*)) AS `IndSituacionCredito`,
+      fn_pct(SUM(s.`ResponsabilidadTotal` IS NOT NULL AND s.`ResponsabilidadTotal` >= 0), COUNT(*)) AS `IndResponsabilidadTotal`,
+      fn_pct(SUM(s.`SaldoFinalCapital` IS NOT NULL AND s.`SaldoFinalCapital` >= 0), COUNT(*)) AS `IndSaldoFinalCapital`,
+      fn_pct(SUM(s.`SaldoInicialCapital` IS NOT NULL AND s.`SaldoInicialCapital` >= 0), COUNT(*)) AS `IndSaldoInicialCapital`,
+      fn_pct(SUM(s.`InteresDevengado` IS NOT NULL AND s.`InteresDevengado` >= 0), COUNT(*)) AS `IndInteresDevengado`,
+      fn_pct(SUM(h.TasaComisiones IS NOT NULL AND h.TasaComisiones >= 0), COUNT(*)) AS `IndTasaComisiones`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_DestinoCredito` k WHERE k.`sintDestinoCredID` = h.sintDestinoCredID)), COUNT(*)) AS `IndDestino`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_EntidadSeguro` k WHERE k.`sintEntAsegID` = h.sintEntAsegID)), COUNT(*)) AS `IndEntidadSeguro`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_EntidadCofinanciadora` k WHERE k.`sintEntidadCofinanID` = h.sintEntidadCofinanID)), COUNT(*)) AS `IndEntidadCofinanciadora`,
+      fn_pct(SUM(s.`MontoBonificacionPorDeudor` IS NOT NULL AND s.`MontoBonificacionPorDeudor` >= 0), COUNT(*)) AS `IndMontoBonificacionPorDeudor`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_SectorLaboral` k WHERE k.`tintSectorLabID` = h.tintSectorLabID)), COUNT(*)) AS `IndSectorLaboral`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_TasaReferencia` k WHERE k.`sintTasaRefID` = h.sintTasaRefID)), COUNT(*)) AS `IndTasaReferencia`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_TipoAlta` k WHERE k.`tintTipoAltaID` = h.tintTipoAltaID)), COUNT(*)) AS `IndTipoAlta`,
+      fn_pct(SUM((h.tintTipoBajaID IS NULL OR EXISTS(SELECT 1 FROM `tbl_CAT_TipoBaja` k WHERE k.`tintTipoBajaID` = h.tintTipoBajaID))), COUNT(*)) AS `IndTipoBaja`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM tbl_sistema_catalogos k WHERE k.iAgrupaCatId = 59 AND k.iCatalogoId = h.iComprobanteEmpleoId)), COUNT(*)) AS `IndTipoComprobacionIngresos`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_TipoSeguro` k WHERE k.`tintTipoSeguroID` = h.tintTipoSeguroID)), COUNT(*)) AS `IndTipoSeguro`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_TipoTasaInteres` k WHERE k.`tintTipoTasaIntID` = h.tintTipoTasaIntID)), COUNT(*)) AS `IndTipoTasaInteres`,
+      fn_pct(SUM(s.`ValorBienAdjudicado` IS NOT NULL AND s.`ValorBienAdjudicado` >= 0), COUNT(*)) AS `IndValorBienAdjudicado`,
+      fn_pct(SUM(s.`IntExp` IS NOT NULL AND s.`IntExp` >= 0), COUNT(*)) AS `IndIntExp`,
+      fn_pct(SUM(s.`Atr` IS NOT NULL AND s.`Atr` >= 0), COUNT(*)) AS `IndAtr`,
+      fn_pct(SUM(s.`MaxAtr` IS NOT NULL AND s.`MaxAtr` >= 0), COUNT(*)) AS `IndMaxAtr`,
+      fn_pct(SUM(s.`PorPago` IS NOT NULL AND s.`PorPago` >= 0), COUNT(*)) AS `IndPorPago`,
+      fn_pct(SUM(s.`PorCtlvi` IS NOT NULL AND s.`PorCtlvi` >= 0), COUNT(*)) AS `IndPorCtlvi`,
+      fn_pct(SUM(s.`Tri` IS NOT NULL AND s.`Tri` >= 0), COUNT(*)) AS `IndTri`,
+      fn_pct(SUM(s.`Subcvi` IS NOT NULL AND s.`Subcvi` >= 0), COUNT(*)) AS `IndSubcvi`,
+      fn_pct(SUM(s.`Sdesi` IS NOT NULL AND s.`Sdesi` >= 0), COUNT(*)) AS `IndSdesi`,
+      fn_pct(SUM(h.bitConvenio IS NOT NULL), COUNT(*)) AS `IndConvenio`,
+      fn_pct(SUM(s.`PorCobPaMed` IS NOT NULL AND s.`PorCobPaMed` >= 0), COUNT(*)) AS `IndPorCobPaMed`,
+      fn_pct(SUM(s.`PorCobPP` IS NOT NULL AND s.`PorCobPP` >= 0), COUNT(*)) AS `IndPorCobPP`,
+      fn_pct(SUM(s.`Comision` IS NOT NULL AND s.`Comision` >= 0), COUNT(*)) AS `IndComision`,
+      fn_pct(SUM(EXISTS(SELECT 1 FROM `tbl_CAT_TipoCreditoR04A` k WHERE k.`sintTipoCreditoID` = h.sintTipoCreditoID)), COUNT(*)) AS `IndTipoCreditoR04A`,
+      fn_pct(SUM(s.`NumeroAmortizacionVigente` IS NOT NULL AND s.`NumeroAmortizacionVigente` >= 0), COUNT(*)) AS `IndNumeroAmortizacionVigente`,
+      fn_pct(SUM(s.`CreditoReestructurado` IS NOT NULL), COUNT(*)) AS `IndCreditoReestructurado`
+    FROM tbl_SaldosCreditoHipotecario s
+    JOIN tbl_Creditos c ON c.iOperacionId = s.iOperacionId
+    LEFT JOIN tbl_CreditoHipotecario h ON h.iOperacionId = s.iOperacionId
+    LEFT JOIN tbl_Personas p ON p.iPersonaId = c.iPersonaId
+  WHERE s.datFechaCorte = datFechaCorte) x;
+END//
+DELIMITER ;
