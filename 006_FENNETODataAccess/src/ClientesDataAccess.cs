@@ -165,7 +165,7 @@ namespace FENNETO.DataAccess
                         }
                         else
                         {
-                            int intId = oPersonaDataContext.tbl_Personas_Identificaciones.Select(a => a.iIdentificacionId).Max() + 1 + intNuevos++;
+                            int intId = oPersonaDataContext.tbl_Personas_Identificaciones.Select(a => (int?)a.iIdentificacionId).Max().GetValueOrDefault() + 1 + intNuevos++;
                             var lnqPersIden = new FENNETO.DataAccess.Context.tbl_Personas_Identificaciones
                             {
                                 iIdentificacionId = intId,
@@ -265,7 +265,7 @@ namespace FENNETO.DataAccess
                     }
                     else
                     {
-                        int intId = oPersonaDataContext.tbl_Personas_Domicilios.Select(a => a.iDomicilioId).Max() + 1;
+                        int intId = oPersonaDataContext.tbl_Personas_Domicilios.Select(a => (int?)a.iDomicilioId).Max().GetValueOrDefault() + 1;
                         var lnqPersDom = new FENNETO.DataAccess.Context.tbl_Personas_Domicilios
                         {
                             iDomicilioId = intId,
