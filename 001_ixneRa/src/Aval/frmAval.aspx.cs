@@ -10,7 +10,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using ixneRa.Seguridad.Logica;
 
 namespace ixneRa.Aval
 {

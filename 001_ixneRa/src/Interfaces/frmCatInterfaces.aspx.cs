@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using ixneRa.InterfacesService;
 using System.ServiceModel;
-using ixneRa.UserControl.Catalogos;
 using System.Data;
 using AjaxControlToolkit;
 using System.Threading;

@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using ixneRa.CreditoEmpresarialService;
 using ixneRa.InterfacesServicesCatalogos;
-using ixneRa.InterfacesServicePersonas;
 
 namespace ixneRa.UserControl.Credito
 {
