@@ -45,8 +45,8 @@ public class clsUtilerias
         {
             int num, num1, num2;
             bool isNum = Int32.TryParse(arrFecha[0], out num);
-            bool isNum1 = Int32.TryParse(arrFecha[0], out num1);
-            bool isNum2 = Int32.TryParse(arrFecha[0], out num2);
+            bool isNum1 = Int32.TryParse(arrFecha[1], out num1);
+            bool isNum2 = Int32.TryParse(arrFecha[2], out num2);
 
             error = (isNum && isNum1 && isNum2) ? false : true;
 

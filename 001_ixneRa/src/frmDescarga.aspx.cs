@@ -25,6 +25,7 @@ namespace ixneRa
             Response.AddHeader("Content-Length", barchivo.Length.ToString());
             Response.ContentType = "text/plain";
             Response.BinaryWrite(barchivo);
+            Response.End();
         }
 
         private static string NombreArchivo(string valor)
