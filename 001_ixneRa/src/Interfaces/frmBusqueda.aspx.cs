@@ -1,0 +1,45 @@
+/*
+ * Búsqueda de créditos: la página a la que regresan los botones Atrás. Busca por número de crédito,
+ * nombre o desarrollo con ObtieneCreditos en la línea de negocio de la sesión, y cada resultado
+ * lleva a las garantías y a los avales del crédito (?intCredito=).
+ */
+using System;
+using System.Web.UI.WebControls;
+using ixneRa.InterfacesService;
+
+namespace ixneRa.Interfaces
+{
+    public partial class frmBusqueda : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+
+        protected void btnBuscar_Click(object sender, EventArgs e)
+        {
+            grvCreditos.PageIndex = 0;
+            CargaCreditos();
+        }
+
+        protected void grvCreditos_PageIndexChanging(object sender, GridViewPageEventArgs e)
+        {
+            grvCreditos.PageIndex = e.NewPageIndex;
+            CargaCreditos();
+        }
+
+        private void CargaCreditos()
+        {
+            int intOperacionID;
+            Int32.TryParse(txtOperacion.Text, out intOperacionID);
+
+            CreditosBusqueda busqueda = new CreditosBusqueda();
+            busqueda.intOperacionID = intOperacionID;
+            busqueda.strNombre = txtNombre.Text;
+            busqueda.strDesarrollo = txtDesarrollo.Text;
+            busqueda.strTipoNegocio = Session["negocio"].ToString();
+
+            grvCreditos.DataSource = new IinterfacesServiceClient().ObtieneCreditos(busqueda);
+            grvCreditos.DataBind();
+        }
+    }
+}
