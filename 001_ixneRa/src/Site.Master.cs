@@ -21,6 +21,12 @@ namespace ixneRa
 
                 }
             }
+
+            if (Session["Perfil_Id"] != null)
+            {
+                Page pagina = Page;
+                Clases.Permisos.Instance.SecurityAgentPage(ref pagina, Convert.ToInt32(Session["Perfil_Id"]), Request.AppRelativeCurrentExecutionFilePath);
+            }
         }
     }
 } 
