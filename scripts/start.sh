@@ -11,3 +11,11 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/7500) 2>/dev/null; then
   nohup mono stubs/Pelnelor/bin/Debug/Pelnelor.exe 7500 > run/pelnelor.log 2>&1 &
 fi
 for i in $(seq 30); do (exec 3<>/dev/tcp/127.0.0.1/7500) 2>/dev/null && break; sleep 1; done
+# Web application (001_ixneRa) under fastcgi-mono-server4 on 127.0.0.1:9000, behind nginx on 127.0.0.1:8080
+if ! (exec 3<>/dev/tcp/127.0.0.1/9000) 2>/dev/null; then
+  MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$PWD/001_ixneRa" /socket=tcp:127.0.0.1:9000 > run/fastcgi.log 2>&1 &
+fi
+sed "s#@WEBROOT@#$PWD/001_ixneRa#g; s#@RUN@#$PWD/run#g" scripts/nginx-ixnera.conf > run/nginx.conf
+if ! (exec 3<>/dev/tcp/127.0.0.1/8080) 2>/dev/null; then nginx -e "$PWD/run/nginx-error.log" -c "$PWD/run/nginx.conf"; fi
+for i in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/8080) 2>/dev/null && break; sleep 1; done
+curl -s -o /dev/null --max-time 180 http://127.0.0.1:8080/ || true
