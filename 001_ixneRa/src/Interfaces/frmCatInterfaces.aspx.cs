@@ -280,7 +280,7 @@ namespace ixneRa.Interfaces
                     intIdEdit.Text = Convert.ToString(l.intInterfaceid);
                     txtDescripcion.Text = l.vchInterface;
                 }
-                if (dvEditaCatalogo.DataItemCount == 0)
+                if (rs.Length == 0)
                 {
                     Button4.Visible = false;
                     lblAcepta_Detalle.Text = "MENSAJE DEL SISTEMA. EL REGISTRO FUE ELIMINADO POR OTRO USUARIO.";
