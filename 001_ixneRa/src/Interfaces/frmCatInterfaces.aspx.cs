@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using ixneRa.InterfacesService;
 using System.ServiceModel;
-using ixneRa.UserControl.Catalogos;
 using System.Data;
 using AjaxControlToolkit;
 using System.Threading;
@@ -281,7 +280,7 @@ namespace ixneRa.Interfaces
                     intIdEdit.Text = Convert.ToString(l.intInterfaceid);
                     txtDescripcion.Text = l.vchInterface;
                 }
-                if (dvEditaCatalogo.Fields.Count == 0)
+                if (rs.Length == 0)
                 {
                     Button4.Visible = false;
                     lblAcepta_Detalle.Text = "MENSAJE DEL SISTEMA. EL REGISTRO FUE ELIMINADO POR OTRO USUARIO.";
