@@ -49,6 +49,7 @@ namespace ixneRa.UserControl.Comun
             {
                 return new clsDatosPersona()
                 {
+                    intPersonaID = intPersonaID,
                     strNombre = txtNombre.Text,
                     strApPaterno = txtApPaterno.Text,
                     strApMaterno = txtApMaterno.Text,

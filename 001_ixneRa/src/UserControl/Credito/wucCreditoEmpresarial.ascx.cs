@@ -9,65 +9,66 @@ namespace ixneRa.UserControl.Credito
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (IsPostBack) return;
             ddlReestructura.DataSource = rsCatalogos.ListaReestructura();
-            ddlReestructura.DataTextField = "vchDescripcion";
-            ddlReestructura.DataValueField = "tintEstatusRestrucID";
+            ddlReestructura.DataTextField = "vchInterface";
+            ddlReestructura.DataValueField = "intInterfaceid";
             ddlReestructura.DataBind();
 
             ddlDestinoCredito.DataSource = rsCatalogos.ListaDestinoCredito();
-            ddlDestinoCredito.DataTextField = "vchDescripcion";
-            ddlDestinoCredito.DataValueField = "sintDestinoCredID";
+            ddlDestinoCredito.DataTextField = "vchInterface";
+            ddlDestinoCredito.DataValueField = "intInterfaceid";
             ddlDestinoCredito.DataBind();
 
             ddlTasaReferencia.DataSource = rsCatalogos.ListaTasaReferencia();
-            ddlTasaReferencia.DataTextField = "vchDescripcion";
-            ddlTasaReferencia.DataValueField = "sintTasaRefID";
+            ddlTasaReferencia.DataTextField = "vchInterface";
+            ddlTasaReferencia.DataValueField = "intInterfaceid";
             ddlTasaReferencia.DataBind();
 
             ddlClasificacionLegal.DataSource = rsCatalogos.ListaClasificacionLegal();
-            ddlClasificacionLegal.DataTextField = "vchDescripcion";
-            ddlClasificacionLegal.DataValueField = "sintClasificaLegID";
+            ddlClasificacionLegal.DataTextField = "vchInterface";
+            ddlClasificacionLegal.DataValueField = "intInterfaceid";
             ddlClasificacionLegal.DataBind();
 
             ddlNumeroAgrupacion.DataSource = rsCatalogos.ListaNumeroAgrupacion();
-            ddlNumeroAgrupacion.DataTextField = "Grupo_Desc";
-            ddlNumeroAgrupacion.DataValueField = "iGrupoId";
+            ddlNumeroAgrupacion.DataTextField = "vchInterface";
+            ddlNumeroAgrupacion.DataValueField = "intInterfaceid";
             ddlNumeroAgrupacion.DataBind();
 
             ddlOperacionFormalizada.DataSource = rsCatalogos.ListaOperacionFormalizada();
-            ddlOperacionFormalizada.DataTextField = "vchDescripcion";
-            ddlOperacionFormalizada.DataValueField = "tintOperFormaID";
+            ddlOperacionFormalizada.DataTextField = "vchInterface";
+            ddlOperacionFormalizada.DataValueField = "intInterfaceid";
             ddlOperacionFormalizada.DataBind();
 
-            ddlInformacionRecuperacion.DataSource = rsCatalogos.ListaOperacionFormalizada();
-            ddlInformacionRecuperacion.DataTextField = "vchDescripcion";
-            ddlInformacionRecuperacion.DataValueField = "tintInfoRecuperaID";
+            ddlInformacionRecuperacion.DataSource = rsCatalogos.ListaInformacionRecuperacion();
+            ddlInformacionRecuperacion.DataTextField = "vchInterface";
+            ddlInformacionRecuperacion.DataValueField = "intInterfaceid";
             ddlInformacionRecuperacion.DataBind();
 
 
             ddlExpedienteCompleto.DataSource = rsCatalogos.ListaExpedienteCompleto();
-            ddlExpedienteCompleto.DataTextField = "vchDescripcion";
-            ddlExpedienteCompleto.DataValueField = "tintExpedienCompID";
+            ddlExpedienteCompleto.DataTextField = "vchInterface";
+            ddlExpedienteCompleto.DataValueField = "intInterfaceid";
             ddlExpedienteCompleto.DataBind();
 
             ddlMetodologia.DataSource = rsCatalogos.ListaMetodologia();
-            ddlMetodologia.DataTextField = "vchDescripcion";
-            ddlMetodologia.DataValueField = "tintMetodologiaID";
+            ddlMetodologia.DataTextField = "vchInterface";
+            ddlMetodologia.DataValueField = "intInterfaceid";
             ddlMetodologia.DataBind();
 
             ddlTipoAlta.DataSource = rsCatalogos.ListaTipoAlta();
-            ddlTipoAlta.DataTextField = "vchDescripcion";
-            ddlTipoAlta.DataValueField = "tintTipoAltaID";
+            ddlTipoAlta.DataTextField = "vchInterface";
+            ddlTipoAlta.DataValueField = "intInterfaceid";
             ddlTipoAlta.DataBind();
 
             ddlDispCredito.DataSource = rsCatalogos.ListaDisposicionCredito();
-            ddlDispCredito.DataTextField = "vchDescripcion";
-            ddlDispCredito.DataValueField = "tintTipoDispCredID";
+            ddlDispCredito.DataTextField = "vchInterface";
+            ddlDispCredito.DataValueField = "intInterfaceid";
             ddlDispCredito.DataBind();
 
             ddlInstFondeador.DataSource = rsCatalogos.ListaInstitucion();
-            ddlInstFondeador.DataTextField = "vchDescripcion";
-            ddlInstFondeador.DataValueField = "sintInstitucionID";
+            ddlInstFondeador.DataTextField = "vchInterface";
+            ddlInstFondeador.DataValueField = "intInterfaceid";
             ddlInstFondeador.DataBind();
 
         }
