@@ -6,6 +6,9 @@ mkdir -p run
 service mariadb start >/dev/null 2>&1 || (mysqld_safe >/dev/null 2>&1 &)
 for i in $(seq 30); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
 bash database/create.sh
+# stp_generaReportesXLS writes its report files with SELECT ... INTO OUTFILE under the folder 009's clsReporte gives
+# it (C:\Repositorio\SIE\ReportesXLS\, taken as /Repositorio/SIE/ReportesXLS/): the MariaDB server must be able to write there.
+mkdir -p /Repositorio/SIE/ReportesXLS && chown mysql /Repositorio/SIE/ReportesXLS
 # PELNELOR stand-in (sign-in/encryption server of the security library) on 127.0.0.1:7500
 if ! (exec 3<>/dev/tcp/127.0.0.1/7500) 2>/dev/null; then
   nohup mono stubs/Pelnelor/bin/Debug/Pelnelor.exe 7500 > run/pelnelor.log 2>&1 &
