@@ -198,31 +198,47 @@ namespace SqlServerStandIn
 
         void Rpc(TdsMessage m)
         {
-            var r = new TdsReader(m.Data);
-            r.AllHeaders();
             var w = new TdsWriter();
-            while (!r.End)
+            var calls = new List<(string Name, List<RpcParam> Params)>();
+            try
             {
-                string name; int procId = 0;
-                int nameLen = r.UShort();
-                if (nameLen == 0xFFFF) { procId = r.UShort(); name = procId == 10 ? "sp_executesql" : "#" + procId; }
-                else name = r.UnicodeChars(nameLen);
-                r.UShort(); // option flags
-                var ps = new List<RpcParam>();
-                while (!r.End && r.Peek() != 0x80 && r.Peek() != 0xFF && r.Peek() != 0xFE)
+                var r = new TdsReader(m.Data);
+                r.AllHeaders();
+                while (!r.End)
                 {
-                    var p = new RpcParam { Name = r.BVarChar() };
-                    byte status = r.Byte();
-                    p.ByRef = (status & 0x01) != 0;
-                    p.Type = Tds.ReadTypeInfo(r);
-                    p.Value = Tds.ReadValue(r, p.Type);
-                    ps.Add(p);
+                    string name;
+                    int nameLen = r.UShort();
+                    if (nameLen == 0xFFFF) { int procId = r.UShort(); name = procId == 10 ? "sp_executesql" : "#" + procId; }
+                    else name = r.UnicodeChars(nameLen);
+                    r.UShort(); // option flags
+                    var ps = new List<RpcParam>();
+                    while (!r.End && r.Peek() != 0x80 && r.Peek() != 0xFF && r.Peek() != 0xFE)
+                    {
+                        var p = new RpcParam { Name = r.BVarChar() };
+                        byte status = r.Byte();
+                        p.ByRef = (status & 0x01) != 0;
+                        p.Type = Tds.ReadTypeInfo(r);
+                        p.Value = Tds.ReadValue(r, p.Type);
+                        ps.Add(p);
+                    }
+                    if (!r.End) r.Byte(); // batch separator
+                    calls.Add((name, ps));
                 }
-                if (!r.End) r.Byte(); // batch separator
+            }
+            catch (Exception e)
+            {
                 var res = new Response(w, 0xFF);
-                try { RunRpc(name, ps, res); }
+                res.Error(e, this);
+                res.FinishProc(true);
+                _ch.Write(TdsMessage.Reply, w.ToArray());
+                return;
+            }
+            for (int i = 0; i < calls.Count; i++)
+            {
+                var res = new Response(w, 0xFF);
+                try { RunRpc(calls[i].Name, calls[i].Params, res); }
                 catch (Exception e) { res.Error(e, this); }
-                res.FinishProc(r.End);
+                res.FinishProc(i == calls.Count - 1);
             }
             _ch.Write(TdsMessage.Reply, w.ToArray());
         }

@@ -262,6 +262,7 @@ namespace SqlServerStandIn
 
         void Transform(List<Node> list)
         {
+            GroupCase(list);
             foreach (var g in list.Where(x => x.K == TK.Group)) Transform(g.Kids);
             RemoveDbo(list);
             Variables(list);
@@ -269,6 +270,26 @@ namespace SqlServerStandIn
             Top(list);
             Concat(list);
             DefaultValues(list);
+        }
+
+        /// <summary>Puts each CASE ... END in parentheses, so that it is one operand (of '+', for instance).</summary>
+        static void GroupCase(List<Node> list)
+        {
+            for (int i = 0; i < list.Count; i++)
+            {
+                if (!list[i].Is("CASE") || (list.Count == 1)) continue;
+                int depth = 0, j = i;
+                for (; j < list.Count; j++)
+                {
+                    if (list[j].Is("CASE")) depth++;
+                    else if (list[j].Is("END") && --depth == 0) break;
+                }
+                if (j >= list.Count) return;
+                if (i == 0 && j == list.Count - 1) return; // already alone in its group
+                var g = new Node(TK.Group, null, list.GetRange(i, j - i + 1));
+                list.RemoveRange(i, j - i + 1);
+                list.Insert(i, g);
+            }
         }
 
         static void RemoveDbo(List<Node> list)
@@ -605,6 +626,23 @@ namespace SqlServerStandIn
                 if (x.IsIdent) return IsStringColumn(x.T);
                 return false;
             }
+            // CASE ... END: one of its results
+            if (op[0].Is("CASE"))
+            {
+                var part = new List<Node>();
+                bool result = false;
+                foreach (var n in op.Skip(1))
+                {
+                    if (n.Is("WHEN") || n.Is("THEN") || n.Is("ELSE") || n.Is("END"))
+                    {
+                        if (result && IsStringish(part)) return true;
+                        result = n.Is("THEN") || n.Is("ELSE");
+                        part = new List<Node>();
+                    }
+                    else part.Add(n);
+                }
+                return false;
+            }
             // column reference a.b.c
             if (op.All(n => n.IsIdent || n.IsOp(".")) && op.Last().IsIdent) return IsStringColumn(op.Last().T);
             // function call
@@ -653,26 +691,38 @@ namespace SqlServerStandIn
                 }
                 if (e.Count >= 2 && e[0].IsIdent && e[1].IsOp("=") && e[0].K == TK.QIdent) e = Trim(e.GetRange(2, e.Count - 2)); // [alias] = expr
                 while (e.Count == 1 && e[0].K == TK.Group) e = Trim(e[0].Kids);
-                var h = new ColumnHint();
-                var nws = e.Where(n => n.K != TK.Ws).ToList();
-                if (nws.Count == 1 && nws[0].K == TK.Var && !nws[0].T.StartsWith("@@")) h.Variable = nws[0].T;
-                else if (nws.Count == 2 && nws[0].K == TK.Word && nws[1].K == TK.Group)
-                {
-                    string f = nws[0].T.ToUpperInvariant();
-                    var args = SplitArgs(nws[1].Kids);
-                    if (f == "CONVERT" && args.Count >= 2) h.Exact = SqlType.Parse(Render(args[0]));
-                    else if (f == "CAST")
-                    {
-                        int at = nws[1].Kids.FindLastIndex(k => k.Is("AS"));
-                        if (at >= 0) h.Exact = SqlType.Parse(Render(nws[1].Kids.GetRange(at + 1, nws[1].Kids.Count - at - 1)));
-                    }
-                    else if (f == "COUNT") h.Exact = SqlType.Of(SqlKind.Int);
-                    else if (f == "COUNT_BIG") h.Exact = SqlType.Of(SqlKind.BigInt);
-                    else if (f == "ISNULL") h.FirstArg = true;
-                }
-                hints.Add(h);
+                hints.Add(Hint(e));
             }
             return hints;
+        }
+
+        static ColumnHint Hint(List<Node> e)
+        {
+            e = Trim(e);
+            while (e.Count == 1 && e[0].K == TK.Group) e = Trim(e[0].Kids);
+            var h = new ColumnHint();
+            var nws = e.Where(n => n.K != TK.Ws).ToList();
+            if (nws.Count == 1 && nws[0].K == TK.Var && !nws[0].T.StartsWith("@@")) h.Variable = nws[0].T;
+            else if (nws.Count == 2 && nws[0].K == TK.Word && nws[1].K == TK.Group)
+            {
+                string f = nws[0].T.ToUpperInvariant();
+                var args = SplitArgs(nws[1].Kids);
+                if (f == "CONVERT" && args.Count >= 2) h.Exact = SqlType.Parse(Render(args[0]));
+                else if (f == "CAST")
+                {
+                    int at = nws[1].Kids.FindLastIndex(k => k.Is("AS"));
+                    if (at >= 0) h.Exact = SqlType.Parse(Render(nws[1].Kids.GetRange(at + 1, nws[1].Kids.Count - at - 1)));
+                }
+                else if (f == "COUNT") h.Exact = SqlType.Of(SqlKind.Int);
+                else if (f == "COUNT_BIG") h.Exact = SqlType.Of(SqlKind.BigInt);
+                else if (f == "ISNULL" && args.Count == 2)
+                {
+                    var first = Hint(args[0]);
+                    if (first.Exact != null || first.Variable != null) return first;
+                    h.FirstArg = true;
+                }
+            }
+            return h;
         }
 
         // ------------------------------------------------------------------ EXEC
