@@ -551,7 +551,7 @@ namespace SqlServerStandIn
                 w.Int(0);                // user type
                 w.UShort(0x0009);        // nullable, updatable unknown
                 WriteTypeInfo(w, c.Type);
-                w.BVarChar(c.Name ?? "");
+                w.BVarChar(c.Name == null ? "" : c.Name.Length > 128 ? c.Name.Substring(0, 128) : c.Name);
             }
         }
 
@@ -618,7 +618,7 @@ namespace SqlServerStandIn
         public void Int(int v) => Raw(BitConverter.GetBytes(v));
         public void Long(long v) => Raw(BitConverter.GetBytes(v));
         public void ULong(ulong v) => Raw(BitConverter.GetBytes(v));
-        public void BVarChar(string s) { s ??= ""; Byte((byte)s.Length); Raw(Encoding.Unicode.GetBytes(s)); }
+        public void BVarChar(string s) { s ??= ""; if (s.Length > 255) s = s.Substring(0, 255); Byte((byte)s.Length); Raw(Encoding.Unicode.GetBytes(s)); }
         public void USVarChar(string s) { UShort(s.Length); Raw(Encoding.Unicode.GetBytes(s)); }
         public int ReadUShort(int at) { var b = _m.GetBuffer(); return b[at] | (b[at + 1] << 8); }
         public void PatchUShort(int at, int v) { var b = _m.GetBuffer(); b[at] = (byte)v; b[at + 1] = (byte)(v >> 8); }
