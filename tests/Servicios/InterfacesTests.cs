@@ -54,7 +54,7 @@ namespace ixneRa.Tests.Servicios
             Assert.Equal("PERSONAS", ultima.Layout);
             Assert.Equal(usuario, ultima.Usuario);
             Assert.Equal("E", ultima.Negocio);
-            string linea = ultima.Interface.Split(new[] { "\r\n" }, StringSplitOptions.None).Single(l => l.StartsWith(persona.intPersonaID + "|"));
+            string linea = ultima.Interface.Split('\n').Single(l => l.StartsWith(persona.intPersonaID + "|"));
             Assert.Contains("|" + persona.strRFC + "|", linea);
 
             Assert.Equal(ultima.intBitDetID, Llamar(s => s.ListarBitacoraInterfaceLayout("E", 1, corte)).Single().intBitDetID);
