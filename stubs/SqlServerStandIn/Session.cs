@@ -555,10 +555,18 @@ namespace SqlServerStandIn
         /// <summary>Runs EXEC name @param = value [OUTPUT], ... as a MariaDB CALL, binding the arguments by parameter name.</summary>
         int RunProcedure(ExecCall call, Response res)
         {
-            var pars = new List<(string Name, string Mode)>();
-            using (var q = Command("SELECT PARAMETER_NAME, PARAMETER_MODE FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = @__name AND ROUTINE_TYPE = 'PROCEDURE' AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION"))
+            // A T-SQL procedure whose RETURN value is its answer is a MariaDB FUNCTION: SELECT name(...) gives the return value.
+            string type;
+            using (var q = Command("SELECT ROUTINE_TYPE FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = DATABASE() AND ROUTINE_NAME = @__name ORDER BY ROUTINE_TYPE DESC LIMIT 1"))
             {
                 q.Parameters.AddWithValue("@__name", call.Procedure);
+                type = q.ExecuteScalar() as string ?? "PROCEDURE";
+            }
+            var pars = new List<(string Name, string Mode)>();
+            using (var q = Command("SELECT PARAMETER_NAME, IFNULL(PARAMETER_MODE, 'IN') FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = @__name AND ROUTINE_TYPE = @__type AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION"))
+            {
+                q.Parameters.AddWithValue("@__name", call.Procedure);
+                q.Parameters.AddWithValue("@__type", type);
                 using var rd = q.ExecuteReader();
                 while (rd.Read()) pars.Add((rd.GetString(0), rd.GetString(1)));
             }
@@ -596,6 +604,15 @@ namespace SqlServerStandIn
                 }
             }
             if (sets.Count > 0) { using var s = Command("SET " + string.Join(", ", sets)); s.ExecuteNonQuery(); }
+            if (type == "FUNCTION")
+            {
+                string fn = $"SELECT `{call.Procedure}`({string.Join(", ", args)})";
+                Log("  -> " + fn);
+                using var f = Command(fn);
+                object r = f.ExecuteScalar();
+                Log("  <- RETURN " + Show(r));
+                return r == null || r is DBNull ? 0 : Convert.ToInt32(r);
+            }
             string sql = $"CALL `{call.Procedure}`({string.Join(", ", args)})";
             Log("  -> " + sql);
             using (var cmd = Command(sql))
