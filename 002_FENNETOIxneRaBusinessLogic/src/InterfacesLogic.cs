@@ -55,7 +55,9 @@ namespace FENNETO.IxneRa.BusinessLogic
             int intInterfacesID;
             try
             {
-                using (TransactionScope _Scope = new TransactionScope(TransactionScopeOption.Required))
+                //Bajo Mono la transacción delegada de SqlClient falla al confirmar cuando la conexión ya se cerró dentro del alcance
+                //(Transaction.Dispose la revierte a medio commit); cada operación es una sola llamada, así que se ejecuta sin transacción
+                using (TransactionScope _Scope = new TransactionScope(TransactionScopeOption.Suppress))
                 {
                     intInterfacesID = InterfacesDA.Insertar(oInterfaces);
                     //Crea el cacmbio para poder realizar una sola transacción
@@ -80,7 +82,9 @@ namespace FENNETO.IxneRa.BusinessLogic
         {
             try
             {
-                using (TransactionScope _Scope = new TransactionScope(TransactionScopeOption.Required))
+                //Bajo Mono la transacción delegada de SqlClient falla al confirmar cuando la conexión ya se cerró dentro del alcance
+                //(Transaction.Dispose la revierte a medio commit); cada operación es una sola llamada, así que se ejecuta sin transacción
+                using (TransactionScope _Scope = new TransactionScope(TransactionScopeOption.Suppress))
                 {
                     InterfacesDA.Actualizar(oInterfaces);
                     //Crea el cacmbio para poder realizar una sola transacción
@@ -103,7 +107,9 @@ namespace FENNETO.IxneRa.BusinessLogic
         {
             try
             {
-                using (TransactionScope _Scope = new TransactionScope(TransactionScopeOption.Required))
+                //Bajo Mono la transacción delegada de SqlClient falla al confirmar cuando la conexión ya se cerró dentro del alcance
+                //(Transaction.Dispose la revierte a medio commit); cada operación es una sola llamada, así que se ejecuta sin transacción
+                using (TransactionScope _Scope = new TransactionScope(TransactionScopeOption.Suppress))
                 {
                     InterfacesDA.Baja(InterfacesID);
                     //Crea el cacmbio para poder realizar una sola transacción

@@ -662,6 +662,24 @@ namespace SqlServerStandIn
         // ------------------------------------------------------------------ column type hints of the outer SELECT list
         static List<ColumnHint> SelectHints(List<Node> nodes)
         {
+            var inner = new Dictionary<string, ColumnHint>(StringComparer.OrdinalIgnoreCase);
+            InnerHints(nodes, inner);
+            return SelectHints(nodes, inner);
+        }
+
+        /// <summary>Hints of the columns of the derived tables (SELECT ... AS [name] in parentheses), by column name.</summary>
+        static void InnerHints(List<Node> nodes, Dictionary<string, ColumnHint> inner)
+        {
+            foreach (var g in nodes.Where(n => n.K == TK.Group))
+            {
+                InnerHints(g.Kids, inner);
+                if (g.Kids.FirstOrDefault(k => k.K != TK.Ws)?.Is("SELECT") == true)
+                    SelectHints(g.Kids, inner, (name, h) => { if ((h.Exact != null || h.Variable != null || h.FirstArg) && !inner.ContainsKey(name)) inner[name] = h; });
+            }
+        }
+
+        static List<ColumnHint> SelectHints(List<Node> nodes, Dictionary<string, ColumnHint> inner, Action<string, ColumnHint> named = null)
+        {
             int i = 0;
             while (i < nodes.Count && !nodes[i].Is("SELECT")) i++;
             i = Next(nodes, i);
@@ -681,6 +699,7 @@ namespace SqlServerStandIn
                 if (item.Any(n => n.IsOp("*")) && item.Last().IsOp("*")) return null;
                 var e = item;
                 int asAt = e.FindLastIndex(n => n.Is("AS"));
+                string alias = asAt > 0 ? e.Skip(asAt + 1).FirstOrDefault(n => n.IsIdent)?.T : null;
                 if (asAt > 0) e = Trim(e.GetRange(0, asAt));
                 else
                 {
@@ -691,7 +710,15 @@ namespace SqlServerStandIn
                 }
                 if (e.Count >= 2 && e[0].IsIdent && e[1].IsOp("=") && e[0].K == TK.QIdent) e = Trim(e.GetRange(2, e.Count - 2)); // [alias] = expr
                 while (e.Count == 1 && e[0].K == TK.Group) e = Trim(e[0].Kids);
-                hints.Add(Hint(e));
+                var h = Hint(e);
+                // [t1].[value] of a derived table whose [value] is CONVERT(type, ...): that type
+                var col = e.Where(n => n.K != TK.Ws).ToList();
+                ColumnHint from;
+                if (h.Exact == null && h.Variable == null && !h.FirstArg && col.Count > 0 && col.Last().IsIdent
+                    && (col.Count == 1 || (col.Count == 3 && col[1].IsOp(".") && col[0].IsIdent)) && inner.TryGetValue(col.Last().T, out from))
+                    h = from;
+                hints.Add(h);
+                if (named != null && (alias ?? (col.Count > 0 && col.Last().IsIdent ? col.Last().T : null)) is string name) named(name, h);
             }
             return hints;
         }
