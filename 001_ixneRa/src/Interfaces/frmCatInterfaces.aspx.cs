@@ -267,9 +267,9 @@ namespace ixneRa.Interfaces
                 GridViewRow row = (GridViewRow)btn.NamingContainer;
                 int id = Convert.ToInt32(GV_Catalogos.DataKeys[row.RowIndex].Values[0]);
 
+                dvEditaCatalogo.ChangeMode(DetailsViewMode.Insert);
                 dvEditaCatalogo.DataSource = rsInterfaces.EditarInterfaces(id);
                 dvEditaCatalogo.DataBind();
-                dvEditaCatalogo.ChangeMode(DetailsViewMode.Insert);
 
                 TextBox intIdEdit = (System.Web.UI.WebControls.TextBox)dvEditaCatalogo.FindControl("intInterfaceid");
                 TextBox txtDescripcion = (System.Web.UI.WebControls.TextBox)dvEditaCatalogo.FindControl("vchInterfaces");
