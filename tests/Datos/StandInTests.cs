@@ -2,8 +2,8 @@ using System;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Transactions;
-using Seguridad.DataAccess.Linq.Catalogo;
-using Seguridad.DataAccess.Linq.Clasificacion;
+using global::Seguridad.DataAccess.Linq.Catalogo;
+using global::Seguridad.DataAccess.Linq.Clasificacion;
 using Xunit;
 
 namespace ixneRa.Tests.Datos
@@ -62,7 +62,7 @@ namespace ixneRa.Tests.Datos
         static short NuevaArea(string nombre, string descripcion = null)
         {
             var ctx = new lnqClasificacionDataContext(Cs);
-            var a = new Seguridad.DataAccess.Linq.Clasificacion.tbl_CAT_Areas { vchNombre = nombre, vchDescripcion = descripcion, bitEstatus = true };
+            var a = new global::Seguridad.DataAccess.Linq.Clasificacion.tbl_CAT_Areas { vchNombre = nombre, vchDescripcion = descripcion, bitEstatus = true };
             ctx.tbl_CAT_Areas.InsertOnSubmit(a);
             ctx.SubmitChanges();
             return a.sintAreaID;
@@ -107,7 +107,7 @@ namespace ixneRa.Tests.Datos
             Assert.Equal(new[] { "Area 2", "Area 3" }, ctx.tbl_CAT_Areas.OrderBy(a => a.sintAreaID).Skip(1).Take(2).Select(a => a.vchNombre));
 
             // the T-SQL of the project's own ExecuteQuery calls: +, ISNULL, CONVERT, TOP, db_name()
-            var filas = ctx.ExecuteQuery<Seguridad.DataAccess.Linq.Clasificacion.tbl_CAT_Areas>(
+            var filas = ctx.ExecuteQuery<global::Seguridad.DataAccess.Linq.Clasificacion.tbl_CAT_Areas>(
                 "SELECT TOP 2 * FROM tbl_CAT_Areas WHERE UPPER(vchNombre) + ' ' + ISNULL(vchDescripcion, '') LIKE '%' + {0} + '%' ORDER BY vchNombre", "RE").ToList();
             Assert.Equal(new[] { "Área 1", "Area 2" }, filas.Select(a => a.vchNombre));
             var datos = ctx.ExecuteQuery<Datos>("SELECT ISNULL(a.vchDescripcion + ' ', '') + a.vchNombre AS Nombre, ISNULL(a.sintAreaID, 0) AS Id, " +
@@ -129,7 +129,7 @@ namespace ixneRa.Tests.Datos
         public void SubmitChangesInsertaActualizaYBorra()
         {
             var ctx = new lnqClasificacionDataContext(Cs);
-            var area = new Seguridad.DataAccess.Linq.Clasificacion.tbl_CAT_Areas { vchNombre = "Nueva", vchDescripcion = new string('d', 6000), bitEstatus = true };
+            var area = new global::Seguridad.DataAccess.Linq.Clasificacion.tbl_CAT_Areas { vchNombre = "Nueva", vchDescripcion = new string('d', 6000), bitEstatus = true };
             ctx.tbl_CAT_Areas.InsertOnSubmit(area);
             ctx.SubmitChanges();
             Assert.True(area.sintAreaID > 0);
