@@ -37,6 +37,12 @@ namespace ixneRa.Tests.Web
         // Usuario con clave, rol, rol-sistema de ixneRa (1), perfil, y los permisos de página 1-8 en el rol-sistema.
         public static string CreaUsuario(short? departamento = null)
         {
+            lock (azar) return CreaUsuarioSolo(departamento);
+        }
+
+        // Uno a la vez: los permisos del rol se asignan en una transacción que choca con otra al mismo tiempo.
+        private static string CreaUsuarioSolo(short? departamento)
+        {
             string login = "w" + Sufijo();
             var datos = new clsDatosOperaciones(0, "127.0.0.1");
             string cifrada = clsEncriptacion.CifraPassword(Clave);
