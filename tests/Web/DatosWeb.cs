@@ -83,6 +83,14 @@ namespace ixneRa.Tests.Web
             return credito;
         }
 
+        // Un código postal nuevo de SEPOMEX (estado 9, municipio 15) con su colonia "COL <cp>".
+        public static string CodigoPostal()
+        {
+            string cp = Sufijo().Substring(1);
+            Escalar("INSERT INTO tbl_sistema_sepomex (sCodigoPostal, sColonia, sMunicipio, sEstado, sCiudad, iClaveEstado, iClaveMunicipio, iClaveCiudad, FAlta, UAlta) VALUES (@p0, @p1, 'MPIO', 'EDO', 'CIUDAD', 9, 15, 1, GETDATE(), 0)", cp, "COL " + cp);
+            return cp;
+        }
+
         public static object Escalar(string sql, params object[] valores)
         {
             using (var cn = new SqlConnection(Conexion))

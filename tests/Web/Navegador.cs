@@ -67,7 +67,7 @@ namespace ixneRa.Tests.Web
         public List<string> Alertas => Regex.Matches(Html, "alert\\('((?:[^'\\\\]|\\\\.)*)'\\)").Cast<Match>().Select(m => Regex.Unescape(m.Groups[1].Value)).ToList();
 
         // El texto de la página sin etiquetas (para buscar datos y mensajes).
-        public string Texto => WebUtility.HtmlDecode(Regex.Replace(Html, "<[^>]+>", " "));
+        public string Texto => Regex.Replace(WebUtility.HtmlDecode(Regex.Replace(Html, "<[^>]+>", " ")), "\\s+", " ");
 
         public Dictionary<string, string> Campos()
         {

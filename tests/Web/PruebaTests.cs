@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace ixneRa.Tests.Web
+{
+    // Interfaces/frmPrueba: los controles de cliente, domicilio, créditos y partícipes cargados con una persona y un crédito creados aquí.
+    public class PruebaTests
+    {
+        static Navegador Abre(string negocio, out int credito, out int persona, out string nombre)
+        {
+            credito = DatosWeb.CreaCredito(negocio, out persona, out nombre);
+            Navegador nav = DatosWeb.Entra(negocio);
+            nav.Get("Interfaces/frmPrueba.aspx?intPersona=" + persona + "&intCredito=" + credito);
+            return nav;
+        }
+
+        static string Seleccion(Navegador nav, string lista)
+        {
+            Match m = Regex.Match(nav.Html, "<select[^>]*name=\"" + Regex.Escape(nav.Nombre(lista)) + "\"[^>]*>(.*?)</select>", RegexOptions.Singleline);
+            return Regex.Match(m.Groups[1].Value, "<option selected=\"selected\" value=\"([^\"]*)\"").Groups[1].Value;
+        }
+
+        [Fact]
+        public void AgregaUnCoacreditadoConElControlDePartícipes()
+        {
+            int credito, persona; string nombre;
+            Navegador nav = Abre("I", out credito, out persona, out nombre);
+            nav.Post(new Dictionary<string, string> { { "ddlTipoParticipe", "3" } }, target: "ddlTipoParticipe");
+            nav.Post(boton: "btnAgregar");
+            nav.Post(new Dictionary<string, string> { { "wucPersona1$txtNombre", "Luis" + nombre }, { "wucPersona1$txtApPaterno", "Perez" }, { "wucPersona1$txtRFC", "PELU800101XX" + nombre[1] } }, "btnGuardar");
+            Assert.Contains("Se guardo el Partícipe con exito", nav.Alertas);
+            object consec = DatosWeb.Escalar("SELECT Consec FROM tbl_Participes WHERE iOperacionId = @p0 AND iParticipeTipoId = 3 AND sPrimerNombre = @p1", credito, "Luis" + nombre);
+            Assert.NotNull(consec);
+            Assert.Contains(" " + consec + " Luis" + nombre + " Perez ", nav.Texto);
+        }
+
+        [Fact]
+        public void CargaYGuardaLosDatosDelCliente()
+        {
+            int credito, persona; string nombre;
+            Navegador nav = Abre("E", out credito, out persona, out nombre);
+            Assert.Contains("value=\"" + nombre + "\"", nav.Html);
+            nav.Post(new Dictionary<string, string> { { "txtNombreCNBV", "CNBV " + nombre }, { "txtTelefono", "5550001111" }, { "txtNumEmpleados", "12" },
+                { "ddlActividadEconomica", "2" }, { "ddlSectorEconomico", "2" }, { "ddlIndustria", "2" }, { "ddlSucursal", "1" }, { "ddlFisicaMoral", "2" } }, "btnGuardaPersona");
+            Assert.Contains("Se guardaron los datos del cliente", nav.Alertas);
+            object[] fila = DatosWeb.Filas("SELECT vchNombreCNBV, vchTelefono, sintNumeroEmpleados FROM tbl_ClientesIxneRa WHERE iPersonaId = @p0 AND chNegocio = 'E'", persona)[0];
+            Assert.Equal(new object[] { "CNBV " + nombre, "5550001111", (short)12 }, fila);
+            nav.Get("Interfaces/frmPrueba.aspx?intPersona=" + persona);
+            Assert.Contains("value=\"CNBV " + nombre + "\"", nav.Html);
+        }
+
+        [Fact]
+        public void ClienteSinTelefonoMuestraElMensajeDelControl()
+        {
+            int credito, persona; string nombre;
+            Navegador nav = Abre("E", out credito, out persona, out nombre);
+            nav.Post(new Dictionary<string, string> { { "txtTelefono", "" } }, "btnGuardaPersona");
+            Assert.Empty(nav.Alertas);
+            Assert.Contains("Capture el Teléfono", nav.Texto);
+        }
+
+        [Fact]
+        public void AgregaYEditaUnCorreo()
+        {
+            int credito, persona; string nombre;
+            Navegador nav = Abre("I", out credito, out persona, out nombre);
+            Assert.Contains("Sin Correos", nav.Texto);
+            nav.Post(new Dictionary<string, string> { { "txtNewCorreo", nombre + "@correo.mx" } }, target: "btnInsertar");
+            Assert.Contains(" " + nombre + "@correo.mx ", nav.Texto);
+            nav.Post(target: "btnEditar");
+            nav.Post(new Dictionary<string, string> { { "txtCorreo", "otro" + nombre + "@correo.mx" } }, target: "btnActualizar");
+            Assert.Contains(" otro" + nombre + "@correo.mx ", nav.Texto);
+            Assert.Equal("otro" + nombre + "@correo.mx", DatosWeb.Filas("SELECT sCampo1 FROM tbl_Personas_Identificaciones WHERE iPersonaId = @p0 AND iCveTipoIdentificacion = 16", persona)[0][0]);
+        }
+
+        [Fact]
+        public void AgregaUnDomicilioYSoloUno()
+        {
+            int credito, persona; string nombre;
+            Navegador nav = Abre("I", out credito, out persona, out nombre);
+            string cp = DatosWeb.CodigoPostal();
+            for (int vez = 0; vez < 2; vez++)
+            {
+                nav.Post(boton: "btnDomicilio");
+                nav.Post(new Dictionary<string, string> { { "wucDomicilio$txtCP", cp } }, target: "wucDomicilio$txtCP");
+                Assert.Equal("9", Seleccion(nav, "wucDomicilio$ddlEstado"));
+                nav.Post(new Dictionary<string, string> { { "ddlTipoDomicilio", "1" }, { "txtCalle", "Reforma " + vez }, { "txtNumExterior", "10" }, { "ddlColonia", "COL " + cp } }, "btnGuardaDomicilio");
+            }
+            Assert.Contains("No es posible agregar  mas de un domicilio  de Residencia.", nav.Alertas);
+            Assert.Equal("Reforma 0", DatosWeb.Escalar("SELECT sCalle FROM tbl_Personas_Domicilios WHERE iPersonaId = @p0", persona));
+            Assert.Contains(" Reforma 0 ", nav.Texto);
+        }
+
+        [Fact]
+        public void DomicilioConCodigoPostalDesconocidoMuestraElMensajeDelControl()
+        {
+            int credito, persona; string nombre;
+            Navegador nav = Abre("I", out credito, out persona, out nombre);
+            nav.Post(boton: "btnDomicilio");
+            nav.Post(new Dictionary<string, string> { { "wucDomicilio$txtCP", "00000" } }, target: "wucDomicilio$txtCP");
+            Assert.Contains("El Código Postal 00000 no existe.", nav.Alertas);
+        }
+
+        static Dictionary<string, string> Primeras(Navegador nav, string control, params string[] listas)
+        {
+            var valores = new Dictionary<string, string>();
+            foreach (string lista in listas) valores[control + "$" + lista] = nav.Opciones(control + "$" + lista)[1];
+            return valores;
+        }
+
+        [Fact]
+        public void CargaYGuardaElCreditoEmpresarial()
+        {
+            int credito, persona; string nombre;
+            Navegador nav = Abre("E", out credito, out persona, out nombre);
+            var valores = Primeras(nav, "wucCredEmpresCredito1", "ddlDestinoCredito", "ddlTasaReferencia", "ddlClasificacionLegal", "ddlMetodologia", "ddlTipoAlta", "ddlDispCredito", "ddlPeriodicidadInteres", "ddlPosicion", "ddlTipoCreditoR04A", "ddlTipoLinea");
+            nav.Post(valores, "btnGuardaCredito");
+            Assert.Contains("Se guardo el credito empresarial.", string.Join(" ", nav.Alertas));
+            Assert.Equal(valores["wucCredEmpresCredito1$ddlDestinoCredito"], Convert.ToString(DatosWeb.Escalar("SELECT sintDestinoCredID FROM tbl_CreditoEmpresarial WHERE iOperacionId = @p0", credito)));
+            nav.Get("Interfaces/frmPrueba.aspx?intCredito=" + credito);
+            Assert.Equal(valores["wucCredEmpresCredito1$ddlTipoLinea"], Seleccion(nav, "wucCredEmpresCredito1$ddlTipoLinea"));
+        }
+
+        [Fact]
+        public void CargaYGuardaElCreditoHipotecarioConSuCodigoPostal()
+        {
+            int credito, persona; string nombre;
+            Navegador nav = Abre("I", out credito, out persona, out nombre);
+            string cp = DatosWeb.CodigoPostal();
+            nav.Post(new Dictionary<string, string> { { "wucCredHipotecsCredito1$txtCP", cp } }, target: "wucCredHipotecsCredito1$txtCP");
+            var valores = Primeras(nav, "wucCredHipotecsCredito1", "ddlDestinoCredito", "ddlEntidadCofinanciadora", "ddlSectorLaboral", "ddlTasaReferencia", "ddlTipoAlta", "ddlTipoBaja", "ddlTipoCompIngresos", "ddlTipoSeguro", "ddlTipoTasaInteres", "ddlTipoCreditoR04A");
+            valores["wucCredHipotecsCredito1$txtIngresosAnuales"] = "250000";
+            nav.Post(valores, "btnGuardaCredito");
+            Assert.Contains("Se guardo el credito hipotecario.", string.Join(" ", nav.Alertas));
+            object[] fila = DatosWeb.Filas("SELECT sCodigoPostal, decImporteIngreso FROM tbl_CreditoHipotecario WHERE iOperacionId = @p0", credito)[0];
+            Assert.Equal(cp, fila[0]);
+            Assert.Equal(250000m, fila[1]);
+            nav.Get("Interfaces/frmPrueba.aspx?intCredito=" + credito);
+            Assert.Contains("value=\"" + cp + "\"", nav.Html);
+        }
+
+        [Fact]
+        public void CreditoHipotecarioConCodigoPostalDesconocidoNoSeGuarda()
+        {
+            int credito, persona; string nombre;
+            Navegador nav = Abre("I", out credito, out persona, out nombre);
+            nav.Post(new Dictionary<string, string> { { "wucCredHipotecsCredito1$txtCP", "00000" } }, target: "wucCredHipotecsCredito1$txtCP");
+            var valores = Primeras(nav, "wucCredHipotecsCredito1", "ddlDestinoCredito", "ddlEntidadCofinanciadora", "ddlSectorLaboral", "ddlTasaReferencia", "ddlTipoAlta", "ddlTipoBaja", "ddlTipoCompIngresos", "ddlTipoSeguro", "ddlTipoTasaInteres", "ddlTipoCreditoR04A");
+            valores["wucCredHipotecsCredito1$txtIngresosAnuales"] = "1";
+            nav.Post(valores, "btnGuardaCredito");
+            Assert.Contains("El Codigo Postal no existe.", string.Join(" ", nav.Alertas));
+        }
+
+        [Fact]
+        public void MuestraLasListasDelCreditoEmpresarial()
+        {
+            int credito, persona; string nombre;
+            Navegador nav = Abre("E", out credito, out persona, out nombre);
+            foreach (var lista in new[] { new[] { "ddlReestructura", "tbl_CAT_EstatusReestructura" }, new[] { "ddlInstFondeador", "tbl_CAT_Institucion" }, new[] { "ddlInformacionRecuperacion", "tbl_CAT_InformacionRecuperacion" } })
+                Assert.Equal(Convert.ToInt32(DatosWeb.Escalar("SELECT COUNT(*) FROM " + lista[1])) + 1, nav.Opciones("wucCreditoEmpresarial1$" + lista[0]).Count);
+        }
+    }
+}
