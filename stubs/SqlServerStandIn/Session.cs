@@ -198,31 +198,47 @@ namespace SqlServerStandIn
 
         void Rpc(TdsMessage m)
         {
-            var r = new TdsReader(m.Data);
-            r.AllHeaders();
             var w = new TdsWriter();
-            while (!r.End)
+            var calls = new List<(string Name, List<RpcParam> Params)>();
+            try
             {
-                string name; int procId = 0;
-                int nameLen = r.UShort();
-                if (nameLen == 0xFFFF) { procId = r.UShort(); name = procId == 10 ? "sp_executesql" : "#" + procId; }
-                else name = r.UnicodeChars(nameLen);
-                r.UShort(); // option flags
-                var ps = new List<RpcParam>();
-                while (!r.End && r.Peek() != 0x80 && r.Peek() != 0xFF && r.Peek() != 0xFE)
+                var r = new TdsReader(m.Data);
+                r.AllHeaders();
+                while (!r.End)
                 {
-                    var p = new RpcParam { Name = r.BVarChar() };
-                    byte status = r.Byte();
-                    p.ByRef = (status & 0x01) != 0;
-                    p.Type = Tds.ReadTypeInfo(r);
-                    p.Value = Tds.ReadValue(r, p.Type);
-                    ps.Add(p);
+                    string name;
+                    int nameLen = r.UShort();
+                    if (nameLen == 0xFFFF) { int procId = r.UShort(); name = procId == 10 ? "sp_executesql" : "#" + procId; }
+                    else name = r.UnicodeChars(nameLen);
+                    r.UShort(); // option flags
+                    var ps = new List<RpcParam>();
+                    while (!r.End && r.Peek() != 0x80 && r.Peek() != 0xFF && r.Peek() != 0xFE)
+                    {
+                        var p = new RpcParam { Name = r.BVarChar() };
+                        byte status = r.Byte();
+                        p.ByRef = (status & 0x01) != 0;
+                        p.Type = Tds.ReadTypeInfo(r);
+                        p.Value = Tds.ReadValue(r, p.Type);
+                        ps.Add(p);
+                    }
+                    if (!r.End) r.Byte(); // batch separator
+                    calls.Add((name, ps));
                 }
-                if (!r.End) r.Byte(); // batch separator
+            }
+            catch (Exception e)
+            {
                 var res = new Response(w, 0xFF);
-                try { RunRpc(name, ps, res); }
+                res.Error(e, this);
+                res.FinishProc(true);
+                _ch.Write(TdsMessage.Reply, w.ToArray());
+                return;
+            }
+            for (int i = 0; i < calls.Count; i++)
+            {
+                var res = new Response(w, 0xFF);
+                try { RunRpc(calls[i].Name, calls[i].Params, res); }
                 catch (Exception e) { res.Error(e, this); }
-                res.FinishProc(r.End);
+                res.FinishProc(i == calls.Count - 1);
             }
             _ch.Write(TdsMessage.Reply, w.ToArray());
         }
@@ -539,10 +555,18 @@ namespace SqlServerStandIn
         /// <summary>Runs EXEC name @param = value [OUTPUT], ... as a MariaDB CALL, binding the arguments by parameter name.</summary>
         int RunProcedure(ExecCall call, Response res)
         {
-            var pars = new List<(string Name, string Mode)>();
-            using (var q = Command("SELECT PARAMETER_NAME, PARAMETER_MODE FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = @__name AND ROUTINE_TYPE = 'PROCEDURE' AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION"))
+            // A T-SQL procedure whose RETURN value is its answer is a MariaDB FUNCTION: SELECT name(...) gives the return value.
+            string type;
+            using (var q = Command("SELECT ROUTINE_TYPE FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = DATABASE() AND ROUTINE_NAME = @__name ORDER BY ROUTINE_TYPE DESC LIMIT 1"))
             {
                 q.Parameters.AddWithValue("@__name", call.Procedure);
+                type = q.ExecuteScalar() as string ?? "PROCEDURE";
+            }
+            var pars = new List<(string Name, string Mode)>();
+            using (var q = Command("SELECT PARAMETER_NAME, IFNULL(PARAMETER_MODE, 'IN') FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = @__name AND ROUTINE_TYPE = @__type AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION"))
+            {
+                q.Parameters.AddWithValue("@__name", call.Procedure);
+                q.Parameters.AddWithValue("@__type", type);
                 using var rd = q.ExecuteReader();
                 while (rd.Read()) pars.Add((rd.GetString(0), rd.GetString(1)));
             }
@@ -580,6 +604,15 @@ namespace SqlServerStandIn
                 }
             }
             if (sets.Count > 0) { using var s = Command("SET " + string.Join(", ", sets)); s.ExecuteNonQuery(); }
+            if (type == "FUNCTION")
+            {
+                string fn = $"SELECT `{call.Procedure}`({string.Join(", ", args)})";
+                Log("  -> " + fn);
+                using var f = Command(fn);
+                object r = f.ExecuteScalar();
+                Log("  <- RETURN " + Show(r));
+                return r == null || r is DBNull ? 0 : Convert.ToInt32(r);
+            }
             string sql = $"CALL `{call.Procedure}`({string.Join(", ", args)})";
             Log("  -> " + sql);
             using (var cmd = Command(sql))
