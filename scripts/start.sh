@@ -13,6 +13,9 @@ nohup dotnet stubs/SqlServerStandIn/bin/Debug/SqlServerStandIn.dll --port 1433 >
 echo $! > run/standin.pid
 for i in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.5; done
 (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null || { echo "SQL Server stand-in did not start; see run/standin.log" >&2; exit 1; }
+# stp_generaReportesXLS writes its report files with SELECT ... INTO OUTFILE under the folder 009's clsReporte gives
+# it (C:\Repositorio\SIE\ReportesXLS\, taken as /Repositorio/SIE/ReportesXLS/): the MariaDB server must be able to write there.
+mkdir -p /Repositorio/SIE/ReportesXLS && chown mysql /Repositorio/SIE/ReportesXLS
 # PELNELOR stand-in (sign-in/encryption server of the security library) on 127.0.0.1:7500
 if ! (exec 3<>/dev/tcp/127.0.0.1/7500) 2>/dev/null; then
   nohup mono stubs/Pelnelor/bin/Debug/Pelnelor.exe 7500 > run/pelnelor.log 2>&1 &
