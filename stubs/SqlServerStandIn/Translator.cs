@@ -691,9 +691,40 @@ namespace SqlServerStandIn
                 }
                 if (e.Count >= 2 && e[0].IsIdent && e[1].IsOp("=") && e[0].K == TK.QIdent) e = Trim(e.GetRange(2, e.Count - 2)); // [alias] = expr
                 while (e.Count == 1 && e[0].K == TK.Group) e = Trim(e[0].Kids);
-                hints.Add(Hint(e));
+                var h = Hint(e);
+                // [t1].[value] of a derived table (SELECT CONVERT(SmallInt, ...) AS [value] ...) AS [t1]: the inner item's hint
+                var en = e.Where(n => n.K != TK.Ws).ToList();
+                if (h.Exact == null && h.Variable == null && en.Count == 3 && en[0].IsIdent && en[1].IsOp(".") && en[2].IsIdent)
+                    h = Derived(nodes.GetRange(end, nodes.Count - end), en[0].T, en[2].T) ?? h;
+                hints.Add(h);
             }
             return hints;
+        }
+
+        // The hint of column `column` of the derived table `alias` in a FROM clause, or null.
+        static ColumnHint Derived(List<Node> from, string alias, string column)
+        {
+            var nw = from.Where(n => n.K != TK.Ws).ToList();
+            for (int k = 0; k < nw.Count; k++)
+            {
+                if (nw[k].K != TK.Group || !nw[k].Kids.Any(n => n.Is("SELECT"))) continue;
+                int a = k + 1;
+                if (a < nw.Count && nw[a].Is("AS")) a++;
+                if (a >= nw.Count || !nw[a].IsIdent || !string.Equals(nw[a].T, alias, StringComparison.OrdinalIgnoreCase)) continue;
+                var inner = nw[k].Kids;
+                var hints = SelectHints(inner);
+                int i = 0;
+                while (i < inner.Count && !inner[i].Is("SELECT")) i++;
+                int end = i + 1;
+                while (end < inner.Count && !(inner[end].Is("FROM") || inner[end].Is("WHERE"))) end++;
+                var items = SplitArgs(inner.GetRange(i + 1, end - i - 1).SkipWhile(n => n.K == TK.Ws || n.Is("DISTINCT")).ToList());
+                for (int j = 0; hints != null && j < items.Count && j < hints.Count; j++)
+                {
+                    var last = items[j].LastOrDefault(n => n.K != TK.Ws);
+                    if (last != null && last.IsIdent && string.Equals(last.T, column, StringComparison.OrdinalIgnoreCase)) return hints[j];
+                }
+            }
+            return null;
         }
 
         static ColumnHint Hint(List<Node> e)

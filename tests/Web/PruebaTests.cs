@@ -103,54 +103,46 @@ namespace ixneRa.Tests.Web
             Assert.Contains("El Código Postal 00000 no existe.", nav.Alertas);
         }
 
-        static Dictionary<string, string> Primeras(Navegador nav, string control, params string[] listas)
+        // Las listas de los dos controles de crédito en su primera opción (la página valida los dos: el crédito se lee en ambos),
+        // el código postal (tras su revisión) y los ingresos.
+        static Dictionary<string, string> Creditos(Navegador nav, string cp)
         {
-            var valores = new Dictionary<string, string>();
-            foreach (string lista in listas) valores[control + "$" + lista] = nav.Opciones(control + "$" + lista)[1];
+            nav.Post(new Dictionary<string, string> { { "wucCredHipotecsCredito1$txtCP", cp } }, target: "wucCredHipotecsCredito1$txtCP");
+            var valores = new Dictionary<string, string> { { "wucCredHipotecsCredito1$txtIngresosAnuales", "250000" } };
+            foreach (string lista in new[] { "ddlDestinoCredito", "ddlTasaReferencia", "ddlClasificacionLegal", "ddlMetodologia", "ddlTipoAlta", "ddlDispCredito", "ddlPeriodicidadInteres", "ddlPosicion", "ddlTipoCreditoR04A", "ddlTipoLinea" })
+                valores["wucCredEmpresCredito1$" + lista] = nav.Opciones("wucCredEmpresCredito1$" + lista)[1];
+            foreach (string lista in new[] { "ddlDestinoCredito", "ddlEntidadCofinanciadora", "ddlSectorLaboral", "ddlTasaReferencia", "ddlTipoAlta", "ddlTipoBaja", "ddlTipoCompIngresos", "ddlTipoSeguro", "ddlTipoTasaInteres", "ddlTipoCreditoR04A" })
+                valores["wucCredHipotecsCredito1$" + lista] = nav.Opciones("wucCredHipotecsCredito1$" + lista)[1];
             return valores;
         }
 
         [Fact]
-        public void CargaYGuardaElCreditoEmpresarial()
+        public void CargaYGuardaLosDatosDelCreditoEmpresarialEHipotecario()
         {
             int credito, persona; string nombre;
             Navegador nav = Abre("E", out credito, out persona, out nombre);
-            var valores = Primeras(nav, "wucCredEmpresCredito1", "ddlDestinoCredito", "ddlTasaReferencia", "ddlClasificacionLegal", "ddlMetodologia", "ddlTipoAlta", "ddlDispCredito", "ddlPeriodicidadInteres", "ddlPosicion", "ddlTipoCreditoR04A", "ddlTipoLinea");
+            string cp = DatosWeb.CodigoPostal();
+            var valores = Creditos(nav, cp);
             nav.Post(valores, "btnGuardaCredito");
-            Assert.Contains("Se guardo el credito empresarial.", string.Join(" ", nav.Alertas));
-            Assert.Equal(valores["wucCredEmpresCredito1$ddlDestinoCredito"], Convert.ToString(DatosWeb.Escalar("SELECT sintDestinoCredID FROM tbl_CreditoEmpresarial WHERE iOperacionId = @p0", credito)));
+            Assert.Contains("Se guardo el credito empresarial. Se guardo el credito hipotecario.", nav.Alertas);
+            Assert.Equal(valores["wucCredEmpresCredito1$ddlTipoLinea"], Convert.ToString(DatosWeb.Escalar("SELECT tintTipoLinRevID FROM tbl_CreditoEmpresarial WHERE iOperacionId = @p0", credito)));
+            object[] fila = DatosWeb.Filas("SELECT sCodigoPostal, decImporteIngreso FROM tbl_CreditoHipotecario WHERE iOperacionId = @p0", credito)[0];
+            Assert.Equal(new object[] { cp, 250000m }, fila);
+
             nav.Get("Interfaces/frmPrueba.aspx?intCredito=" + credito);
             Assert.Equal(valores["wucCredEmpresCredito1$ddlTipoLinea"], Seleccion(nav, "wucCredEmpresCredito1$ddlTipoLinea"));
-        }
-
-        [Fact]
-        public void CargaYGuardaElCreditoHipotecarioConSuCodigoPostal()
-        {
-            int credito, persona; string nombre;
-            Navegador nav = Abre("I", out credito, out persona, out nombre);
-            string cp = DatosWeb.CodigoPostal();
-            nav.Post(new Dictionary<string, string> { { "wucCredHipotecsCredito1$txtCP", cp } }, target: "wucCredHipotecsCredito1$txtCP");
-            var valores = Primeras(nav, "wucCredHipotecsCredito1", "ddlDestinoCredito", "ddlEntidadCofinanciadora", "ddlSectorLaboral", "ddlTasaReferencia", "ddlTipoAlta", "ddlTipoBaja", "ddlTipoCompIngresos", "ddlTipoSeguro", "ddlTipoTasaInteres", "ddlTipoCreditoR04A");
-            valores["wucCredHipotecsCredito1$txtIngresosAnuales"] = "250000";
-            nav.Post(valores, "btnGuardaCredito");
-            Assert.Contains("Se guardo el credito hipotecario.", string.Join(" ", nav.Alertas));
-            object[] fila = DatosWeb.Filas("SELECT sCodigoPostal, decImporteIngreso FROM tbl_CreditoHipotecario WHERE iOperacionId = @p0", credito)[0];
-            Assert.Equal(cp, fila[0]);
-            Assert.Equal(250000m, fila[1]);
-            nav.Get("Interfaces/frmPrueba.aspx?intCredito=" + credito);
+            Assert.Equal(valores["wucCredHipotecsCredito1$ddlTipoSeguro"], Seleccion(nav, "wucCredHipotecsCredito1$ddlTipoSeguro"));
             Assert.Contains("value=\"" + cp + "\"", nav.Html);
         }
 
         [Fact]
-        public void CreditoHipotecarioConCodigoPostalDesconocidoNoSeGuarda()
+        public void CodigoPostalDesconocidoNoGuardaElCreditoHipotecario()
         {
             int credito, persona; string nombre;
             Navegador nav = Abre("I", out credito, out persona, out nombre);
-            nav.Post(new Dictionary<string, string> { { "wucCredHipotecsCredito1$txtCP", "00000" } }, target: "wucCredHipotecsCredito1$txtCP");
-            var valores = Primeras(nav, "wucCredHipotecsCredito1", "ddlDestinoCredito", "ddlEntidadCofinanciadora", "ddlSectorLaboral", "ddlTasaReferencia", "ddlTipoAlta", "ddlTipoBaja", "ddlTipoCompIngresos", "ddlTipoSeguro", "ddlTipoTasaInteres", "ddlTipoCreditoR04A");
-            valores["wucCredHipotecsCredito1$txtIngresosAnuales"] = "1";
-            nav.Post(valores, "btnGuardaCredito");
+            nav.Post(Creditos(nav, "00000"), "btnGuardaCredito");
             Assert.Contains("El Codigo Postal no existe.", string.Join(" ", nav.Alertas));
+            Assert.Equal(DBNull.Value, DatosWeb.Escalar("SELECT sCodigoPostal FROM tbl_CreditoHipotecario WHERE iOperacionId = @p0", credito) ?? DBNull.Value);
         }
 
         [Fact]
