@@ -42,11 +42,14 @@ namespace ixneRa.Tests.Web
             int credito, persona; string nombre;
             Navegador nav = Abre("E", out credito, out persona, out nombre);
             Assert.Contains("value=\"" + nombre + "\"", nav.Html);
-            nav.Post(new Dictionary<string, string> { { "txtNombreCNBV", "CNBV " + nombre }, { "txtTelefono", "5550001111" }, { "txtNumEmpleados", "12" },
-                { "ddlActividadEconomica", "2" }, { "ddlSectorEconomico", "2" }, { "ddlIndustria", "2" }, { "ddlSucursal", "1" }, { "ddlFisicaMoral", "2" } }, "btnGuardaPersona");
+            // los ejecutivos llegan de fuera del programa; el RFC de una persona moral (negocio empresarial) lleva tres letras
+            int ejecutivo = Convert.ToInt32(DatosWeb.Escalar("INSERT INTO tbl_CAT_EjecutivosBancarios (vchNombre) VALUES (@p0); SELECT SCOPE_IDENTITY()", "EJECUTIVO " + nombre));
+            nav.Get("Interfaces/frmPrueba.aspx?intPersona=" + persona);
+            nav.Post(new Dictionary<string, string> { { "txtRFC", "LOR" + nombre.Substring(1) + "AB1" }, { "txtNombreCNBV", "CNBV " + nombre }, { "txtTelefono", "5550001111" }, { "txtNumEmpleados", "12" },
+                { "ddlActividadEconomica", "2" }, { "ddlSectorEconomico", "2" }, { "ddlIndustria", "2" }, { "ddlSucursal", "1" }, { "ddlFisicaMoral", "2" }, { "ddlEjecutivo", ejecutivo.ToString() } }, "btnGuardaPersona");
             Assert.Contains("Se guardaron los datos del cliente", nav.Alertas);
-            object[] fila = DatosWeb.Filas("SELECT vchNombreCNBV, vchTelefono, sintNumeroEmpleados FROM tbl_ClientesIxneRa WHERE iPersonaId = @p0 AND chNegocio = 'E'", persona)[0];
-            Assert.Equal(new object[] { "CNBV " + nombre, "5550001111", (short)12 }, fila);
+            object[] fila = DatosWeb.Filas("SELECT vchNombreCNBV, vchTelefono, sintNumeroEmpleados, intEjecutivoID FROM tbl_ClientesIxneRa WHERE iPersonaId = @p0 AND chNegocio = 'E'", persona)[0];
+            Assert.Equal(new object[] { "CNBV " + nombre, "5550001111", (short)12, ejecutivo }, fila);
             nav.Get("Interfaces/frmPrueba.aspx?intPersona=" + persona);
             Assert.Contains("value=\"CNBV " + nombre + "\"", nav.Html);
         }
