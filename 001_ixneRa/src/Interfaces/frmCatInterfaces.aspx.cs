@@ -177,7 +177,7 @@ namespace ixneRa.Interfaces
 
         public void AlmacenaNuevo(Object sender, EventArgs e)
         {
-            ixneRa.InterfacesService.Interfaces rs;
+            ixneRa.InterfacesServicesCatalogos.Interfaces rs;
             ServiceResult result = new ServiceResult();
             int intClienteId = 0;
 
@@ -205,9 +205,9 @@ namespace ixneRa.Interfaces
                 UP_Msg.Update();
             }
         }
-        private ixneRa.InterfacesService.Interfaces getInterfaceses()
+        private ixneRa.InterfacesServicesCatalogos.Interfaces getInterfaceses()
         {
-            ixneRa.InterfacesService.Interfaces config = null;
+            ixneRa.InterfacesServicesCatalogos.Interfaces config = null;
 
             try
             {
@@ -215,7 +215,7 @@ namespace ixneRa.Interfaces
                 TextBox txtDescripcion = (System.Web.UI.WebControls.TextBox)dvDetalleCatalogo.FindControl("vchInterfaces");
 
 
-                config = new ixneRa.InterfacesService.Interfaces
+                config = new ixneRa.InterfacesServicesCatalogos.Interfaces
                 {
                     vchInterface = Convert.ToString(txtDescripcion.Text),
                   
@@ -274,8 +274,8 @@ namespace ixneRa.Interfaces
                 TextBox intIdEdit = (System.Web.UI.WebControls.TextBox)dvEditaCatalogo.FindControl("intInterfaceid");
                 TextBox txtDescripcion = (System.Web.UI.WebControls.TextBox)dvEditaCatalogo.FindControl("vchInterfaces");
 
-                ixneRa.InterfacesService.Interfaces[] rs = rsInterfaces.EditarInterfaces(id);
-                foreach (ixneRa.InterfacesService.Interfaces l in rs)
+                ixneRa.InterfacesServicesCatalogos.Interfaces[] rs = rsInterfaces.EditarInterfaces(id);
+                foreach (ixneRa.InterfacesServicesCatalogos.Interfaces l in rs)
                 {
                     intIdEdit.Text = Convert.ToString(l.intInterfaceid);
                     txtDescripcion.Text = l.vchInterface;
@@ -306,7 +306,7 @@ namespace ixneRa.Interfaces
 
         public void ActualizaRegistro(Object sender, EventArgs e)
         {
-            ixneRa.InterfacesService.Interfaces rs;
+            ixneRa.InterfacesServicesCatalogos.Interfaces rs;
             IinterfacesServiceClient rsG = new IinterfacesServiceClient();
             ServiceResult result = new ServiceResult();
 
@@ -333,9 +333,9 @@ namespace ixneRa.Interfaces
             }
         }
 
-        private ixneRa.InterfacesService.Interfaces getEditarInterfaceses()
+        private ixneRa.InterfacesServicesCatalogos.Interfaces getEditarInterfaceses()
         {
-            ixneRa.InterfacesService.Interfaces config = null;
+            ixneRa.InterfacesServicesCatalogos.Interfaces config = null;
             try
             {
 
@@ -343,7 +343,7 @@ namespace ixneRa.Interfaces
                 TextBox txtDescripcion = (System.Web.UI.WebControls.TextBox)dvEditaCatalogo.FindControl("vchInterfaces");
 
 
-                config = new ixneRa.InterfacesService.Interfaces
+                config = new ixneRa.InterfacesServicesCatalogos.Interfaces
                 {
                     intInterfaceid = Convert.ToInt16(txtIntId.Text),
                     vchInterface = Convert.ToString(txtDescripcion.Text),

@@ -8,7 +8,7 @@ namespace ixneRa.InterfacesService {
     public interface IinterfacesService {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IinterfacesService/ListarInterfaces", ReplyAction="http://tempuri.org/IinterfacesService/ListarInterfacesResponse")]
-        ixneRa.InterfacesService.Interfaces[] ListarInterfaces();
+        ixneRa.InterfacesServicesCatalogos.Interfaces[] ListarInterfaces();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IinterfacesService/ListarBitacoraInterface", ReplyAction="http://tempuri.org/IinterfacesService/ListarBitacoraInterfaceResponse")]
         ixneRa.InterfacesService.BitacoraInterfaces[] ListarBitacoraInterface();
@@ -20,22 +20,22 @@ namespace ixneRa.InterfacesService {
         ixneRa.InterfacesService.BitacoraInterfaces[] ListarBitacoraInterfaceLayout(string NegocioID, int InterfaceID, System.DateTime FechaCorte);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IinterfacesService/InsertarInterfaces", ReplyAction="http://tempuri.org/IinterfacesService/InsertarInterfacesResponse")]
-        ixneRa.InterfacesService.ServiceResult InsertarInterfaces(ixneRa.InterfacesService.Interfaces oInterfaces);
+        ixneRa.InterfacesService.ServiceResult InsertarInterfaces(ixneRa.InterfacesServicesCatalogos.Interfaces oInterfaces);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IinterfacesService/ActualizarInterfaces", ReplyAction="http://tempuri.org/IinterfacesService/ActualizarInterfacesResponse")]
-        ixneRa.InterfacesService.ServiceResult ActualizarInterfaces(ixneRa.InterfacesService.Interfaces oInterfaces);
+        ixneRa.InterfacesService.ServiceResult ActualizarInterfaces(ixneRa.InterfacesServicesCatalogos.Interfaces oInterfaces);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IinterfacesService/BajaInterfaces", ReplyAction="http://tempuri.org/IinterfacesService/BajaInterfacesResponse")]
         ixneRa.InterfacesService.ServiceResult BajaInterfaces(int InterfacesID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IinterfacesService/EditarInterfaces", ReplyAction="http://tempuri.org/IinterfacesService/EditarInterfacesResponse")]
-        ixneRa.InterfacesService.Interfaces[] EditarInterfaces(int InterfacesID);
+        ixneRa.InterfacesServicesCatalogos.Interfaces[] EditarInterfaces(int InterfacesID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IinterfacesService/ObtieneCreditos", ReplyAction="http://tempuri.org/IinterfacesService/ObtieneCreditosResponse")]
         ixneRa.InterfacesService.CreditosResult[] ObtieneCreditos(ixneRa.InterfacesService.CreditosBusqueda busqueda);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IinterfacesService/ListadoInterfacesPorNegocio", ReplyAction="http://tempuri.org/IinterfacesService/ListadoInterfacesPorNegocioResponse")]
-        ixneRa.InterfacesService.Interfaces[] ListadoInterfacesPorNegocio(char chNegocio, short shDepartamentoID);
+        ixneRa.InterfacesServicesCatalogos.Interfaces[] ListadoInterfacesPorNegocio(char chNegocio, short shDepartamentoID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IinterfacesService/ListadoUltimoBitacoraLayout", ReplyAction="http://tempuri.org/IinterfacesService/ListadoUltimoBitacoraLayoutResponse")]
         ixneRa.InterfacesService.BitacoraInterfaces[] ListadoUltimoBitacoraLayout(string strInterfaceIds, string strFechaCorte);

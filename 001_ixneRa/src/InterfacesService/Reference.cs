@@ -325,8 +325,8 @@ namespace ixneRa.InterfacesService {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ixneRa.InterfacesService.BitacoraInterfaces))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ixneRa.InterfacesService.EjecutaInterface))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(System.DateTime[]))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ixneRa.InterfacesService.Interfaces[]))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ixneRa.InterfacesService.Interfaces))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ixneRa.InterfacesServicesCatalogos.Interfaces[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ixneRa.InterfacesServicesCatalogos.Interfaces))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ixneRa.InterfacesService.BitacoraInterfaces[]))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ixneRa.InterfacesService.CreditosResult))]
     public partial class ServiceResult : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
@@ -452,7 +452,7 @@ namespace ixneRa.InterfacesService {
                 base(binding, remoteAddress) {
         }
         
-        public ixneRa.InterfacesService.Interfaces[] ListarInterfaces() {
+        public ixneRa.InterfacesServicesCatalogos.Interfaces[] ListarInterfaces() {
             return base.Channel.ListarInterfaces();
         }
         
@@ -468,11 +468,11 @@ namespace ixneRa.InterfacesService {
             return base.Channel.ListarBitacoraInterfaceLayout(NegocioID, InterfaceID, FechaCorte);
         }
         
-        public ixneRa.InterfacesService.ServiceResult InsertarInterfaces(ixneRa.InterfacesService.Interfaces oInterfaces) {
+        public ixneRa.InterfacesService.ServiceResult InsertarInterfaces(ixneRa.InterfacesServicesCatalogos.Interfaces oInterfaces) {
             return base.Channel.InsertarInterfaces(oInterfaces);
         }
         
-        public ixneRa.InterfacesService.ServiceResult ActualizarInterfaces(ixneRa.InterfacesService.Interfaces oInterfaces) {
+        public ixneRa.InterfacesService.ServiceResult ActualizarInterfaces(ixneRa.InterfacesServicesCatalogos.Interfaces oInterfaces) {
             return base.Channel.ActualizarInterfaces(oInterfaces);
         }
         
@@ -480,7 +480,7 @@ namespace ixneRa.InterfacesService {
             return base.Channel.BajaInterfaces(InterfacesID);
         }
         
-        public ixneRa.InterfacesService.Interfaces[] EditarInterfaces(int InterfacesID) {
+        public ixneRa.InterfacesServicesCatalogos.Interfaces[] EditarInterfaces(int InterfacesID) {
             return base.Channel.EditarInterfaces(InterfacesID);
         }
         
@@ -488,7 +488,7 @@ namespace ixneRa.InterfacesService {
             return base.Channel.ObtieneCreditos(busqueda);
         }
         
-        public ixneRa.InterfacesService.Interfaces[] ListadoInterfacesPorNegocio(char chNegocio, short shDepartamentoID) {
+        public ixneRa.InterfacesServicesCatalogos.Interfaces[] ListadoInterfacesPorNegocio(char chNegocio, short shDepartamentoID) {
             return base.Channel.ListadoInterfacesPorNegocio(chNegocio, shDepartamentoID);
         }
         
