@@ -8,7 +8,7 @@
                 <Columns>
                     <asp:TemplateField>
                         <ItemTemplate>
-                            <asp:ImageButton ID="btnGo" runat="server" AlternateText="Editar" ToolTip="Editar" ImageUrl="~/Images/editar.png" CommandArgument='<%# Eval("iGarantiaId") %>' OnClick="btnGo_Click" CausesValidation="false" />
+                            <asp:ImageButton ID="btnGo" runat="server" AlternateText="Editar" ToolTip="Editar" CommandArgument='<%# Eval("iGarantiaId") %>' OnClick="btnGo_Click" CausesValidation="false" />
                         </ItemTemplate>
                     </asp:TemplateField>
                     <asp:BoundField DataField="iGarantiaId" HeaderText="ID" />
