@@ -46,9 +46,10 @@ namespace ixneRa.Tests.Seguridad
         }
 
         // Alta de un usuario por la librería; con activar, también su primer cambio de password (queda sin el aviso de primer ingreso).
-        public static Usuario CreaUsuario(string clave, bool activar = true, bool funcionario = false)
+        public static Usuario CreaUsuario(string clave, bool activar = true, bool funcionario = false, short? departamento = null)
         {
             var u = NuevoUsuario("u" + Sufijo(), clave);
+            u.sintDepartamentoID = departamento;
             var usuarios = new clsManejoUsuario();
             u.intUsuarioID = usuarios.RealizarOperacionUsuario(clsUsuarioDA.OperacionUsuarios.INSERTAR, u, Datos, funcionario).Value;
             if (activar)

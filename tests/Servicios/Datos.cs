@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Diagnostics;
 using FENNETO.BusinessEntities;
 using FENNETO.IxneRa.Services;
@@ -88,18 +87,6 @@ namespace ixneRa.Tests.Servicios
                 "INSERT INTO tbl_sistema_sepomex (sCodigoPostal, sColonia, sMunicipio, sEstado, sCiudad, iClaveEstado, iClaveMunicipio, iClaveCiudad, FAlta, UAlta) " +
                 "VALUES ('{0}', 'CENTRO', 'MPIO {2}', 'EDO {1}', 'CIUDAD', {1}, {2}, 1, NOW(), 0);", cp, estado, municipio));
             return cp;
-        }
-
-        /// <summary>
-        /// Bajo el corredor de xunit, Mono no lee los applicationSettings del .config de las pruebas para la librería de
-        /// seguridad (007); se le pasa la cadena de conexión de ese .config.
-        /// </summary>
-        public static void ConexionSeguridad()
-        {
-            ClientSettingsSection seccion = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/Seguridad.DataAccess.Properties.Settings");
-            Type settings = typeof(global::Seguridad.DataAccess.Linq.Autenticacion.tbl_CAT_Usuarios).Assembly.GetType("Seguridad.DataAccess.Properties.Settings");
-            ApplicationSettingsBase instancia = (ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null, null);
-            instancia["dbSIEConnectionString"] = seccion.Settings.Get("dbSIEConnectionString").Value.ValueXml.InnerText;
         }
     }
 }

@@ -45,7 +45,7 @@ namespace ixneRa.Tests.Servicios
         [Fact]
         public void PermisosYRolSistema()
         {
-            Datos.ConexionSeguridad();
+            ixneRa.Tests.Seguridad.Sie.Inicia();
             clsDatosOperaciones datos = new clsDatosOperaciones(1, "127.0.0.1");
             string sufijo = Datos.Texto("");
             int? usuario = new clsManejoUsuario().RealizarOperacionUsuario(clsUsuarioDA.OperacionUsuarios.INSERTAR,

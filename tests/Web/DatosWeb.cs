@@ -1,66 +1,36 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using Seguridad.DataAccessIntegration;
-using Seguridad.DataAccessIntegration.Autenticacion;
-using Seguridad.DataAccessIntegration.Perfiles;
-using Seguridad.Logic.Autenticacion;
 using Seguridad.Logic.Autorizacion;
-using Seguridad.Logic.Perfiles;
-using Seguridad.Logic.Utilidades;
-using Usuario = Seguridad.DataAccess.Linq.Autenticacion.tbl_CAT_Usuarios;
-using Rol = Seguridad.DataAccess.Linq.Perfiles.tbl_CAT_Roles;
-using RolSistema = Seguridad.DataAccess.Linq.Perfiles.tbl_REL_RolSistema;
-using Perfil = Seguridad.DataAccess.Linq.Perfiles.tbl_REL_Perfiles;
 
 namespace ixneRa.Tests.Web
 {
+    using Sie = ixneRa.Tests.Seguridad.Sie;
+
     // Datos de las pruebas de la aplicación web: un usuario de ixneRa creado por la librería de seguridad,
     // y SQL con parámetros sobre SIHCEI_SBX (a través del sustituto de SQL Server) para lo que llega de fuera del programa.
     public static class DatosWeb
     {
         public const string Clave = "Prueba7Web";
         const string Conexion = "Data Source=127.0.0.1,1433;Initial Catalog=SIHCEI_SBX;User ID=ixnera;Password=ixnera";
-        static readonly Random azar = new Random();
+        static readonly object unoALaVez = new object();
 
-        // Mono no lee applicationSettings del archivo de configuración de las pruebas bajo xunit: la cadena de dbSIE
-        // de la librería de seguridad se da aquí, la misma que App.config.
-        static DatosWeb()
-        {
-            var tipo = typeof(Usuario).Assembly.GetType("Seguridad.DataAccess.Properties.Settings");
-            var ajustes = (System.Configuration.ApplicationSettingsBase)tipo.GetProperty("Default").GetValue(null);
-            ajustes["dbSIEConnectionString"] = Conexion.Replace("SIHCEI_SBX", "dbSIE");
-        }
-
-        public static string Sufijo() { lock (azar) return azar.Next(100000, 999999).ToString(); }
+        public static string Sufijo() { return Sie.Sufijo(); }
 
         // Usuario con clave, rol, rol-sistema de ixneRa (1), perfil, y los permisos de página 1-8 en el rol-sistema.
         public static string CreaUsuario(short? departamento = null)
         {
-            lock (azar) return CreaUsuarioSolo(departamento);
+            lock (unoALaVez) return CreaUsuarioSolo(departamento);
         }
 
         // Uno a la vez: los permisos del rol se asignan en una transacción que choca con otra al mismo tiempo.
         private static string CreaUsuarioSolo(short? departamento)
         {
-            string login = "w" + Sufijo();
-            var datos = new clsDatosOperaciones(0, "127.0.0.1");
-            string cifrada = clsEncriptacion.CifraPassword(Clave);
-            var u = new Usuario { vchNombre = "Prueba", vchApPaterno = "Web", vchApMaterno = "", vchUsuario = login, vchPassword = cifrada, sintDepartamentoID = departamento };
-            var usuarios = new clsManejoUsuario();
-            int usuarioId = usuarios.RealizarOperacionUsuario(clsUsuarioDA.OperacionUsuarios.INSERTAR, u, datos, false).Value;
-            u.intUsuarioID = usuarioId;
-            usuarios.RealizarOperacionUsuario(clsUsuarioDA.OperacionUsuarios.PRIMER_INGRESO, u, datos, false);
-
-            var roles = new clsManejoRol();
-            roles.RealizarOperacionRol(clsRolDA.OperacionRoles.INSERTAR, new Rol { vchRolNombre = "R" + login, vchRolDescripcion = "Prueba web", bitEstatus = true }, datos);
-            short rolId = roles.GetRoles("R" + login)[0].sintRolID;
-            var rs = new clsManejoRolSistema();
-            rs.RealizarOperacionRolSistema(clsRolSistemaDA.OperacionRolesSistema.INSERTAR, new RolSistema { sintRolID = rolId, sintSistemaID = 1, bitEstatus = true }, datos);
-            int rolSistemaId = rs.GetRolSistema(rolId, 1).intRolSistemaID;
-            new clsManejoPerfil().RealizarOperacionPerfil(clsPerfilDA.OperacionPerfiles.INSERTAR, new Perfil { intUsuarioID = usuarioId, intRolSistemaID = rolSistemaId, bitEstatus = true }, datos);
-            new clsManejoPermisos().AdministrarPermisoRol(rolSistemaId, new[] { 1, 2, 3, 4, 5, 6, 7, 8 }, datos);
-            return login;
+            var u = Sie.CreaUsuario(Clave, departamento: departamento);
+            short rolId;
+            int rolSistemaId = Sie.DaPerfil(u.intUsuarioID, 1, out rolId);
+            new clsManejoPermisos().AdministrarPermisoRol(rolSistemaId, new[] { 1, 2, 3, 4, 5, 6, 7, 8 }, Sie.Datos);
+            return u.vchUsuario;
         }
 
         // Entra por frmInicio con el negocio dado ('I' o 'E').
