@@ -6,7 +6,6 @@ using Xunit;
 namespace ixneRa.Tests.Web
 {
     // Interfaces/frmBitacoraInterface (consulta y descarga de la bitácora) y Monitoreo/fmMonitoreo (monitoreo a una fecha).
-    [Collection("Web")] // la aplicación web de Mono falla al crear sus clientes WCF en peticiones simultáneas del arranque
     public class BitacoraMonitoreoTests
     {
         [Fact]

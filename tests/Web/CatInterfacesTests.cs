@@ -6,7 +6,6 @@ using Xunit;
 namespace ixneRa.Tests.Web
 {
     // Interfaces/frmCatInterfaces: catálogo de interfaces (lista, página, alta, edición, baja) por InterfacesService.
-    [Collection("Web")] // la aplicación web de Mono falla al crear sus clientes WCF en peticiones simultáneas del arranque
     public class CatInterfacesTests
     {
         // Entra al catálogo en la página donde está la interfaz dada; devuelve el nombre del renglón (su índice en la página).

@@ -13,18 +13,10 @@ namespace ixneRa.Tests.Web
     {
         public const string Clave = "Prueba7Web";
         const string Conexion = "Data Source=127.0.0.1,1433;Initial Catalog=SIHCEI_SBX;User ID=ixnera;Password=ixnera";
-        static readonly object unoALaVez = new object();
-
         public static string Sufijo() { return Sie.Sufijo(); }
 
         // Usuario con clave, rol, rol-sistema de ixneRa (1), perfil, y los permisos de página 1-8 en el rol-sistema.
         public static string CreaUsuario(short? departamento = null)
-        {
-            lock (unoALaVez) return CreaUsuarioSolo(departamento);
-        }
-
-        // Uno a la vez: los permisos del rol se asignan en una transacción que choca con otra al mismo tiempo.
-        private static string CreaUsuarioSolo(short? departamento)
         {
             var u = Sie.CreaUsuario(Clave, departamento: departamento);
             short rolId;

@@ -5,7 +5,6 @@ using Xunit;
 namespace ixneRa.Tests.Web
 {
     // Garantias/frmGrantias (garantías del crédito: lista, alta, edición) y Aval/frmAval (avales del crédito), desde la búsqueda.
-    [Collection("Web")] // la aplicación web de Mono falla al crear sus clientes WCF en peticiones simultáneas del arranque
     public class GarantiasAvalTests
     {
         static Dictionary<string, string> Garantia(string descripcion, string valor) => new Dictionary<string, string> {

@@ -4,7 +4,6 @@ using Xunit;
 namespace ixneRa.Tests.Web
 {
     // frmInicio: entrada por la librería de seguridad y menú del rol-sistema; frmBusqueda: búsqueda de créditos.
-    [Collection("Web")] // la aplicación web de Mono falla al crear sus clientes WCF en peticiones simultáneas del arranque
     public class InicioTests
     {
         [Fact]

@@ -6,7 +6,6 @@ using Xunit;
 namespace ixneRa.Tests.Web
 {
     // Interfaces/frmPrueba: los controles de cliente, domicilio, créditos y partícipes cargados con una persona y un crédito creados aquí.
-    [Collection("Web")] // la aplicación web de Mono falla al crear sus clientes WCF en peticiones simultáneas del arranque
     public class PruebaTests
     {
         static Navegador Abre(string negocio, out int credito, out int persona, out string nombre)
