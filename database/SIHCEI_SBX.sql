@@ -5,7 +5,7 @@
 -- Conventions:
 --  * Result columns carry the types the Result classes map (INT, SMALLINT, TINYINT UNSIGNED,
 --    BOOLEAN, DECIMAL, DATETIME, DATE). Computed values are passed through fn_int / fn_smallint /
---    fn_tinyint / fn_bit, because MariaDB's CAST cannot produce those integer types.
+--    fn_tinyint, because MariaDB's CAST cannot produce those integer types.
 --  * sp_iAval, sp_uCreditoEmpresarial and sp_uCreditoHipotecario are FUNCTIONS returning INT (the
 --    code reads their RETURN value); everything else is a PROCEDURE.
 --  * OUTPUT parameters are INOUT. Error codes: 0 = success, anything else = error with a message.
@@ -18,7 +18,6 @@ SET NAMES utf8mb4;
 CREATE FUNCTION fn_int(x BIGINT) RETURNS INT DETERMINISTIC RETURN x;
 CREATE FUNCTION fn_smallint(x BIGINT) RETURNS SMALLINT DETERMINISTIC RETURN x;
 CREATE FUNCTION fn_tinyint(x BIGINT) RETURNS TINYINT UNSIGNED DETERMINISTIC RETURN x;
-CREATE FUNCTION fn_bit(x BIGINT) RETURNS BOOLEAN DETERMINISTIC RETURN x;
 
 -- Percentage of valid records (num) over all records (den); 0 when there are none.
 CREATE FUNCTION fn_pct(num DECIMAL(20,4), den BIGINT) RETURNS DECIMAL(5,2) DETERMINISTIC
@@ -1476,8 +1475,8 @@ END//
 -- ---------------------------------------------------------------------------------------------
 -- Commercial credit (CreditoEmpresarialDataContext)
 -- ---------------------------------------------------------------------------------------------
--- The regulatory data of a credit (one row per credit in tbl_Creditos; NULLs where nothing was
--- captured). sintClasificacionContaID1 is the id of the accounting classification found in the
+-- The regulatory data of a commercial credit (one row per credit of business line 'E' in tbl_Creditos;
+-- NULLs where nothing was captured; no row for a mortgage credit). sintClasificacionContaID1 is the id of the accounting classification found in the
 -- product names catalogue.
 CREATE PROCEDURE stp_ListarCreditoEmpresarialBajaWere(IN iOperacionId INT)
 BEGIN
@@ -1489,11 +1488,11 @@ BEGIN
     FROM tbl_Creditos c
     LEFT JOIN tbl_CreditoEmpresarial e ON e.iOperacionId = c.iOperacionId
     LEFT JOIN tbl_CAT_NombreProducto np ON np.sintNomProductoID = e.sintClasificacionContaID AND np.chTipo = '2'
-   WHERE c.iOperacionId = iOperacionId;
+   WHERE c.iOperacionId = iOperacionId AND c.chTipoNegocio = 'E';
 END//
 -- Saves (inserts or updates) the regulatory data of a commercial credit. 255 in a TINYINT id is
 -- the caller's -1 ("[Seleccionar...]") and is stored as NULL. iOpcion is accepted and not used.
--- RETURNS the operation id, or -1 when iOperacionId is NULL or no such credit exists.
+-- RETURNS the operation id, or -1 when iOperacionId is NULL or no such commercial credit exists.
 CREATE FUNCTION sp_uCreditoEmpresarial(iOpcion INT, iOperacionId INT, sintDestinoCredID SMALLINT, sintTasaRefID SMALLINT,
     tintMetodologiaID TINYINT UNSIGNED, tintTipoAltaID TINYINT UNSIGNED, sintTipoCreditoID SMALLINT,
     sintClasificaLegID SMALLINT, tintTipoDispCredID TINYINT UNSIGNED, tintPeriodicidadInt TINYINT UNSIGNED,
@@ -1503,7 +1502,7 @@ CREATE FUNCTION sp_uCreditoEmpresarial(iOpcion INT, iOperacionId INT, sintDestin
     sintTipoCreditoIDPromo SMALLINT, decPorGarantiaFon DECIMAL(9,2)) RETURNS INT
     MODIFIES SQL DATA
 BEGIN
-  IF iOperacionId IS NULL OR NOT EXISTS (SELECT 1 FROM tbl_Creditos c WHERE c.iOperacionId = iOperacionId) THEN
+  IF iOperacionId IS NULL OR NOT EXISTS (SELECT 1 FROM tbl_Creditos c WHERE c.iOperacionId = iOperacionId AND c.chTipoNegocio = 'E') THEN
     RETURN -1;
   END IF;
   INSERT INTO tbl_CreditoEmpresarial (iOperacionId, sintDestinoCredID, sintTasaRefID, tintMetodologiaID, tintTipoAltaID,
@@ -1532,6 +1531,7 @@ END//
 -- ---------------------------------------------------------------------------------------------
 -- Mortgage credit (lnqCreditoHipotecarioDataContext)
 -- ---------------------------------------------------------------------------------------------
+-- The regulatory data of a mortgage credit (business line 'I'; no row for a commercial credit).
 CREATE PROCEDURE sp_getCreditoHipotecario(IN iOperacionId INT)
 BEGIN
   SELECT c.iOperacionId, fn_int(IFNULL(h.iPersonaId, c.iPersonaId)) AS iPersonaId, h.sintDestinoCredID,
@@ -1540,11 +1540,11 @@ BEGIN
          h.bitConvenio, h.GastosOriginacion, h.TasaComisiones, h.TasaInteres, h.tintSectorLabID,
          h.iComprobanteEmpleoId, h.iEstadoId, h.iMunicipioDelegacionId, h.sCodigoPostal, h.decImporteIngreso
     FROM tbl_Creditos c LEFT JOIN tbl_CreditoHipotecario h ON h.iOperacionId = c.iOperacionId
-   WHERE c.iOperacionId = iOperacionId;
+   WHERE c.iOperacionId = iOperacionId AND c.chTipoNegocio = 'I';
 END//
 -- Saves (inserts or updates) the regulatory data of a mortgage credit. Catalogue ids 0 (and 255,
 -- the caller's -1) are stored as NULL. iOpcion is accepted and not used. RETURNS the operation
--- id, or -1 when iOperacionId is NULL or no such credit exists.
+-- id, or -1 when iOperacionId is NULL or no such mortgage credit exists.
 CREATE FUNCTION sp_uCreditoHipotecario(iOpcion INT, iOperacionId INT, iPersonaId INT, sintDestinoCredID SMALLINT,
     sintTasaRefID SMALLINT, tintTipoAltaID TINYINT UNSIGNED, tintTipoBajaID TINYINT UNSIGNED,
     sintTipoCreditoID SMALLINT, dMProyecto DECIMAL(8,2), sintEntAsegID SMALLINT, sintEntidadCofinanID SMALLINT,
@@ -1554,7 +1554,7 @@ CREATE FUNCTION sp_uCreditoHipotecario(iOpcion INT, iOperacionId INT, iPersonaId
     iMunicipioDelegacionId INT, decImporteIngreso DECIMAL(15,2), bitConvenio BOOLEAN) RETURNS INT
     MODIFIES SQL DATA
 BEGIN
-  IF iOperacionId IS NULL OR NOT EXISTS (SELECT 1 FROM tbl_Creditos c WHERE c.iOperacionId = iOperacionId) THEN
+  IF iOperacionId IS NULL OR NOT EXISTS (SELECT 1 FROM tbl_Creditos c WHERE c.iOperacionId = iOperacionId AND c.chTipoNegocio = 'I') THEN
     RETURN -1;
   END IF;
   INSERT INTO tbl_CreditoHipotecario (iOperacionId, iPersonaId, sintDestinoCredID, sintTasaRefID, tintTipoAltaID,

@@ -298,7 +298,8 @@ INSERT INTO tbl_CAT_TiposObjeto (sintTipoObjetoID, vchNombre, vchDescripcion, bi
 INSERT INTO tbl_CAT_Sistemas (sintSistemaID, vchNombre, vchDescripcion, bitEstatus, AUDUSUARIO, vchURL, vchIP) VALUES
   (1, 'ixneRa', 'Interfaces, monitoreo, garantias y avales', 1, NULL, NULL, '127.0.0.1');
 
--- The pages of ixneRa, each a root menu entry (parent 0) of type 10.
+-- The pages of ixneRa that open on their own, each a root menu entry (parent 0) of type 10. Guarantees,
+-- guarantors and the layout download open from the credit search and the interface log, with what they need.
 INSERT INTO tbl_CAT_Permisos
   (intPermisoID, vchObjeto, vchNombreObjeto, vchPagina, sintObjetoPadre, intNumObjetos, sintTipoObjetoID, sintOrden, vchOpcion, sintSistemaID, bitEstatus, AUDUSUARIO)
 VALUES
@@ -306,10 +307,7 @@ VALUES
   (2, 'Catalogo de interfaces', 'frmCatInterfaces', '~/Interfaces/frmCatInterfaces.aspx', 0, 0, 10, 2, NULL, 1, 1, NULL),
   (3, 'Bitacora de interfaces', 'frmBitacoraInterface', '~/Interfaces/frmBitacoraInterface.aspx', 0, 0, 10, 3, NULL, 1, 1, NULL),
   (4, 'Monitoreo', 'fmMonitoreo', '~/Monitoreo/fmMonitoreo.aspx', 0, 0, 10, 4, NULL, 1, 1, NULL),
-  (5, 'Garantias', 'frmGrantias', '~/Garantias/frmGrantias.aspx', 0, 0, 10, 5, NULL, 1, 1, NULL),
-  (6, 'Aval', 'frmAval', '~/Aval/frmAval.aspx', 0, 0, 10, 6, NULL, 1, 1, NULL),
-  (7, 'Prueba', 'frmPrueba', '~/Interfaces/frmPrueba.aspx', 0, 0, 10, 7, NULL, 1, 1, NULL),
-  (8, 'Descarga', 'frmDescarga', '~/frmDescarga.aspx', 0, 0, 10, 8, NULL, 1, 1, NULL);
+  (5, 'Prueba', 'frmPrueba', '~/Interfaces/frmPrueba.aspx', 0, 0, 10, 5, NULL, 1, 1, NULL);
 
 -- =====================================================================================
 -- Functions used by 008's raw SQL
@@ -1467,7 +1465,9 @@ proc: BEGIN
                         IFNULL(NULLIF(REGEXP_REPLACE(IFNULL(vchUsuario, ''), '[^A-Za-z0-9]', ''), ''), 'todos'), '_',
                         DATE_FORMAT(NOW(), '%Y%m%d%H%i%s'), '.xls');
   -- INTO OUTFILE takes only a literal file name: it is quoted with QUOTE(); the query has no other values.
-  SET @stpXLS_sql = CONCAT('SELECT ', vEncabezado, ' UNION ALL SELECT ', vColumnas, ' FROM tmp_ReporteXLS',
+  -- Each column goes through IFNULL(col, ''): a NULL is written as an empty field, not as \N.
+  SET @stpXLS_sql = CONCAT('SELECT ', vEncabezado, ' UNION ALL SELECT IFNULL(', REPLACE(vColumnas, ',', ', ''''), IFNULL('), ', '''')',
+                           ' FROM tmp_ReporteXLS',
                            ' INTO OUTFILE ', QUOTE(CONCAT(vCarpeta, vArchivo)),
                            ' CHARACTER SET utf8mb4 FIELDS TERMINATED BY ''\\t'' LINES TERMINATED BY ''\\r\\n''');
   PREPARE stpXLS FROM @stpXLS_sql;

@@ -22,5 +22,5 @@ var rs = new clsManejoRolSistema();
 r = rs.RealizarOperacionRolSistema(clsRolSistemaDA.OperacionRolesSistema.INSERTAR, new Seguridad.DataAccess.Linq.Perfiles.tbl_REL_RolSistema { sintRolID = rolId, sintSistemaID = 1, bitEstatus = true }, datos);
 int rolSistemaId = rs.GetRolSistema(rolId, 1).intRolSistemaID;
 r = new clsManejoPerfil().RealizarOperacionPerfil(clsPerfilDA.OperacionPerfiles.INSERTAR, new Seguridad.DataAccess.Linq.Perfiles.tbl_REL_Perfiles { intUsuarioID = u.intUsuarioID, intRolSistemaID = rolSistemaId, bitEstatus = true }, datos);
-var ok = new clsManejoPermisos().AdministrarPermisoRol(rolSistemaId, new[] { 1, 2, 3, 4, 5, 6, 7, 8 }, datos);
+var ok = new clsManejoPermisos().AdministrarPermisoRol(rolSistemaId, new[] { 1, 2, 3, 4, 5 }, datos);
 print("Usuario " + login + " (" + u.intUsuarioID + ") creado");

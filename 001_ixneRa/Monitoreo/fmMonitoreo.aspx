@@ -14,7 +14,6 @@
                 <h4>PERSONAS</h4>
                 <asp:GridView ID="grvPersonas" runat="server" AutoGenerateColumns="false">
                     <Columns>
-                        <asp:BoundField DataField="Categoria" HeaderText="Categoria" />
                         <asp:BoundField DataField="perActividadEconomica" HeaderText="ActividadEconomica" />
                         <asp:BoundField DataField="perCodigoCliente_sys" HeaderText="CodigoCliente_sys" />
                         <asp:BoundField DataField="perComprobanteIngresos" HeaderText="ComprobanteIngresos" />
@@ -50,7 +49,6 @@
                 <h4>EJECUTIVOS</h4>
                 <asp:GridView ID="grvEjec" runat="server" AutoGenerateColumns="false">
                     <Columns>
-                        <asp:BoundField DataField="Categoria" HeaderText="Categoria" />
                         <asp:BoundField DataField="EjeCodigoEjecutivo_sys" HeaderText="CodigoEjecutivo_sys" />
                         <asp:BoundField DataField="EjeCorreo" HeaderText="Correo" />
                         <asp:BoundField DataField="EjeNombre" HeaderText="Nombre" />
@@ -61,7 +59,6 @@
                 <h4>AVALES</h4>
                 <asp:GridView ID="grvAva" runat="server" AutoGenerateColumns="false">
                     <Columns>
-                        <asp:BoundField DataField="Categoria" HeaderText="Categoria" />
                         <asp:BoundField DataField="AvaCodigoAval_sys" HeaderText="CodigoAval_sys" />
                         <asp:BoundField DataField="AvaDomicilio" HeaderText="Domicilio" />
                         <asp:BoundField DataField="AvaIndustria" HeaderText="Industria" />
@@ -79,7 +76,6 @@
                 <h4>MOVIMIENTOS</h4>
                 <asp:GridView ID="grvMov" runat="server" AutoGenerateColumns="false">
                     <Columns>
-                        <asp:BoundField DataField="Categoria" HeaderText="Categoria" />
                         <asp:BoundField DataField="MovCodigoCredito_sys" HeaderText="CodigoCredito_sys" />
                         <asp:BoundField DataField="MovFecha_sys" HeaderText="Fecha_sys" />
                         <asp:BoundField DataField="MovMonto_sys" HeaderText="Monto_sys" />
@@ -91,7 +87,6 @@
                 <h4>GARANTÍAS</h4>
                 <asp:GridView ID="grvGar" runat="server" AutoGenerateColumns="false">
                     <Columns>
-                        <asp:BoundField DataField="Categoria" HeaderText="Categoria" />
                         <asp:BoundField DataField="GarBancoGarantia" HeaderText="BancoGarantia" />
                         <asp:BoundField DataField="GarBursatilidad" HeaderText="Bursatilidad" />
                         <asp:BoundField DataField="GarCodigoGarantia_sys" HeaderText="CodigoGarantia_sys" />
@@ -110,7 +105,6 @@
                 <h4>PROYECTOS</h4>
                 <asp:GridView ID="grvProy" runat="server" AutoGenerateColumns="false">
                     <Columns>
-                        <asp:BoundField DataField="Categoria" HeaderText="Categoria" />
                         <asp:BoundField DataField="ProyCveDeudor_sys" HeaderText="CveDeudor_sys" />
                         <asp:BoundField DataField="ProyDescripciondelProyecto" HeaderText="DescripciondelProyecto" />
                         <asp:BoundField DataField="ProyLinea_sys" HeaderText="Linea_sys" />
@@ -128,7 +122,6 @@
                 <h4>CRÉDITOS EMPRESARIALES</h4>
                 <asp:GridView ID="grvEmpre" runat="server" AutoGenerateColumns="false">
                     <Columns>
-                        <asp:BoundField DataField="Categoria" HeaderText="Categoria" />
                         <asp:BoundField DataField="EmpAjusteTasa_sys" HeaderText="AjusteTasa_sys" />
                         <asp:BoundField DataField="EmpClasificacionContable" HeaderText="ClasificacionContable" />
                         <asp:BoundField DataField="EmpClasificacionLegal" HeaderText="ClasificacionLegal" />
@@ -202,7 +195,6 @@
                 <h4>CRÉDITO-GARANTÍA</h4>
                 <asp:GridView ID="grvCG" runat="server" AutoGenerateColumns="false">
                     <Columns>
-                        <asp:BoundField DataField="Categoria" HeaderText="Categoria" />
                         <asp:BoundField DataField="CGCodigoCredito" HeaderText="CodigoCredito" />
                         <asp:BoundField DataField="CGPorcentaje" HeaderText="Porcentaje" />
                         <asp:BoundField DataField="CGTipo" HeaderText="Tipo" />
@@ -212,7 +204,6 @@
                 <h4>CRÉDITO-AVAL</h4>
                 <asp:GridView ID="grvCA" runat="server" AutoGenerateColumns="false">
                     <Columns>
-                        <asp:BoundField DataField="Categoria" HeaderText="Categoria" />
                         <asp:BoundField DataField="CACodigoAval" HeaderText="CodigoAval" />
                         <asp:BoundField DataField="CACodigoCredito" HeaderText="CodigoCredito" />
                         <asp:BoundField DataField="CAPorcentaje" HeaderText="Porcentaje" />

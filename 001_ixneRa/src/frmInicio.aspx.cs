@@ -1,9 +1,9 @@
 /*
- * Página de inicio: entra con el usuario y la contraseña por la librería de seguridad
- * (clsManejoSesion.IniciarSesion), toma los datos del usuario en el sistema ixneRa
- * (clsManejoUsuario.GetDatosUsuario, appSettings SistemaID), deja en la sesión las claves que leen
- * las páginas y muestra el menú que arma clsMenu.MetGeneraMenu para el perfil (RolSistema) del
- * usuario. Un acceso rechazado muestra el código con que lo rechaza la librería.
+ * Start page: signs in with the user name and password through the security library
+ * (clsManejoSesion.IniciarSesion), reads the user's data in the ixneRa system
+ * (clsManejoUsuario.GetDatosUsuario, appSettings SistemaID), leaves in the session the keys the
+ * pages read and shows the menu that clsMenu.MetGeneraMenu builds for the user's profile
+ * (RolSistema). A refused sign-in shows the code the library refused it with.
  */
 using System;
 using System.Collections.Generic;

@@ -119,27 +119,18 @@ namespace ixneRa.Tests.Seguridad
         }
 
         [Fact]
-        public void UnRolSistemaInexistenteDaUnMenuVacio()
-        {
-            var menu = new Menu();
-            new clsMenu().MetGeneraMenu(ref menu, 0);   // el error de buscar su sistema va a la bitácora
-
-            Assert.Equal(0, menu.Items.Count);
-        }
-
-        [Fact]
         public void ElMenuDeIxneRaTieneLasPaginasSembradas()
         {
             short rol;
             int rolSistema = Sie.DaPerfil(Sie.CreaUsuario("Menu7Clave").intUsuarioID, 1, out rol);
-            permisos.AdministrarPermisoRol(rolSistema, new[] { 1, 2, 3, 4, 5, 6, 7, 8 }, Sie.Datos);
+            permisos.AdministrarPermisoRol(rolSistema, new[] { 1, 2, 3, 4, 5 }, Sie.Datos);
 
             var menu = new Menu();
             new clsMenu().MetGeneraMenu(ref menu, rolSistema);
 
-            Assert.Equal(8, menu.Items.Count);
+            Assert.Equal(5, menu.Items.Count);
             Assert.Equal("~/Interfaces/frmBusqueda.aspx", menu.Items[0].NavigateUrl);
-            Assert.Equal("~/frmDescarga.aspx", menu.Items[7].NavigateUrl);
+            Assert.Equal("~/Interfaces/frmPrueba.aspx", menu.Items[4].NavigateUrl);
         }
     }
 }

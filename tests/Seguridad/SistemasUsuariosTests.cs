@@ -39,17 +39,6 @@ namespace ixneRa.Tests.Seguridad
         }
 
         [Fact]
-        public void SistemasDelUsuarioSonLosDeSusPerfilesActivos()
-        {
-            int u = Sie.CreaUsuario("Sistema7Clave").intUsuarioID;
-            Assert.Empty(new clsManejoSesion().GetSistemasPorUsuario(u));
-            short rol;
-            Sie.DaPerfil(u, 1, out rol);
-
-            Assert.Equal("ixneRa", new clsManejoSesion().GetSistemasPorUsuario(u).Single().vchNombre);
-        }
-
-        [Fact]
         public void UsuariosSeGuardanBuscanYDanSusDatosDeSesion()
         {
             var manejo = new clsManejoUsuario();

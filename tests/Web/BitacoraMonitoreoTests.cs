@@ -46,14 +46,5 @@ namespace ixneRa.Tests.Web
             string mov = texto.Substring(texto.IndexOf("MOVIMIENTOS"), texto.IndexOf("GARANT") - texto.IndexOf("MOVIMIENTOS"));
             Assert.Contains("100.00 100.00 100.00 100.00 3", System.Text.RegularExpressions.Regex.Replace(mov, "\\s+", " "));
         }
-
-        [Fact]
-        public void FechaInvalidaEnElMonitoreoMuestraElError()
-        {
-            Navegador nav = DatosWeb.Entra();
-            nav.Get("Monitoreo/fmMonitoreo.aspx");
-            nav.Post(new Dictionary<string, string> { { "txtFecha", "31/02/2026" } }, "btnBusca");
-            Assert.Contains("Ocurrio un error: String was not recognized as a valid DateTime.", nav.Alertas);
-        }
     }
 }

@@ -21,7 +21,7 @@ namespace ixneRa.Tests.Web
             var u = Sie.CreaUsuario(Clave, departamento: departamento);
             short rolId;
             int rolSistemaId = Sie.DaPerfil(u.intUsuarioID, 1, out rolId);
-            new clsManejoPermisos().AdministrarPermisoRol(rolSistemaId, new[] { 1, 2, 3, 4, 5, 6, 7, 8 }, Sie.Datos);
+            new clsManejoPermisos().AdministrarPermisoRol(rolSistemaId, new[] { 1, 2, 3, 4, 5 }, Sie.Datos);
             return u.vchUsuario;
         }
 

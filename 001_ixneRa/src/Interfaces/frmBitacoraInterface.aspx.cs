@@ -2,8 +2,8 @@
  * Lists interface log entries for a chosen business line, layout and cut-off date, pages through
  * them in a grid, and lets staff download one entry as a text file. Page_Load fills the layout
  * list once per visit. The two filter lists and the date box are then enabled one step at a time,
- * and ConsultaLayout_Click runs the filtered query. The paging and page-size handlers run the
- * same filtered query again (ListaFiltrada). The export button turns the entry's
+ * and ConsultaLayout_Click runs the filtered query. The paging and page-size handlers re-read
+ * ListarBitacoraInterface, which takes no filter arguments. The export button turns the entry's
  * text into a MemoryStream, puts it in Session["GetData"] and points the hidden iframe at the
  * download page.
  */
@@ -60,7 +60,7 @@ namespace ixneRa.Interfaces
         {
             DropDownList btn = (DropDownList)sender;
             GV_Catalogos.PageSize = int.Parse(btn.SelectedValue);
-            GV_Catalogos.DataSource = ListaFiltrada();
+            GV_Catalogos.DataSource = this.rsInterfaces.ListarBitacoraInterface();
             GV_Catalogos.DataBind();
         }
         protected void GV_Catalogos_RowCreated(object sender, GridViewRowEventArgs e)
@@ -172,7 +172,7 @@ namespace ixneRa.Interfaces
             // rebound.
             if (e.NewPageIndex != -1)
                 GV_Catalogos.PageIndex = e.NewPageIndex;
-            GV_Catalogos.DataSource = ListaFiltrada();
+            GV_Catalogos.DataSource = this.rsInterfaces.ListarBitacoraInterface();
             GV_Catalogos.DataBind();
         }
 
@@ -186,13 +186,13 @@ namespace ixneRa.Interfaces
             {
                 GV_Catalogos.PageIndex = pagenumber - 1;
 
-                GV_Catalogos.DataSource = ListaFiltrada();
+                GV_Catalogos.DataSource = this.rsInterfaces.ListarBitacoraInterface();
                 GV_Catalogos.DataBind();
             }
             else
             {
                 GV_Catalogos.PageIndex = (0);
-                GV_Catalogos.DataSource = ListaFiltrada();
+                GV_Catalogos.DataSource = this.rsInterfaces.ListarBitacoraInterface();
                 GV_Catalogos.DataBind();
             }
         }
@@ -267,11 +267,6 @@ namespace ixneRa.Interfaces
             }
             return memorystream;
 
-        }
-        private ixneRa.InterfacesService.BitacoraInterfaces[] ListaFiltrada()
-        {
-            DateTime FechaToma = FechaCorte.Text != "" ? Convert.ToDateTime(FechaCorte.Text) : DateTime.Now;
-            return this.rsInterfaces.ListarBitacoraInterfaceLayout(ddlNegocio.SelectedValue, Convert.ToInt32(dllLayout.SelectedValue), FechaToma);
         }
         protected void ConsultaLayout_Click(object sender, System.EventArgs e)
         {

@@ -1,7 +1,7 @@
 /*
- * Búsqueda de créditos: la página a la que regresan los botones Atrás. Busca por número de crédito,
- * nombre o desarrollo con ObtieneCreditos en la línea de negocio de la sesión, y cada resultado
- * lleva a las garantías y a los avales del crédito (?intCredito=).
+ * Credit search: the page the Back buttons return to. Searches by credit number, name or
+ * development with ObtieneCreditos in the session's business line, and each result leads to the
+ * credit's guarantees and guarantors (?intCredito=).
  */
 using System;
 using System.Web.UI.WebControls;

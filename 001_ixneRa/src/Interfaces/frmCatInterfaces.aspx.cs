@@ -267,6 +267,7 @@ namespace ixneRa.Interfaces
                 GridViewRow row = (GridViewRow)btn.NamingContainer;
                 int id = Convert.ToInt32(GV_Catalogos.DataKeys[row.RowIndex].Values[0]);
 
+                //El cambio de modo va antes del enlace: Mono vuelve a enlazar en ChangeMode y perdería los valores
                 dvEditaCatalogo.ChangeMode(DetailsViewMode.Insert);
                 dvEditaCatalogo.DataSource = rsInterfaces.EditarInterfaces(id);
                 dvEditaCatalogo.DataBind();

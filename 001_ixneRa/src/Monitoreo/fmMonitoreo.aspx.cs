@@ -26,9 +26,9 @@ namespace ixneRa.Monitoreo
 
         protected void btnBusca_Click1(object sender, EventArgs e)
         {
+            var Listado= rsMonitoreo.ListadoMonitoreo(Convert.ToDateTime(txtFecha.Text)).ToList();
             try
             {
-                var Listado= rsMonitoreo.ListadoMonitoreo(Convert.ToDateTime(txtFecha.Text)).ToList();
                 grvPersonas.DataSource = Listado;
                 grvPersonas.DataBind();
                 grvEjec.DataSource = Listado;

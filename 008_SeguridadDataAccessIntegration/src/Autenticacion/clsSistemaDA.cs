@@ -58,7 +58,7 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
                 var sisAgrupados = from trr in db.tbl_REL_RolSistema
                                     join trp in db.tbl_REL_Perfiles
                                     on trr.intRolSistemaID equals trp.intRolSistemaID
-                                    where trp.intUsuarioID == usuarioID && trp.bitEstatus && trr.bitEstatus
+                                    where trp.intUsuarioID == usuarioID
                                     select trr.sintSistemaID;
 
                 lstSistemas = (from tcs in db.tbl_CAT_Sistemas

@@ -327,7 +327,7 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
                 strQuery.Append(" ISNULL(usr.sintAreasID, 0) AS [sintAreaID], ");
                 strQuery.Append(" ISNULL(usr.sintDepartamentoID, 0) AS [sintDepartamentoID] ");
                 strQuery.Append(" FROM tbl_CAT_Usuarios AS usr INNER JOIN tbl_REL_Perfiles AS per ON usr.intUsuarioID = per.intUsuarioID");
-                strQuery.Append(" INNER JOIN tbl_REL_RolSistema AS rs ON per.intRolSistemaID = rs.intRolSistemaID AND per.bitEstatus = 1 AND rs.bitEstatus = 1 AND rs.sintSistemaID = ");
+                strQuery.Append(" INNER JOIN tbl_REL_RolSistema AS rs ON per.intRolSistemaID = rs.intRolSistemaID AND rs.sintSistemaID = ");
                 strQuery.Append(sistemaId);
                 strQuery.Append(" LEFT OUTER JOIN tbl_CAT_Areas AS area ON usr.sintAreasID = area.sintAreaID");
                 strQuery.Append(" LEFT OUTER JOIN tbl_CAT_Departamentos AS Dep ON usr.sintDepartamentoID = Dep.sintDepartamentoID");

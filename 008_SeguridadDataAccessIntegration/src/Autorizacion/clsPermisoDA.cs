@@ -101,14 +101,12 @@ namespace Seguridad.DataAccessIntegration.Autorizacion
                     query.Append(" OR p.sintObjetoPadre = ");
                     query.Append(padre);
                     query.Append(")");
-                    if (tipoObjeto != -1) query.Append(" AND p.sintTipoObjetoID = ").Append(tipoObjeto);
                 }
                 else if (sistemaId != -1 && !string.IsNullOrEmpty(objeto))
                 {
                     query.Append(" p.sintSistemaID = ");
                     query.Append(sistemaId);
                     query.Append(" AND p.vchObjeto LIKE '%' + {0} + '%'");
-                    if (tipoObjeto != -1) query.Append(" AND p.sintTipoObjetoID = ").Append(tipoObjeto);
                 }
                 else if (sistemaId != -1 && tipoObjeto != -1)
                 {

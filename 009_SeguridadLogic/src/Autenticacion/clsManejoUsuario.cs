@@ -21,10 +21,10 @@ namespace Seguridad.Logic.Autenticacion
             string sPatron = @"^(?=.{8,15}$)(?=.*\d)(?!.*[ñÑ\W_])(?=.*[a-z])(?=.*[A-Z])";
 
             //(?=.{8,15}$) La longitud deberá ser de 8 a 15 caracteres. OK
-            //(?=.+\d) Deberá existir un número. OK
+            //(?=.*\d) Deberá existir un número. OK
             //(?!.*[ñÑ\W_]) No deberá existir ese caracter. OK
-            //(?=.+[a-z]) Deberá existir al menos una letra minúscula. OK
-            //(?=.+[A-Z]) Deberá existir al menos una letra mayúscula. OK
+            //(?=.*[a-z]) Deberá existir al menos una letra minúscula. OK
+            //(?=.*[A-Z]) Deberá existir al menos una letra mayúscula. OK
 
             if (Regex.IsMatch(password, sPatron))
             {

@@ -29,7 +29,7 @@ namespace Seguridad.Logic.Menu
             {
                 List<MenuSistema> permisos = new List<MenuSistema>();
                 clsManejoPermisos manejoPermisos = new clsManejoPermisos();
-                permisos = manejoPermisos.GetPermisos(intRolSistemaId) ?? new List<MenuSistema>();
+                permisos = manejoPermisos.GetPermisos(intRolSistemaId);
                 var parentMenus = from nodoPadre in permisos.AsQueryable()
                                   where nodoPadre.IPadre == 0 && (nodoPadre.ITipoObjeto == 1 || nodoPadre.ITipoObjeto == 10 || nodoPadre.ITipoObjeto == 11)
                                   select nodoPadre;

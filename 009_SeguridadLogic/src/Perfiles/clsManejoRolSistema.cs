@@ -71,7 +71,7 @@ namespace Seguridad.Logic.Perfiles
             List<tbl_CAT_Roles> lRolesNuevos = new List<tbl_CAT_Roles>();
             try
             {
-                List<tbl_CAT_Roles> lRolesPorSistema = GetRolesPorSistemaFaltantes(sistemaId) ?? new List<tbl_CAT_Roles>();
+                List<tbl_CAT_Roles> lRolesPorSistema = GetRolesPorSistemaFaltantes(sistemaId);
                 lRolesNuevos = lRolesPorSistema.Where( rs => rolesId.Contains(rs.sintRolID)).ToList();
                 
                 

@@ -9,7 +9,6 @@ namespace ixneRa.UserControl.Credito
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (IsPostBack) return;
             ddlReestructura.DataSource = rsCatalogos.ListaReestructura();
             ddlReestructura.DataTextField = "vchInterface";
             ddlReestructura.DataValueField = "intInterfaceid";
