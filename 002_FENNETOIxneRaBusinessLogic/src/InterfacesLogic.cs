@@ -8,6 +8,9 @@ namespace FENNETO.IxneRa.BusinessLogic
 {
     public class InterfacesLogic
     {
+        //Insertar, Actualizar y Baja suprimen la transacción ambiente: bajo Mono, al confirmar una transacción delegada de SqlClient
+        //cuya conexión ya se cerró dentro del alcance, Transaction.Dispose llama a Rollback sobre ella y el commit termina en
+        //TransactionAbortedException aunque el registro ya quedó guardado. Cada una es una sola llamada a la base de datos.
         //Objeto que realiza el acceso a la base de datos
         private InterfacesDataAccess InterfacesDA;
 
@@ -55,12 +58,10 @@ namespace FENNETO.IxneRa.BusinessLogic
             int intInterfacesID;
             try
             {
-                //Bajo Mono la transacción delegada de SqlClient falla al confirmar cuando la conexión ya se cerró dentro del alcance
-                //(Transaction.Dispose la revierte a medio commit); cada operación es una sola llamada, así que se ejecuta sin transacción
                 using (TransactionScope _Scope = new TransactionScope(TransactionScopeOption.Suppress))
                 {
                     intInterfacesID = InterfacesDA.Insertar(oInterfaces);
-                    //Crea el cacmbio para poder realizar una sola transacción
+                    //Cierra el alcance; la operación se ejecutó sin transacción ambiente (ver la nota de la clase)
                     _Scope.Complete();
                 }
             }
@@ -82,12 +83,10 @@ namespace FENNETO.IxneRa.BusinessLogic
         {
             try
             {
-                //Bajo Mono la transacción delegada de SqlClient falla al confirmar cuando la conexión ya se cerró dentro del alcance
-                //(Transaction.Dispose la revierte a medio commit); cada operación es una sola llamada, así que se ejecuta sin transacción
                 using (TransactionScope _Scope = new TransactionScope(TransactionScopeOption.Suppress))
                 {
                     InterfacesDA.Actualizar(oInterfaces);
-                    //Crea el cacmbio para poder realizar una sola transacción
+                    //Cierra el alcance; la operación se ejecutó sin transacción ambiente (ver la nota de la clase)
                     _Scope.Complete();
                 }
             }
@@ -107,12 +106,10 @@ namespace FENNETO.IxneRa.BusinessLogic
         {
             try
             {
-                //Bajo Mono la transacción delegada de SqlClient falla al confirmar cuando la conexión ya se cerró dentro del alcance
-                //(Transaction.Dispose la revierte a medio commit); cada operación es una sola llamada, así que se ejecuta sin transacción
                 using (TransactionScope _Scope = new TransactionScope(TransactionScopeOption.Suppress))
                 {
                     InterfacesDA.Baja(InterfacesID);
-                    //Crea el cacmbio para poder realizar una sola transacción
+                    //Cierra el alcance; la operación se ejecutó sin transacción ambiente (ver la nota de la clase)
                     _Scope.Complete();
                 }
             }
