@@ -1,5 +1,5 @@
 // Stand-in for SQL Server, used because SQL Server can't be had here.
-// One client connection: PRELOGIN, LOGIN7, then SQL batches, RPCs (sp_executesql and procedures) and
+// One client connection: PRELOGIN, LOGIN7, then SQL batches, sp_executesql RPCs and
 // transaction manager requests, each run on the client's own MariaDB connection.
 using System;
 using System.Collections.Concurrent;
@@ -12,7 +12,7 @@ using MySqlConnector;
 
 namespace SqlServerStandIn
 {
-    /// <summary>A T-SQL variable: an RPC parameter or a DECLAREd one.</summary>
+    /// <summary>A T-SQL variable: an RPC parameter.</summary>
     sealed class Variable
     {
         public SqlType Type;
@@ -32,7 +32,7 @@ namespace SqlServerStandIn
         readonly TdsChannel _ch;
         readonly ushort _spid;
         MySqlConnection _db;
-        string _loginDatabase, _database;
+        string _database;
         long _transaction;              // descriptor of the open transaction, 0 if none
         DateTime _lastUse = DateTime.UtcNow;
         static long _nextTransaction;
@@ -127,7 +127,7 @@ namespace SqlServerStandIn
                 };
                 _db = new MySqlConnection(csb.ConnectionString);
                 _db.Open();
-                _loginDatabase = _database = database.Length > 0 ? database : _db.Database;
+                _database = database.Length > 0 ? database : _db.Database;
             }
             catch (Exception e)
             {
@@ -171,13 +171,12 @@ namespace SqlServerStandIn
             _lastUse = DateTime.UtcNow;
         }
 
-        /// <summary>A pooled connection being reused: roll back what was left open and go back to the login database.</summary>
+        /// <summary>A pooled connection being reused: roll back what was left open.</summary>
         void Reset(TdsMessage m)
         {
             if (!m.ResetConnection) return;
             Log("reset connection" + (m.ResetConnectionKeepTransaction ? " (keeping the transaction)" : ""));
             if (_transaction != 0 && !m.ResetConnectionKeepTransaction) { Exec("ROLLBACK"); _transaction = 0; }
-            if (!string.Equals(_database, _loginDatabase, StringComparison.OrdinalIgnoreCase)) { _db.ChangeDatabase(_loginDatabase); _database = _loginDatabase; }
         }
 
         // ------------------------------------------------------------------ requests
@@ -246,29 +245,11 @@ namespace SqlServerStandIn
         void RunRpc(string name, List<RpcParam> ps, Response res)
         {
             _vars = new Dictionary<string, Variable>(StringComparer.OrdinalIgnoreCase);
-            string bare = name.Replace("[", "").Replace("]", "");
-            bare = bare.Substring(bare.LastIndexOf('.') + 1);
-            if (bare.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
-            {
-                string text = ps.Count > 0 ? Tds.Text(ps[0].Value) : "";
-                foreach (var p in ps.Skip(2)) _vars[p.Name] = new Variable { Type = p.Type, Value = p.Value };
-                Log("RPC sp_executesql " + text + (ps.Count > 2 ? "  -- " + string.Join(", ", ps.Skip(2).Select(p => $"{p.Name} {p.Type}{(p.ByRef ? " OUTPUT" : "")} = {Show(p.Value)}")) : ""));
-                RunBatch(text, res);
-            }
-            else
-            {
-                var call = new ExecCall { Procedure = bare };
-                for (int i = 0; i < ps.Count; i++)
-                {
-                    var p = ps[i];
-                    string v = "@__rpc" + i;
-                    _vars[v] = new Variable { Type = p.Type, Value = p.Value };
-                    call.Args.Add(new ExecArg { Name = p.Name.Length > 0 ? p.Name.TrimStart('@') : null, Value = new Node(TK.Var, v), Output = p.ByRef });
-                }
-                Log("RPC " + name + " " + string.Join(", ", ps.Select(p => $"{p.Name}{(p.ByRef ? " OUTPUT" : "")} = {Show(p.Value)}")));
-                res.ReturnStatus = RunProcedure(call, res);
-                for (int i = 0; i < ps.Count; i++) ps[i].Value = _vars["@__rpc" + i].Value;
-            }
+            if (!name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase)) throw new SqlError(2812, $"Could not find stored procedure '{name}'.");
+            string text = ps.Count > 0 ? Tds.Text(ps[0].Value) : "";
+            foreach (var p in ps.Skip(2)) _vars[p.Name] = new Variable { Type = p.Type, Value = p.Value };
+            Log("RPC sp_executesql " + text + (ps.Count > 2 ? "  -- " + string.Join(", ", ps.Skip(2).Select(p => $"{p.Name} {p.Type}{(p.ByRef ? " OUTPUT" : "")} = {Show(p.Value)}")) : ""));
+            RunBatch(text, res);
             // output parameters come back as RETURNVALUE tokens, after the result sets
             for (int i = 0; i < ps.Count; i++)
             {
@@ -294,7 +275,7 @@ namespace SqlServerStandIn
                     case 5: // TM_BEGIN_XACT
                         {
                             int iso = r.Byte();
-                            string level = iso switch { 1 => "READ UNCOMMITTED", 2 => "READ COMMITTED", 3 => "REPEATABLE READ", 4 => "SERIALIZABLE", 5 => "REPEATABLE READ", _ => null };
+                            string level = iso switch { 2 => "READ COMMITTED", 4 => "SERIALIZABLE", _ => null };
                             Log("TM BEGIN" + (level != null ? " " + level : ""));
                             if (level != null) Exec("SET TRANSACTION ISOLATION LEVEL " + level);
                             Begin(w);
@@ -307,12 +288,6 @@ namespace SqlServerStandIn
                             Log(type == 7 ? "TM COMMIT" : "TM ROLLBACK");
                             End(w, type == 7);
                             if ((flags & 1) != 0) Begin(w);
-                            break;
-                        }
-                    case 9: // TM_SAVE_XACT
-                        {
-                            string name = r.BVarChar();
-                            Exec("SAVEPOINT `" + name + "`");
                             break;
                         }
                     default: throw new SqlError(8509, "The stand-in does not support distributed transactions (transaction manager request " + type + ").");
@@ -346,21 +321,11 @@ namespace SqlServerStandIn
         // ------------------------------------------------------------------ statements
         void RunBatch(string text, Response res)
         {
-            if (Translator.IsPassThrough(text))
-            {
-                Log("  passed through as MariaDB DDL");
-                using var cmd = Command(text);
-                cmd.ExecuteNonQuery();
-                SchemaCache.Forget(_database);
-                res.Done(0, -1);
-                return;
-            }
-            _tr.TranCount = _transaction != 0 ? 1 : 0;
             foreach (var st in _tr.Split(text))
             {
                 switch (st.Kind)
                 {
-                    case "EXEC": case "EXECUTE":
+                    case "EXEC":
                         {
                             var call = Translator.ParseExec(st.Nodes);
                             int status = RunProcedure(call, res);
@@ -368,68 +333,9 @@ namespace SqlServerStandIn
                             res.Done(0, -1);
                             break;
                         }
-                    case "DECLARE": Declare(st); break;
-                    case "SET": Set(st, res); break;
-                    case "USE":
-                        {
-                            string db = st.Nodes.Last(n => n.IsIdent).T;
-                            _db.ChangeDatabase(db);
-                            res.W.Apply(x => Tds.EnvChange(x, 1, db, _database));
-                            _database = db;
-                            res.Done(0, -1);
-                            break;
-                        }
-                    case "BEGIN": case "COMMIT": case "ROLLBACK":
-                        {
-                            var words = st.Nodes.Where(n => n.K == TK.Word).Select(n => n.T.ToUpperInvariant()).ToList();
-                            if (st.Kind == "BEGIN" && words.Count > 1 && words[1].StartsWith("TRAN")) { if (_transaction == 0) Begin(res.W); }
-                            else if (st.Kind != "BEGIN") { if (_transaction != 0) End(res.W, st.Kind == "COMMIT"); else Exec(st.Kind); }
-                            else throw new SqlError(156, "The stand-in does not run BEGIN...END blocks.");
-                            res.Done(0, -1);
-                            break;
-                        }
-                    case "PRINT": case "RETURN": break;
                     default: RunStatement(st, res); break;
                 }
-                _tr.TranCount = _transaction != 0 ? 1 : 0;
             }
-        }
-
-        void Declare(Statement st)
-        {
-            // DECLARE @a int [= value], @b nvarchar(10)
-            var items = Translator.SplitArgs(st.Nodes.SkipWhile(n => !n.Is("DECLARE")).Skip(1).ToList());
-            foreach (var item in items)
-            {
-                if (item.Count == 0 || item[0].K != TK.Var) continue;
-                int eq = item.FindIndex(n => n.IsOp("="));
-                var typeNodes = item.Skip(1).Take((eq < 0 ? item.Count : eq) - 1).Where(n => !n.Is("AS")).ToList();
-                var type = SqlType.Parse(Translator.Render(typeNodes));
-                if (type == null) throw new SqlError(2715, "The stand-in does not support DECLARE " + Translator.Render(item));
-                var v = new Variable { Type = type };
-                _vars[item[0].T] = v;
-                if (eq >= 0) v.Value = Evaluate(item.Skip(eq + 1).ToList());
-            }
-        }
-
-        void Set(Statement st, Response res)
-        {
-            var nw = st.Nodes.Where(n => n.K != TK.Ws).ToList();
-            if (nw.Count >= 3 && nw[1].K == TK.Var && nw[2].IsOp("="))
-            {
-                int eq = st.Nodes.FindIndex(n => n.IsOp("="));
-                SetVariable(nw[1].T, Evaluate(st.Nodes.Skip(eq + 1).ToList()));
-            }
-            // SET NOCOUNT, SET ANSI_..., SET XACT_ABORT and the like change nothing here
-        }
-
-        object Evaluate(List<Node> expr)
-        {
-            var st = new Statement { Nodes = new List<Node> { new Node(TK.Word, "SELECT"), new Node(TK.Ws, " ") }.Concat(expr).ToList(), Kind = "SELECT" };
-            _tr.Translate(st);
-            using var cmd = Command(st.Sql);
-            var v = cmd.ExecuteScalar();
-            return v ?? DBNull.Value;
         }
 
         void SetVariable(string name, object value)
@@ -462,7 +368,6 @@ namespace SqlServerStandIn
                 ushort cmdType = st.Kind switch { "INSERT" => Tds.CmdInsert, "UPDATE" => Tds.CmdUpdate, "DELETE" => Tds.CmdDelete, _ => (ushort)0 };
                 res.Done(cmdType, cmdType != 0 ? Math.Max(rows, 0) : -1);
             }
-            _tr.RowCount = Math.Max(rows, 0);
         }
 
         long SendResultSet(MySqlDataReader reader, List<ColumnHint> hints, Response res)
@@ -675,7 +580,6 @@ namespace SqlServerStandIn
             readonly byte _doneToken;
             int _lastDone = -1;
             bool _error;
-            public int ReturnStatus;
             public readonly List<(int Ordinal, string Name, SqlType Type, object Value)> ReturnValues = new();
 
             public Response(TdsWriter w, byte doneToken) { W = w; _doneToken = doneToken; }
@@ -707,7 +611,7 @@ namespace SqlServerStandIn
             {
                 if (!_error)
                 {
-                    W.Byte(0x79); W.Int(ReturnStatus);
+                    W.Byte(0x79); W.Int(0);
                     foreach (var rv in ReturnValues) Tds.ReturnValue(W, rv.Ordinal, rv.Name, rv.Type, rv.Value);
                 }
                 Tds.Done(W, 0xFE, (ushort)((last ? 0 : Tds.DoneMore) | (_error ? Tds.DoneError : 0)), 0, 0);
@@ -715,17 +619,10 @@ namespace SqlServerStandIn
         }
     }
 
-    static class WriterExtensions
-    {
-        public static void Apply(this TdsWriter w, Action<TdsWriter> a) => a(w);
-    }
-
     /// <summary>Which column names are character columns, per database (read from information_schema, kept a few seconds).</summary>
     static class SchemaCache
     {
         static readonly ConcurrentDictionary<string, (DateTime At, HashSet<string> Strings)> Cache = new(StringComparer.OrdinalIgnoreCase);
-
-        public static void Forget(string db) => Cache.TryRemove(db ?? "", out _);
 
         public static bool IsString(MySqlConnection c, string db, string column)
         {

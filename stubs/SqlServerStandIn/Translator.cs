@@ -25,7 +25,7 @@ namespace SqlServerStandIn
     /// <summary>Type hint for one column of a statement's outer SELECT list.</summary>
     sealed class ColumnHint
     {
-        public SqlType Exact;       // CONVERT(type, x), CAST(x AS type), COUNT(*)
+        public SqlType Exact;       // CONVERT(type, x), COUNT(*)
         public bool FirstArg;       // ISNULL(a, b): the type of a
         public string Variable;     // @p: the declared type of the parameter
     }
@@ -60,21 +60,18 @@ namespace SqlServerStandIn
         public Func<string, bool> IsStringColumn = _ => false;
         /// <summary>Is this variable (with @) of a character type?</summary>
         public Func<string, bool> IsStringVariable = _ => false;
-        /// <summary>@@ROWCOUNT of the previous statement.</summary>
-        public long RowCount;
-        public int TranCount;
 
         static readonly HashSet<string> Starters = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
-        { "SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "EXEC", "EXECUTE", "IF", "WHILE", "BEGIN", "COMMIT", "ROLLBACK", "SAVE", "PRINT", "RETURN", "USE", "WITH", "MERGE", "RAISERROR", "THROW", "TRUNCATE" };
+        { "SELECT", "INSERT", "UPDATE", "DELETE", "EXEC" };
 
         static readonly HashSet<string> Keywords = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         { "SELECT", "FROM", "WHERE", "AND", "OR", "NOT", "LIKE", "ESCAPE", "IN", "IS", "BETWEEN", "THEN", "ELSE", "WHEN", "END", "CASE", "AS", "ON", "JOIN",
-          "INNER", "OUTER", "CROSS", "FULL", "LEFT", "RIGHT", "ORDER", "GROUP", "BY", "HAVING", "SET", "VALUES", "INTO", "UNION", "ALL", "DISTINCT", "TOP", "LIMIT",
-          "ASC", "DESC", "EXISTS", "INSERT", "UPDATE", "DELETE", "EXEC", "EXECUTE", "OUTPUT", "OUT", "DECLARE", "WITH", "OVER", "PARTITION", "APPLY", "RETURN", "EXCEPT", "INTERSECT" };
+          "INNER", "OUTER", "CROSS", "FULL", "LEFT", "RIGHT", "ORDER", "GROUP", "BY", "HAVING", "SET", "VALUES", "INTO", "ALL", "DISTINCT", "TOP", "LIMIT",
+          "ASC", "DESC", "EXISTS", "INSERT", "UPDATE", "DELETE", "EXEC", "EXECUTE", "OUTPUT", "OUT", "OVER", "PARTITION", "APPLY", "RETURN" };
 
         static readonly HashSet<string> StringFunctions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
-        { "UPPER", "LOWER", "LTRIM", "RTRIM", "TRIM", "SUBSTRING", "LEFT", "RIGHT", "REPLACE", "CONCAT", "CONCAT_WS", "SPACE", "REPEAT", "REPLICATE", "STR", "DATABASE", "DB_NAME",
-          "REVERSE", "QUOTENAME", "LPAD", "RPAD", "DATE_FORMAT", "NCHAR", "CHAR", "UUID", "NEWID" };
+        { "UPPER", "LOWER", "LTRIM", "RTRIM", "TRIM", "SUBSTRING", "LEFT", "RIGHT", "REPLACE", "CONCAT", "CONCAT_WS", "SPACE", "STR", "DATABASE", "DB_NAME",
+          "REVERSE", "QUOTENAME", "LPAD", "RPAD", "NCHAR", "CHAR" };
 
         // ------------------------------------------------------------------ tokenizer
         public static List<Node> Tokenize(string s)
@@ -124,7 +121,7 @@ namespace SqlServerStandIn
                 }
                 if (c == '@')
                 {
-                    int j = i + 1; if (j < n && s[j] == '@') j++;
+                    int j = i + 1;
                     while (j < n && (char.IsLetterOrDigit(s[j]) || s[j] == '_' || s[j] == '#' || s[j] == '$')) j++;
                     list.Add(new Node(TK.Var, s.Substring(i, j - i))); i = j; continue;
                 }
@@ -197,45 +194,17 @@ namespace SqlServerStandIn
         }
 
         // ------------------------------------------------------------------ batches and statements
-        /// <summary>Is this batch DDL in MariaDB's own dialect (sent through as it is)?</summary>
-        public static bool IsPassThrough(string batch)
-        {
-            var toks = Tokenize(batch).Where(t => t.K != TK.Ws).ToList();
-            return toks.Count > 0 && (toks[0].Is("CREATE") || toks[0].Is("ALTER") || toks[0].Is("DROP") || toks[0].Is("GRANT"));
-        }
-
         public List<Statement> Split(string batch)
         {
             var top = Group(Tokenize(batch));
             var result = new List<List<Node>>();
             var cur = new List<Node>();
-            string kind = null; bool sawValues = false, sawSelect = false, sawSet = false;
-            Node prev = null;
+            string kind = null;
             foreach (var n in top)
             {
                 if (n.IsOp(";")) { Flush(); continue; }
-                if (n.K == TK.Word && Starters.Contains(n.T) && kind != null)
-                {
-                    bool start = true;
-                    string w = n.T.ToUpperInvariant();
-                    if (w == "SELECT")
-                    {
-                        if (prev != null && (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT"))) start = false;
-                        else if (kind == "INSERT" && !sawValues && !sawSelect) start = false;
-                        else if (kind == "WITH" && !sawSelect) start = false;
-                    }
-                    else if (w == "SET" && kind == "UPDATE" && !sawSet) start = false;
-                    else if ((w == "INSERT" || w == "UPDATE" || w == "DELETE") && kind == "WITH") start = false;
-                    if (start) Flush();
-                }
-                if (n.K != TK.Ws)
-                {
-                    if (kind == null && n.K == TK.Word) kind = n.T.ToUpperInvariant();
-                    if (n.Is("VALUES")) sawValues = true;
-                    if (n.Is("SELECT")) sawSelect = true;
-                    if (n.Is("SET")) sawSet = true;
-                    prev = n;
-                }
+                if (n.K == TK.Word && Starters.Contains(n.T) && kind != null) Flush();
+                if (kind == null && n.K == TK.Word) kind = n.T.ToUpperInvariant();
                 cur.Add(n);
             }
             Flush();
@@ -249,7 +218,7 @@ namespace SqlServerStandIn
             void Flush()
             {
                 if (cur.Any(x => x.K != TK.Ws)) result.Add(cur);
-                cur = new List<Node>(); kind = null; sawValues = sawSelect = sawSet = false; prev = null;
+                cur = new List<Node>(); kind = null;
             }
         }
 
@@ -262,34 +231,11 @@ namespace SqlServerStandIn
 
         void Transform(List<Node> list)
         {
-            GroupCase(list);
             foreach (var g in list.Where(x => x.K == TK.Group)) Transform(g.Kids);
             RemoveDbo(list);
-            Variables(list);
             Functions(list);
             Top(list);
             Concat(list);
-            DefaultValues(list);
-        }
-
-        /// <summary>Puts each CASE ... END in parentheses, so that it is one operand (of '+', for instance).</summary>
-        static void GroupCase(List<Node> list)
-        {
-            for (int i = 0; i < list.Count; i++)
-            {
-                if (!list[i].Is("CASE") || (list.Count == 1)) continue;
-                int depth = 0, j = i;
-                for (; j < list.Count; j++)
-                {
-                    if (list[j].Is("CASE")) depth++;
-                    else if (list[j].Is("END") && --depth == 0) break;
-                }
-                if (j >= list.Count) return;
-                if (i == 0 && j == list.Count - 1) return; // already alone in its group
-                var g = new Node(TK.Group, null, list.GetRange(i, j - i + 1));
-                list.RemoveRange(i, j - i + 1);
-                list.Insert(i, g);
-            }
         }
 
         static void RemoveDbo(List<Node> list)
@@ -301,38 +247,6 @@ namespace SqlServerStandIn
                 { list.RemoveRange(i, 2); }
                 else if (list[i].IsIdent && list[i + 1].IsOp(".") && list[i + 2].IsOp(".")) // db..table
                 { list.RemoveRange(i, 3); i--; }
-            }
-        }
-
-        void Variables(List<Node> list)
-        {
-            for (int i = 0; i < list.Count; i++)
-            {
-                var x = list[i];
-                if (x.K != TK.Var || !x.T.StartsWith("@@")) continue;
-                switch (x.T.ToUpperInvariant())
-                {
-                    case "@@ROWCOUNT": list[i] = new Node(TK.Num, RowCount.ToString()); break;
-                    case "@@IDENTITY": list[i] = new Node(TK.Word, "LAST_INSERT_ID()"); break;
-                    case "@@TRANCOUNT": list[i] = new Node(TK.Num, TranCount.ToString()); break;
-                    case "@@ERROR": list[i] = new Node(TK.Num, "0"); break;
-                    case "@@SPID": list[i] = new Node(TK.Word, "CONNECTION_ID()"); break;
-                    case "@@VERSION": list[i] = new Node(TK.Str, "Microsoft SQL Server 2012 (stand-in on MariaDB)"); break;
-                }
-            }
-        }
-
-        static void DefaultValues(List<Node> list)
-        {
-            for (int i = 0; i < list.Count; i++)
-            {
-                if (!list[i].Is("DEFAULT")) continue;
-                int j = Next(list, i);
-                if (j < list.Count && list[j].Is("VALUES"))
-                {
-                    list.RemoveRange(i, j - i + 1);
-                    list.InsertRange(i, new[] { new Node(TK.Group, null, new List<Node>()), Sp(), W("VALUES"), new Node(TK.Group, null, new List<Node>()) });
-                }
             }
         }
 
@@ -387,7 +301,7 @@ namespace SqlServerStandIn
                 if (j >= list.Count || list[j].K != TK.Group) continue;
                 var name = list[i].T.ToUpperInvariant();
                 var args = SplitArgs(list[j].Kids);
-                List<Node> repl = Function(name, args, list[j]);
+                List<Node> repl = Function(name, args);
                 if (repl == null) continue;
                 list.RemoveRange(i, j - i + 1);
                 list.InsertRange(i, repl);
@@ -395,25 +309,16 @@ namespace SqlServerStandIn
             }
         }
 
-        List<Node> Function(string name, List<List<Node>> args, Node group)
+        List<Node> Function(string name, List<List<Node>> args)
         {
             switch (name)
             {
                 case "ISNULL": return Call("IFNULL", args);
-                case "GETDATE": case "CURRENT_TIMESTAMP": return new List<Node> { W("NOW"), G(new[] { new Node(TK.Num, "3") }) };
-                case "SYSDATETIME": return new List<Node> { W("NOW"), G(new[] { new Node(TK.Num, "6") }) };
-                case "GETUTCDATE": return new List<Node> { W("UTC_TIMESTAMP"), G(new[] { new Node(TK.Num, "3") }) };
+                case "GETDATE": return new List<Node> { W("NOW"), G(new[] { new Node(TK.Num, "3") }) };
                 case "DB_NAME": return new List<Node> { W("DATABASE"), G(new Node[0]) };
-                case "SCOPE_IDENTITY": case "IDENT_CURRENT": return new List<Node> { W("LAST_INSERT_ID"), G(new Node[0]) };
-                case "NEWID": return new List<Node> { W("UUID"), G(new Node[0]) };
-                case "LEN": return new List<Node> { W("CHAR_LENGTH"), G(new[] { W("RTRIM"), G(Join(args)) }) };
-                case "DATALENGTH": return Call("OCTET_LENGTH", args);
-                case "CHARINDEX": return Call("LOCATE", args);
-                case "COUNT_BIG": return Call("COUNT", args);
+                case "SCOPE_IDENTITY": return new List<Node> { W("LAST_INSERT_ID"), G(new Node[0]) };
                 case "UNICODE": // code point of the first character (LINQ compares char members this way)
                     return new List<Node> { W("ORD"), G(new List<Node> { W("CONVERT"), G(new List<Node> { G(Join(args)), Sp(), W("USING"), Sp(), W("utf32") }) }) };
-                case "REPLICATE": return Call("REPEAT", args);
-                case "SQUARE": return Call("POW", new List<List<Node>> { args[0], new List<Node> { new Node(TK.Num, "2") } });
                 case "DATEADD":
                     {
                         if (args.Count != 3) return null;
@@ -426,45 +331,15 @@ namespace SqlServerStandIn
                     }
                 case "DATEDIFF":
                     {
-                        if (args.Count != 3) return null;
-                        var unit = DatePart(args[0]);
-                        var a = G(args[1]); var b = G(args[2]);
-                        switch (unit)
-                        {
-                            case "DAY": return new List<Node> { W("DATEDIFF"), G(new List<Node> { b, O(","), a }) };
-                            case "YEAR": return new List<Node> { G(new List<Node> { W("YEAR"), G(new[] { b }), O("-"), W("YEAR"), G(new[] { a }) }) };
-                            case "MONTH":
-                                return new List<Node> { W("PERIOD_DIFF"), G(new List<Node> {
-                                    W("EXTRACT"), G(new List<Node> { W("YEAR_MONTH"), Sp(), W("FROM"), Sp(), b }), O(","),
-                                    W("EXTRACT"), G(new List<Node> { W("YEAR_MONTH"), Sp(), W("FROM"), Sp(), a }) }) };
-                            case "MS": return new List<Node> { G(new List<Node> { W("TIMESTAMPDIFF"), G(new List<Node> { W("MICROSECOND"), O(","), a, O(","), b }), Sp(), W("DIV"), Sp(), new Node(TK.Num, "1000") }) };
-                            default: return new List<Node> { W("TIMESTAMPDIFF"), G(new List<Node> { W(unit), O(","), a, O(","), b }) };
-                        }
-                    }
-                case "DATEPART":
-                    {
-                        if (args.Count != 2) return null;
-                        var unit = DatePart(args[0]);
-                        var d = G(args[1]);
-                        string f = unit switch { "YEAR" => "YEAR", "MONTH" => "MONTH", "DAY" => "DAYOFMONTH", "HOUR" => "HOUR", "MINUTE" => "MINUTE", "SECOND" => "SECOND", "QUARTER" => "QUARTER", "DAYOFYEAR" => "DAYOFYEAR", "WEEKDAY" => "DAYOFWEEK", "WEEK" => "WEEK", _ => null };
-                        if (unit == "MS") return new List<Node> { G(new List<Node> { W("MICROSECOND"), G(new[] { d }), Sp(), W("DIV"), Sp(), new Node(TK.Num, "1000") }) };
-                        return f == null ? null : new List<Node> { W(f), G(new[] { d }) };
+                        if (args.Count != 3 || DatePart(args[0]) != "DAY") return null;
+                        return new List<Node> { W("DATEDIFF"), G(new List<Node> { G(args[2]), O(","), G(args[1]) }) };
                     }
                 case "CONVERT":
                     {
-                        if (args.Count < 2) return null;
+                        if (args.Count != 2) return null;
                         var t = SqlType.Parse(Render(args[0]));
                         if (t == null) return null;
-                        return Cast(args[1], t, args.Count > 2 ? Render(args[2]).Trim() : null);
-                    }
-                case "CAST":
-                    {
-                        var kids = group.Kids;
-                        int asAt = kids.FindLastIndex(k => k.Is("AS"));
-                        if (asAt < 0) return null;
-                        var t = SqlType.Parse(Render(kids.GetRange(asAt + 1, kids.Count - asAt - 1)));
-                        if (t == null) return null;
-                        return Cast(Trim(kids.GetRange(0, asAt)), t, null);
+                        return Cast(args[1], t);
                     }
             }
             return null;
@@ -474,26 +349,10 @@ namespace SqlServerStandIn
 
         static string DatePart(List<Node> a)
         {
-            string p = Render(a).Trim().Trim('\'').ToLowerInvariant();
-            switch (p)
-            {
-                case "year": case "yy": case "yyyy": return "YEAR";
-                case "quarter": case "qq": case "q": return "QUARTER";
-                case "month": case "mm": case "m": return "MONTH";
-                case "dayofyear": case "dy": case "y": return "DAYOFYEAR";
-                case "day": case "dd": case "d": return "DAY";
-                case "week": case "wk": case "ww": return "WEEK";
-                case "weekday": case "dw": return "WEEKDAY";
-                case "hour": case "hh": return "HOUR";
-                case "minute": case "mi": case "n": return "MINUTE";
-                case "second": case "ss": case "s": return "SECOND";
-                case "millisecond": case "ms": return "MS";
-                case "microsecond": case "mcs": return "MICROSECOND";
-                default: return p.ToUpperInvariant();
-            }
+            return Render(a).Trim().ToUpperInvariant();
         }
 
-        static List<Node> Cast(List<Node> x, SqlType t, string style)
+        static List<Node> Cast(List<Node> x, SqlType t)
         {
             string target;
             switch (t.Kind)
@@ -516,11 +375,8 @@ namespace SqlServerStandIn
                 default:
                     {
                         int chars = t.IsPlp || t.Kind == SqlKind.NText || t.Kind == SqlKind.Text ? 0 : (t.Kind == SqlKind.NVarChar || t.Kind == SqlKind.NChar ? t.MaxLen / 2 : t.MaxLen);
-                        string fmt = style switch { "101" => "%m/%d/%Y", "103" => "%d/%m/%Y", "104" => "%d.%m.%Y", "112" => "%Y%m%d", "120" => "%Y-%m-%d %H:%i:%s", "121" => "%Y-%m-%d %H:%i:%s.%f", "108" => "%H:%i:%s", _ => null };
-                        var inner = fmt != null ? new List<Node> { W("DATE_FORMAT"), G(new List<Node> { G(x), O(","), new Node(TK.Str, fmt) }) } : new List<Node> { G(x) };
                         target = chars > 0 && chars < 65535 ? $"CHAR({chars})" : "CHAR";
-                        var r = new List<Node> { W("CAST"), G(inner.Concat(new[] { Sp(), W("AS"), Sp(), W(target) })) };
-                        return r;
+                        break;
                     }
             }
             return new List<Node> { W("CAST"), G(new List<Node> { G(x), Sp(), W("AS"), Sp(), W(target) }) };
@@ -538,13 +394,8 @@ namespace SqlServerStandIn
                 int k = Next(list, j);
                 if (k >= list.Count) continue;
                 var limit = list[k].K == TK.Group ? Render(list[k].Kids).Trim() : list[k].T;
-                int end = k;
-                int p = Next(list, k);
-                if (p < list.Count && list[p].Is("PERCENT")) end = p;
-                list.RemoveRange(j, end - j + 1);
-                int stop = j;
-                while (stop < list.Count && !(list[stop].Is("UNION") || list[stop].Is("EXCEPT") || list[stop].Is("INTERSECT"))) stop++;
-                list.InsertRange(stop, new[] { Sp(), W("LIMIT"), Sp(), new Node(TK.Word, limit), Sp() });
+                list.RemoveRange(j, k - j + 1);
+                list.AddRange(new[] { Sp(), W("LIMIT"), Sp(), new Node(TK.Word, limit), Sp() });
             }
         }
 
@@ -651,7 +502,7 @@ namespace SqlServerStandIn
             {
                 string f = nonWs[0].T;
                 if (StringFunctions.Contains(f)) return true;
-                if (f.Equals("IFNULL", StringComparison.OrdinalIgnoreCase) || f.Equals("COALESCE", StringComparison.OrdinalIgnoreCase) || f.Equals("NULLIF", StringComparison.OrdinalIgnoreCase))
+                if (f.Equals("IFNULL", StringComparison.OrdinalIgnoreCase))
                     return SplitArgs(nonWs[1].Kids).Any(IsStringish);
                 if (f.Equals("CAST", StringComparison.OrdinalIgnoreCase))
                     return nonWs[1].Kids.Any(k => k.Is("CHAR"));
@@ -684,14 +535,10 @@ namespace SqlServerStandIn
             while (i < nodes.Count && !nodes[i].Is("SELECT")) i++;
             i = Next(nodes, i);
             if (i < nodes.Count && (nodes[i].Is("DISTINCT") || nodes[i].Is("ALL"))) i = Next(nodes, i);
-            if (i < nodes.Count && nodes[i].Is("TOP"))
-            {
-                i = Next(nodes, Next(nodes, i));
-                if (i < nodes.Count && nodes[i].Is("PERCENT")) i = Next(nodes, i);
-            }
+            if (i < nodes.Count && nodes[i].Is("TOP")) i = Next(nodes, Next(nodes, i));
             int end = i;
             while (end < nodes.Count && !(nodes[end].Is("FROM") || nodes[end].Is("INTO") || nodes[end].Is("WHERE") || nodes[end].Is("GROUP")
-                || nodes[end].Is("ORDER") || nodes[end].Is("UNION") || nodes[end].Is("HAVING"))) end++;
+                || nodes[end].Is("ORDER") || nodes[end].Is("HAVING"))) end++;
             var items = SplitArgs(nodes.GetRange(i, end - i));
             var hints = new List<ColumnHint>();
             foreach (var item in items)
@@ -729,19 +576,13 @@ namespace SqlServerStandIn
             while (e.Count == 1 && e[0].K == TK.Group) e = Trim(e[0].Kids);
             var h = new ColumnHint();
             var nws = e.Where(n => n.K != TK.Ws).ToList();
-            if (nws.Count == 1 && nws[0].K == TK.Var && !nws[0].T.StartsWith("@@")) h.Variable = nws[0].T;
+            if (nws.Count == 1 && nws[0].K == TK.Var) h.Variable = nws[0].T;
             else if (nws.Count == 2 && nws[0].K == TK.Word && nws[1].K == TK.Group)
             {
                 string f = nws[0].T.ToUpperInvariant();
                 var args = SplitArgs(nws[1].Kids);
                 if (f == "CONVERT" && args.Count >= 2) h.Exact = SqlType.Parse(Render(args[0]));
-                else if (f == "CAST")
-                {
-                    int at = nws[1].Kids.FindLastIndex(k => k.Is("AS"));
-                    if (at >= 0) h.Exact = SqlType.Parse(Render(nws[1].Kids.GetRange(at + 1, nws[1].Kids.Count - at - 1)));
-                }
                 else if (f == "COUNT") h.Exact = SqlType.Of(SqlKind.Int);
-                else if (f == "COUNT_BIG") h.Exact = SqlType.Of(SqlKind.BigInt);
                 else if (f == "ISNULL" && args.Count == 2)
                 {
                     var first = Hint(args[0]);
