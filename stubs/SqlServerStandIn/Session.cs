@@ -379,7 +379,7 @@ namespace SqlServerStandIn
             {
                 var h = hints?[i];
                 if (h?.Variable != null && _vars.TryGetValue(h.Variable, out var v) && v.Type != null && v.Type.Kind != SqlKind.Null)
-                    h = new ColumnHint { Exact = v.Type.IsPlp || v.Type.Kind == SqlKind.NText || v.Type.Kind == SqlKind.Text ? SqlType.Of(v.Type.Kind == SqlKind.VarBinary ? SqlKind.VarBinary : SqlKind.NVarChar, 0xFFFF) : v.Type };
+                    h = new ColumnHint { Exact = v.Type.IsPlp ? SqlType.Of(v.Type.Kind == SqlKind.VarBinary ? SqlKind.VarBinary : SqlKind.NVarChar, 0xFFFF) : v.Type };
                 cols.Add((schema[i].ColumnName, ColumnType((MySqlDbColumn)schema[i], h)));
             }
             var rows = new List<object[]>();
@@ -437,11 +437,8 @@ namespace SqlServerStandIn
                         int prec = Math.Max(Math.Min(c.NumericPrecision ?? 18, 38), Math.Max(scale, 1));
                         t = SqlType.Of(SqlKind.Decimal, 17, (byte)prec, (byte)scale); break;
                     }
-                case MySqlDbType.Double: t = SqlType.Of(SqlKind.Float); break;
-                case MySqlDbType.Float: t = SqlType.Of(SqlKind.Real); break;
                 case MySqlDbType.DateTime: case MySqlDbType.Timestamp: case MySqlDbType.Newdate: t = SqlType.Of(SqlKind.DateTime); break;
                 case MySqlDbType.Date: t = SqlType.Of(SqlKind.Date); break;
-                case MySqlDbType.Time: t = SqlType.Of(SqlKind.Time, 0, 0, 7); break;
                 case MySqlDbType.Guid: t = SqlType.Of(SqlKind.Guid); break;
                 case MySqlDbType.TinyText: case MySqlDbType.Text: case MySqlDbType.MediumText: case MySqlDbType.LongText: case MySqlDbType.JSON:
                     t = SqlType.NVarChar(0); break;
@@ -559,7 +556,6 @@ namespace SqlServerStandIn
             foreach (var kv in _vars)
             {
                 object v = kv.Value.Value;
-                if (v is DateTimeOffset dto) v = dto.DateTime;
                 if (v is string s && kv.Value.Type?.Kind == SqlKind.Guid) v = Guid.Parse(s);
                 cmd.Parameters.AddWithValue(kv.Key, v ?? DBNull.Value);
             }

@@ -77,7 +77,7 @@ namespace SqlServerStandIn
         public bool ResetConnectionKeepTransaction => (Status & 0x10) != 0;
     }
 
-    enum SqlKind { Null, Bit, TinyInt, SmallInt, Int, BigInt, Decimal, Float, Real, Money, SmallMoney, DateTime, SmallDateTime, Date, Time, DateTime2, DateTimeOffset, Guid, NVarChar, VarChar, NChar, Char, NText, Text, VarBinary, Binary, Image }
+    enum SqlKind { Null, Bit, TinyInt, SmallInt, Int, BigInt, Decimal, Float, DateTime, SmallDateTime, Date, Guid, NVarChar, VarChar, NChar, Char, VarBinary }
 
     /// <summary>A SQL Server type as it travels in TYPE_INFO.</summary>
     sealed class SqlType
@@ -89,7 +89,7 @@ namespace SqlServerStandIn
         public byte Raw;            // the TDS type byte, for types read from the client
 
         public bool IsPlp => MaxLen == 0xFFFF && (Kind == SqlKind.NVarChar || Kind == SqlKind.VarChar || Kind == SqlKind.VarBinary);
-        public bool IsString => Kind == SqlKind.NVarChar || Kind == SqlKind.VarChar || Kind == SqlKind.NChar || Kind == SqlKind.Char || Kind == SqlKind.NText || Kind == SqlKind.Text;
+        public bool IsString => Kind == SqlKind.NVarChar || Kind == SqlKind.VarChar || Kind == SqlKind.NChar || Kind == SqlKind.Char;
         public bool IsInteger => Kind == SqlKind.TinyInt || Kind == SqlKind.SmallInt || Kind == SqlKind.Int || Kind == SqlKind.BigInt;
 
         public static SqlType Of(SqlKind k, int maxLen = 0, byte prec = 0, byte scale = 0) => new SqlType { Kind = k, MaxLen = maxLen, Precision = prec, Scale = scale };
@@ -117,25 +117,15 @@ namespace SqlServerStandIn
                 case "int": case "integer": return Of(SqlKind.Int);
                 case "bigint": return Of(SqlKind.BigInt);
                 case "decimal": case "numeric": return Of(SqlKind.Decimal, 17, (byte)(a1 > 0 ? a1 : 18), (byte)a2);
-                case "money": return Of(SqlKind.Money);
-                case "smallmoney": return Of(SqlKind.SmallMoney);
-                case "float": return a1 > 0 && a1 <= 24 ? Of(SqlKind.Real) : Of(SqlKind.Float);
-                case "real": return Of(SqlKind.Real);
                 case "datetime": return Of(SqlKind.DateTime);
                 case "smalldatetime": return Of(SqlKind.SmallDateTime);
                 case "date": return Of(SqlKind.Date);
-                case "time": return Of(SqlKind.Time, 0, 0, (byte)(a1 >= 0 ? a1 : 7));
-                case "datetime2": return Of(SqlKind.DateTime2, 0, 0, (byte)(a1 >= 0 ? a1 : 7));
-                case "datetimeoffset": return Of(SqlKind.DateTimeOffset, 0, 0, (byte)(a1 >= 0 ? a1 : 7));
                 case "uniqueidentifier": return Of(SqlKind.Guid);
                 case "nvarchar": return a1 == 0xFFFF ? Of(SqlKind.NVarChar, 0xFFFF) : NVarChar(a1 > 0 ? a1 : 30);
                 case "nchar": return Of(SqlKind.NChar, (a1 > 0 ? a1 : 1) * 2);
                 case "varchar": return Of(SqlKind.VarChar, a1 == 0xFFFF ? 0xFFFF : a1 > 0 ? a1 : 30);
                 case "char": return Of(SqlKind.Char, a1 > 0 ? a1 : 1);
-                case "ntext": return Of(SqlKind.NVarChar, 0xFFFF);
-                case "text": return Of(SqlKind.VarChar, 0xFFFF);
-                case "varbinary": case "image": case "rowversion": case "timestamp": return Of(SqlKind.VarBinary, a1 > 0 && a1 != 0xFFFF ? a1 : 0xFFFF);
-                case "binary": return Of(SqlKind.Binary, a1 > 0 ? a1 : 1);
+                case "varbinary": case "rowversion": case "timestamp": return Of(SqlKind.VarBinary, a1 > 0 && a1 != 0xFFFF ? a1 : 0xFFFF);
                 default: return null;
             }
         }
@@ -187,21 +177,14 @@ namespace SqlServerStandIn
                 case 0x7F: return SqlType.Of(SqlKind.BigInt, 8);
                 case 0x3A: return SqlType.Of(SqlKind.SmallDateTime, 4);
                 case 0x3D: return SqlType.Of(SqlKind.DateTime, 8);
-                case 0x3B: return SqlType.Of(SqlKind.Real, 4);
                 case 0x3E: return SqlType.Of(SqlKind.Float, 8);
-                case 0x3C: return SqlType.Of(SqlKind.Money, 8);
-                case 0x7A: return SqlType.Of(SqlKind.SmallMoney, 4);
                 case 0x26: { int l = r.Byte(); return SqlType.Of(l == 1 ? SqlKind.TinyInt : l == 2 ? SqlKind.SmallInt : l == 4 ? SqlKind.Int : SqlKind.BigInt, l); }
                 case 0x68: r.Byte(); return SqlType.Of(SqlKind.Bit, 1);
-                case 0x6D: { int l = r.Byte(); return SqlType.Of(l == 4 ? SqlKind.Real : SqlKind.Float, l); }
-                case 0x6E: { int l = r.Byte(); return SqlType.Of(l == 4 ? SqlKind.SmallMoney : SqlKind.Money, l); }
+                case 0x6D: { int l = r.Byte(); return SqlType.Of(SqlKind.Float, l); }
                 case 0x6F: { int l = r.Byte(); return SqlType.Of(l == 4 ? SqlKind.SmallDateTime : SqlKind.DateTime, l); }
                 case 0x24: { int l = r.Byte(); return SqlType.Of(SqlKind.Guid, l); }
                 case 0x37: case 0x3F: case 0x6A: case 0x6C: { int l = r.Byte(); byte p = r.Byte(), s = r.Byte(); return SqlType.Of(SqlKind.Decimal, l, p, s); }
                 case 0x28: return SqlType.Of(SqlKind.Date);
-                case 0x29: return SqlType.Of(SqlKind.Time, 0, 0, r.Byte());
-                case 0x2A: return SqlType.Of(SqlKind.DateTime2, 0, 0, r.Byte());
-                case 0x2B: return SqlType.Of(SqlKind.DateTimeOffset, 0, 0, r.Byte());
                 case 0xE7: case 0xEF: case 0xA7: case 0xAF:
                     {
                         int l = r.UShort();
@@ -209,15 +192,9 @@ namespace SqlServerStandIn
                         var k = t == 0xE7 ? SqlKind.NVarChar : t == 0xEF ? SqlKind.NChar : t == 0xA7 ? SqlKind.VarChar : SqlKind.Char;
                         return new SqlType { Kind = k, MaxLen = l, Collation = c };
                     }
-                case 0xA5: case 0xAD: { int l = r.UShort(); return SqlType.Of(t == 0xA5 ? SqlKind.VarBinary : SqlKind.Binary, l); }
-                case 0x25: case 0x2D: { int l = r.Byte(); return SqlType.Of(t == 0x25 ? SqlKind.VarBinary : SqlKind.Binary, l); }
+                case 0xA5: { int l = r.UShort(); return SqlType.Of(SqlKind.VarBinary, l); }
+                case 0x25: { int l = r.Byte(); return SqlType.Of(SqlKind.VarBinary, l); }
                 case 0x27: case 0x2F: { int l = r.Byte(); return SqlType.Of(t == 0x27 ? SqlKind.VarChar : SqlKind.Char, l); }
-                case 0x63: case 0x23:
-                    {
-                        r.Int(); var c = r.Bytes(5);
-                        return new SqlType { Kind = t == 0x63 ? SqlKind.NText : SqlKind.Text, MaxLen = int.MaxValue, Collation = c };
-                    }
-                case 0x22: r.Int(); return SqlType.Of(SqlKind.Image, int.MaxValue);
                 default: throw new NotSupportedException("TDS type 0x" + t.ToString("X2") + " is not supported by the stand-in");
             }
         }
@@ -228,18 +205,11 @@ namespace SqlServerStandIn
             switch (t.Kind)
             {
                 case SqlKind.Null: return DBNull.Value;
-                case SqlKind.NText: case SqlKind.Text: case SqlKind.Image:
-                    {
-                        int len = r.Int();
-                        if (len == -1) return DBNull.Value;
-                        var b = r.Bytes(len);
-                        return t.Kind == SqlKind.NText ? Encoding.Unicode.GetString(b) : t.Kind == SqlKind.Text ? (object)Ansi.GetString(b) : b;
-                    }
-                case SqlKind.NVarChar: case SqlKind.NChar: case SqlKind.VarChar: case SqlKind.Char: case SqlKind.VarBinary: case SqlKind.Binary:
+                case SqlKind.NVarChar: case SqlKind.NChar: case SqlKind.VarChar: case SqlKind.Char: case SqlKind.VarBinary:
                     {
                         byte[] b;
                         if (t.IsPlp) b = r.Plp();
-                        else if (rawType == 0x27 || rawType == 0x2F || rawType == 0x25 || rawType == 0x2D) { int l = r.Byte(); b = l == 0xFF ? null : r.Bytes(l); }
+                        else if (rawType == 0x27 || rawType == 0x2F || rawType == 0x25) { int l = r.Byte(); b = l == 0xFF ? null : r.Bytes(l); }
                         else { int l = r.UShort(); b = l == 0xFFFF ? null : r.Bytes(l); }
                         if (b == null) return DBNull.Value;
                         if (t.Kind == SqlKind.NVarChar || t.Kind == SqlKind.NChar) return Encoding.Unicode.GetString(b);
@@ -260,10 +230,7 @@ namespace SqlServerStandIn
                 case SqlKind.SmallInt: return BitConverter.ToInt16(v, 0);
                 case SqlKind.Int: return BitConverter.ToInt32(v, 0);
                 case SqlKind.BigInt: return BitConverter.ToInt64(v, 0);
-                case SqlKind.Real: return BitConverter.ToSingle(v, 0);
                 case SqlKind.Float: return BitConverter.ToDouble(v, 0);
-                case SqlKind.Money: return (decimal)(((long)BitConverter.ToInt32(v, 0) << 32) | BitConverter.ToUInt32(v, 4)) / 10000m;
-                case SqlKind.SmallMoney: return BitConverter.ToInt32(v, 0) / 10000m;
                 case SqlKind.DateTime:
                     return Base1900.AddDays(BitConverter.ToInt32(v, 0)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(v, 4) * 10 / 3.0));
                 case SqlKind.SmallDateTime: return Base1900.AddDays(BitConverter.ToUInt16(v, 0)).AddMinutes(BitConverter.ToUInt16(v, 2));
@@ -276,35 +243,11 @@ namespace SqlServerStandIn
                         return v[0] == 1 ? d : -d;
                     }
                 case SqlKind.Date: return DateTime.MinValue.AddDays(v[0] | (v[1] << 8) | (v[2] << 16));
-                case SqlKind.Time: return TimeSpan.FromTicks(TimeUnits(v, 0, n, t.Scale));
-                case SqlKind.DateTime2:
-                    {
-                        int tl = n - 3;
-                        long ticks = TimeUnits(v, 0, tl, t.Scale);
-                        int days = v[tl] | (v[tl + 1] << 8) | (v[tl + 2] << 16);
-                        return DateTime.MinValue.AddDays(days).AddTicks(ticks);
-                    }
-                case SqlKind.DateTimeOffset:
-                    {
-                        int tl = n - 5;
-                        long ticks = TimeUnits(v, 0, tl, t.Scale);
-                        int days = v[tl] | (v[tl + 1] << 8) | (v[tl + 2] << 16);
-                        short off = BitConverter.ToInt16(v, tl + 3);
-                        return new DateTimeOffset(DateTime.MinValue.AddDays(days).AddTicks(ticks).AddMinutes(off), TimeSpan.FromMinutes(off));
-                    }
             }
             throw new NotSupportedException("value of " + t);
         }
 
-        static bool IsFixed(byte raw) => raw == 0x30 || raw == 0x32 || raw == 0x34 || raw == 0x38 || raw == 0x7F || raw == 0x3A || raw == 0x3D || raw == 0x3B || raw == 0x3E || raw == 0x3C || raw == 0x7A;
-
-        static long TimeUnits(byte[] v, int off, int len, int scale)
-        {
-            long u = 0;
-            for (int i = len - 1; i >= 0; i--) u = (u << 8) | v[off + i];
-            for (int i = scale; i < 7; i++) u *= 10;
-            return u;
-        }
+        static bool IsFixed(byte raw) => raw == 0x30 || raw == 0x32 || raw == 0x34 || raw == 0x38 || raw == 0x7F || raw == 0x3A || raw == 0x3D || raw == 0x3E;
 
         // ---------------------------------------------------------------- writing (server -> client)
         public static void WriteTypeInfo(TdsWriter w, SqlType t)
@@ -316,24 +259,16 @@ namespace SqlServerStandIn
                 case SqlKind.SmallInt: w.Byte(0x26); w.Byte(2); break;
                 case SqlKind.BigInt: w.Byte(0x26); w.Byte(8); break;
                 case SqlKind.Bit: w.Byte(0x68); w.Byte(1); break;
-                case SqlKind.Real: w.Byte(0x6D); w.Byte(4); break;
-                case SqlKind.Float: w.Byte(0x6D); w.Byte(8); break;
-                case SqlKind.Money: w.Byte(0x6E); w.Byte(8); break;
-                case SqlKind.SmallMoney: w.Byte(0x6E); w.Byte(4); break;
                 case SqlKind.DateTime: w.Byte(0x6F); w.Byte(8); break;
                 case SqlKind.SmallDateTime: w.Byte(0x6F); w.Byte(4); break;
                 case SqlKind.Guid: w.Byte(0x24); w.Byte(16); break;
                 case SqlKind.Decimal: w.Byte(0x6A); w.Byte(17); w.Byte(t.Precision); w.Byte(t.Scale); break;
                 case SqlKind.Date: w.Byte(0x28); break;
-                case SqlKind.Time: w.Byte(0x29); w.Byte(t.Scale); break;
-                case SqlKind.DateTime2: w.Byte(0x2A); w.Byte(t.Scale); break;
-                case SqlKind.DateTimeOffset: w.Byte(0x2B); w.Byte(t.Scale); break;
-                case SqlKind.NVarChar: case SqlKind.NText: w.Byte(0xE7); w.UShort(t.Kind == SqlKind.NText ? 0xFFFF : t.MaxLen); w.Raw(t.Collation); break;
+                case SqlKind.NVarChar: w.Byte(0xE7); w.UShort(t.MaxLen); w.Raw(t.Collation); break;
                 case SqlKind.NChar: w.Byte(0xEF); w.UShort(t.MaxLen); w.Raw(t.Collation); break;
-                case SqlKind.VarChar: case SqlKind.Text: w.Byte(0xA7); w.UShort(t.Kind == SqlKind.Text ? 0xFFFF : t.MaxLen); w.Raw(t.Collation); break;
+                case SqlKind.VarChar: w.Byte(0xA7); w.UShort(t.MaxLen); w.Raw(t.Collation); break;
                 case SqlKind.Char: w.Byte(0xAF); w.UShort(t.MaxLen); w.Raw(t.Collation); break;
-                case SqlKind.VarBinary: case SqlKind.Image: w.Byte(0xA5); w.UShort(t.Kind == SqlKind.Image ? 0xFFFF : t.MaxLen); break;
-                case SqlKind.Binary: w.Byte(0xAD); w.UShort(t.MaxLen); break;
+                case SqlKind.VarBinary: w.Byte(0xA5); w.UShort(t.MaxLen); break;
             }
         }
 
@@ -343,12 +278,10 @@ namespace SqlServerStandIn
             bool isNull = v == null || v is DBNull;
             switch (t.Kind)
             {
-                case SqlKind.NVarChar: case SqlKind.NChar: case SqlKind.VarChar: case SqlKind.Char:
-                case SqlKind.NText: case SqlKind.Text: case SqlKind.VarBinary: case SqlKind.Binary: case SqlKind.Image:
+                case SqlKind.NVarChar: case SqlKind.NChar: case SqlKind.VarChar: case SqlKind.Char: case SqlKind.VarBinary:
                     {
-                        bool plp = t.IsPlp || t.Kind == SqlKind.NText || t.Kind == SqlKind.Text || t.Kind == SqlKind.Image;
                         byte[] b = isNull ? null : ToBytes(t, v);
-                        if (plp)
+                        if (t.IsPlp)
                         {
                             if (b == null) { w.ULong(0xFFFFFFFFFFFFFFFF); break; }
                             w.ULong((ulong)b.Length);
@@ -359,7 +292,7 @@ namespace SqlServerStandIn
                         {
                             if (b == null) { w.UShort(0xFFFF); break; }
                             if (b.Length > t.MaxLen) Array.Resize(ref b, t.MaxLen - (t.MaxLen % 2 == 1 && (t.Kind == SqlKind.NVarChar || t.Kind == SqlKind.NChar) ? 1 : 0));
-                            if (t.Kind == SqlKind.NChar || t.Kind == SqlKind.Char || t.Kind == SqlKind.Binary) Array.Resize(ref b, t.MaxLen);
+                            if (t.Kind == SqlKind.NChar || t.Kind == SqlKind.Char) Array.Resize(ref b, t.MaxLen);
                             w.UShort(b.Length); w.Raw(b);
                         }
                         break;
@@ -375,11 +308,11 @@ namespace SqlServerStandIn
         {
             switch (t.Kind)
             {
-                case SqlKind.VarBinary: case SqlKind.Binary: case SqlKind.Image:
+                case SqlKind.VarBinary:
                     if (v is byte[] bb) return bb;
                     if (v is Guid g) return g.ToByteArray();
                     return Encoding.UTF8.GetBytes(Text(v));
-                case SqlKind.VarChar: case SqlKind.Char: case SqlKind.Text:
+                case SqlKind.VarChar: case SqlKind.Char:
                     return Ansi.GetBytes(Text(v));
                 default:
                     return Encoding.Unicode.GetBytes(Text(v));
@@ -402,7 +335,7 @@ namespace SqlServerStandIn
         static void WriteFixed(TdsWriter w, SqlType t, object v)
         {
             var inv = System.Globalization.CultureInfo.InvariantCulture;
-            if (v is string str && t.Kind != SqlKind.Guid && t.Kind != SqlKind.DateTime && t.Kind != SqlKind.Date && t.Kind != SqlKind.DateTime2 && t.Kind != SqlKind.SmallDateTime)
+            if (v is string str && t.Kind != SqlKind.Guid && t.Kind != SqlKind.DateTime && t.Kind != SqlKind.Date && t.Kind != SqlKind.SmallDateTime)
                 v = decimal.Parse(str.Trim(), System.Globalization.NumberStyles.Float, inv);
             if (v is ulong ul && t.IsInteger) v = unchecked((long)ul);
             switch (t.Kind)
@@ -413,14 +346,6 @@ namespace SqlServerStandIn
                 case SqlKind.Null:
                 case SqlKind.Int: w.Byte(4); w.Int(Convert.ToInt32(v is bool b3 ? (b3 ? 1 : 0) : v, inv)); break;
                 case SqlKind.BigInt: w.Byte(8); w.Long(Convert.ToInt64(v is bool b4 ? (b4 ? 1 : 0) : v, inv)); break;
-                case SqlKind.Real: w.Byte(4); w.Raw(BitConverter.GetBytes(Convert.ToSingle(v, inv))); break;
-                case SqlKind.Float: w.Byte(8); w.Raw(BitConverter.GetBytes(Convert.ToDouble(v, inv))); break;
-                case SqlKind.Money:
-                    {
-                        long m = (long)Math.Round(Convert.ToDecimal(v, inv) * 10000m);
-                        w.Byte(8); w.Int((int)(m >> 32)); w.Int((int)(m & 0xFFFFFFFF)); break;
-                    }
-                case SqlKind.SmallMoney: w.Byte(4); w.Int((int)Math.Round(Convert.ToDecimal(v, inv) * 10000m)); break;
                 case SqlKind.Decimal:
                     {
                         decimal d = Math.Round(Convert.ToDecimal(v, inv), t.Scale, MidpointRounding.AwayFromZero);
@@ -453,28 +378,6 @@ namespace SqlServerStandIn
                         int days = (int)(ToDate(v).Date - DateTime.MinValue).TotalDays;
                         w.Byte(3); w.Byte((byte)days); w.Byte((byte)(days >> 8)); w.Byte((byte)(days >> 16)); break;
                     }
-                case SqlKind.Time:
-                    {
-                        TimeSpan ts = v is TimeSpan s ? s : ToDate(v).TimeOfDay;
-                        WriteTime(w, ts.Ticks, t.Scale, 0, true); break;
-                    }
-                case SqlKind.DateTime2:
-                    {
-                        DateTime d = ToDate(v);
-                        WriteTime(w, d.TimeOfDay.Ticks, t.Scale, (int)(d.Date - DateTime.MinValue).TotalDays, false); break;
-                    }
-                case SqlKind.DateTimeOffset:
-                    {
-                        var dto = v is DateTimeOffset o ? o : new DateTimeOffset(ToDate(v), TimeSpan.Zero);
-                        var u = dto.UtcDateTime;
-                        int tl = TimeLen(t.Scale);
-                        w.Byte((byte)(tl + 5));
-                        WriteTimeBytes(w, u.TimeOfDay.Ticks, t.Scale, tl);
-                        int days = (int)(u.Date - DateTime.MinValue).TotalDays;
-                        w.Byte((byte)days); w.Byte((byte)(days >> 8)); w.Byte((byte)(days >> 16));
-                        w.Short((short)dto.Offset.TotalMinutes);
-                        break;
-                    }
                 case SqlKind.Guid:
                     {
                         Guid g = v is Guid gg ? gg : v is byte[] gb && gb.Length == 16 ? new Guid(gb) : Guid.Parse(Text(v));
@@ -487,26 +390,8 @@ namespace SqlServerStandIn
         static DateTime ToDate(object v)
         {
             if (v is DateTime d) return d;
-            if (v is DateTimeOffset o) return o.DateTime;
             if (v is string s) return DateTime.Parse(s, System.Globalization.CultureInfo.InvariantCulture);
             return Convert.ToDateTime(v, System.Globalization.CultureInfo.InvariantCulture);
-        }
-
-        static int TimeLen(int scale) => scale <= 2 ? 3 : scale <= 4 ? 4 : 5;
-
-        static void WriteTime(TdsWriter w, long ticks, int scale, int days, bool timeOnly)
-        {
-            int tl = TimeLen(scale);
-            w.Byte((byte)(timeOnly ? tl : tl + 3));
-            WriteTimeBytes(w, ticks, scale, tl);
-            if (!timeOnly) { w.Byte((byte)days); w.Byte((byte)(days >> 8)); w.Byte((byte)(days >> 16)); }
-        }
-
-        static void WriteTimeBytes(TdsWriter w, long ticks, int scale, int len)
-        {
-            long u = ticks;
-            for (int i = scale; i < 7; i++) u /= 10;
-            for (int i = 0; i < len; i++) { w.Byte((byte)u); u >>= 8; }
         }
 
         // ---------------------------------------------------------------- tokens

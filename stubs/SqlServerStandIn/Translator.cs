@@ -362,19 +362,14 @@ namespace SqlServerStandIn
                 case SqlKind.TinyInt: target = "UNSIGNED"; break;
                 case SqlKind.SmallInt: case SqlKind.Int: case SqlKind.BigInt: target = "SIGNED"; break;
                 case SqlKind.Decimal: target = $"DECIMAL({Math.Min((int)t.Precision, 65)},{t.Scale})"; break;
-                case SqlKind.Money: case SqlKind.SmallMoney: target = "DECIMAL(19,4)"; break;
-                case SqlKind.Float: target = "DOUBLE"; break;
-                case SqlKind.Real: target = "FLOAT"; break;
                 case SqlKind.DateTime: target = "DATETIME(3)"; break;
                 case SqlKind.SmallDateTime: target = "DATETIME"; break;
-                case SqlKind.DateTime2: case SqlKind.DateTimeOffset: target = "DATETIME(6)"; break;
                 case SqlKind.Date: target = "DATE"; break;
-                case SqlKind.Time: target = "TIME(6)"; break;
                 case SqlKind.Guid: target = "CHAR(36)"; break;
-                case SqlKind.VarBinary: case SqlKind.Binary: case SqlKind.Image: target = "BINARY"; break;
+                case SqlKind.VarBinary: target = "BINARY"; break;
                 default:
                     {
-                        int chars = t.IsPlp || t.Kind == SqlKind.NText || t.Kind == SqlKind.Text ? 0 : (t.Kind == SqlKind.NVarChar || t.Kind == SqlKind.NChar ? t.MaxLen / 2 : t.MaxLen);
+                        int chars = t.IsPlp ? 0 : (t.Kind == SqlKind.NVarChar || t.Kind == SqlKind.NChar ? t.MaxLen / 2 : t.MaxLen);
                         target = chars > 0 && chars < 65535 ? $"CHAR({chars})" : "CHAR";
                         break;
                     }
