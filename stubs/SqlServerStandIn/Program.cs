@@ -2,7 +2,6 @@
 // Listens on 127.0.0.1, speaks TDS to SqlClient and runs the T-SQL it receives on the local MariaDB.
 //
 //   dotnet SqlServerStandIn.dll [--port 1433] [--mariadb "Server=127.0.0.1;Port=3306"] [--log run/standin-sql.log]
-// The same settings can come from the environment: STANDIN_PORT, STANDIN_MARIADB, STANDIN_LOG.
 // The user, password and database of each MariaDB connection are those of the client's login.
 using System;
 using System.IO;
@@ -21,9 +20,8 @@ namespace SqlServerStandIn
 
         static int Main(string[] args)
         {
-            int port = int.TryParse(Environment.GetEnvironmentVariable("STANDIN_PORT"), out var p) ? p : 1433;
-            MariaDb = Environment.GetEnvironmentVariable("STANDIN_MARIADB") ?? MariaDb;
-            string log = Environment.GetEnvironmentVariable("STANDIN_LOG");
+            int port = 1433;
+            string log = null;
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
                 switch (args[i])
