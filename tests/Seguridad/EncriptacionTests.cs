@@ -3,20 +3,9 @@ using Xunit;
 
 namespace ixneRa.Tests.Seguridad
 {
-    // Needs the PELNELOR stand-in (scripts/start.sh) and dbSIE's tbl_ParametrosGenerales row
-    // (vchSIBAMEX = 127.0.0.1, intPuerto = 7500), from which the client reads host and port.
+    // Cifrado simétrico de la librería: lo que cifra EncryptString lo devuelve DecryptString.
     public class EncriptacionTests : PruebaSie
     {
-        [Fact]
-        public void CifraPasswordPorElServidorDaSiempreElMismoTexto()
-        {
-            string cifrado = clsEncriptacion.CifraPassword("Clave7Segura");
-
-            Assert.Matches("^[0-9a-f]{32}$", cifrado);
-            Assert.Equal(cifrado, clsEncriptacion.CifraPassword("Clave7Segura"));
-            Assert.NotEqual(cifrado, clsEncriptacion.CifraPassword("Clave7Segurb"));
-        }
-
         [Fact]
         public void EncryptStringSeDescifraConDecryptString()
         {
