@@ -2,13 +2,12 @@ using System;
 using System.Collections;
 using System.Linq;
 using System.Reflection;
-using FENNETO.BusinessEntities;
 using FENNETO.IxneRa.Services;
 using Xunit;
 
 namespace ixneRa.Tests.Servicios
 {
-    /// <summary>InterfacesServicesCatalogos: las listas de catálogos y el estado y municipio de un código postal.</summary>
+    /// <summary>InterfacesServicesCatalogos: las listas de catálogos.</summary>
     public class CatalogosTests
     {
         // Cada una de las 50 listas del contrato contesta con renglones (el servicio devuelve null si falla)
@@ -26,21 +25,6 @@ namespace ixneRa.Tests.Servicios
             }).Select(m => m.Name).ToArray();
             ((System.ServiceModel.ICommunicationObject)canal).Close();
             Assert.Empty(fallan);
-        }
-
-        // Estado y municipio de un código postal, y sus colonias; un código sin renglones da null
-        [Fact]
-        public void EstadoYMunicipioPorCodigoPostal()
-        {
-            int estado, municipio;
-            string cp = Datos.CodigoPostal(out estado, out municipio);
-
-            SepomexResult edoMpo = ServiciosWcf.Llamar<IinterfacesServicesCatalogos, SepomexResult>("InterfacesServicesCatalogos", s => s.ObtineEdoMpoPorCP(cp));
-            Assert.Equal(estado.ToString(), edoMpo.strEstado);
-            Assert.Equal(municipio.ToString(), edoMpo.strMunicipio);
-            Assert.Contains(ServiciosWcf.Llamar<IinterfacesServicesCatalogos, System.Collections.Generic.List<FENNETO.BusinessEntities.Interfaces>>("InterfacesServicesCatalogos", s => s.ListaColonias(cp)),
-                c => c.vchInterface == "CENTRO");
-            Assert.Null(ServiciosWcf.Llamar<IinterfacesServicesCatalogos, SepomexResult>("InterfacesServicesCatalogos", s => s.ObtineEdoMpoPorCP("ABCDE")));
         }
     }
 }

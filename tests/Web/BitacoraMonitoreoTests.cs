@@ -13,9 +13,9 @@ namespace ixneRa.Tests.Web
         {
             string usuario = "u" + DatosWeb.Sufijo();
             var fecha = new DateTime(2100 + new Random().Next(800), 3, 15);
-            int id = Convert.ToInt32(DatosWeb.Escalar("INSERT INTO tbl_BitacoraInterfaces (intInterfaceid, datFechaCorte, vchUsuario, datFecha, intRegistros, txtLayout) VALUES (1, @p0, @p1, GETDATE(), 2, @p2); SELECT SCOPE_IDENTITY()",
+            int id = Convert.ToInt32(Sihcei.Escalar("INSERT INTO tbl_BitacoraInterfaces (intInterfaceid, datFechaCorte, vchUsuario, datFecha, intRegistros, txtLayout) VALUES (1, @p0, @p1, GETDATE(), 2, @p2); SELECT SCOPE_IDENTITY()",
                 fecha, usuario, "1|PRIMERA\r2|SEGUNDA"));
-            string negocio = (string)DatosWeb.Escalar("SELECT chNegocio FROM tbl_Interfaces WHERE intInterfaceid = 1");
+            string negocio = (string)Sihcei.Escalar("SELECT chNegocio FROM tbl_Interfaces WHERE intInterfaceid = 1");
 
             Navegador nav = DatosWeb.Entra();
             nav.Get("Interfaces/frmBitacoraInterface.aspx");
@@ -37,7 +37,7 @@ namespace ixneRa.Tests.Web
         {
             var fecha = new DateTime(2100 + new Random().Next(800), 1 + new Random().Next(12), 10);
             for (int i = 0; i < 3; i++)
-                DatosWeb.Escalar("INSERT INTO tbl_MovimientosContables (iOperacionId, sintTipoMovimientoID, decMonto, datFecha, chTipo) VALUES (1, 1, 100, @p0, 'C')", fecha.AddDays(-i));
+                Sihcei.Escalar("INSERT INTO tbl_MovimientosContables (iOperacionId, sintTipoMovimientoID, decMonto, datFecha, chTipo) VALUES (1, 1, 100, @p0, 'C')", fecha.AddDays(-i));
             Navegador nav = DatosWeb.Entra();
             nav.Get("Monitoreo/fmMonitoreo.aspx");
             nav.Post(new Dictionary<string, string> { { "txtFecha", fecha.ToString("dd/MM/yyyy") } }, "btnBusca");

@@ -12,7 +12,7 @@ namespace ixneRa.Tests.Web
         static string Renglon(Navegador nav, int id)
         {
             nav.Get("Interfaces/frmCatInterfaces.aspx");
-            List<int> ids = DatosWeb.Filas("SELECT intInterfaceid FROM tbl_Interfaces WHERE bitActivo = 1 ORDER BY intInterfaceid").Select(f => Convert.ToInt32(f[0])).ToList();
+            List<int> ids = Sihcei.Filas("SELECT intInterfaceid FROM tbl_Interfaces WHERE bitActivo = 1 ORDER BY intInterfaceid").Select(f => Convert.ToInt32(f[0])).ToList();
             int pos = ids.IndexOf(id);
             if (pos >= 10) nav.Post(new Dictionary<string, string> { { "txtGoToPage", (pos / 10 + 1).ToString() } }, target: "txtGoToPage");
             return "GV_Catalogos$" + (pos % 10) + "$";
@@ -20,7 +20,7 @@ namespace ixneRa.Tests.Web
 
         static int NuevaInterfaz(string nombre)
         {
-            return Convert.ToInt32(DatosWeb.Escalar("INSERT INTO tbl_Interfaces (vchInterface) VALUES (@p0); SELECT SCOPE_IDENTITY()", nombre));
+            return Convert.ToInt32(Sihcei.Escalar("INSERT INTO tbl_Interfaces (vchInterface) VALUES (@p0); SELECT SCOPE_IDENTITY()", nombre));
         }
 
         [Fact]
@@ -28,7 +28,7 @@ namespace ixneRa.Tests.Web
         {
             Navegador nav = DatosWeb.Entra();
             nav.Get("Interfaces/frmCatInterfaces.aspx");
-            var nombres = DatosWeb.Filas("SELECT vchInterface FROM tbl_Interfaces WHERE bitActivo = 1 ORDER BY intInterfaceid").Select(f => (string)f[0]).ToList();
+            var nombres = Sihcei.Filas("SELECT vchInterface FROM tbl_Interfaces WHERE bitActivo = 1 ORDER BY intInterfaceid").Select(f => (string)f[0]).ToList();
             Assert.Contains(" " + nombres[0] + " ", nav.Texto);
             Assert.DoesNotContain(" " + nombres[10] + " ", nav.Texto);
             nav.Post(new Dictionary<string, string> { { "txtGoToPage", "2" } }, target: "txtGoToPage");
@@ -43,7 +43,7 @@ namespace ixneRa.Tests.Web
             nav.Get("Interfaces/frmCatInterfaces.aspx");
             nav.Post(boton: "BtnNuevo");
             nav.Post(new Dictionary<string, string> { { "dvDetalleCatalogo$vchInterfaces", nombre } }, "btnActualiza");
-            object id = DatosWeb.Escalar("SELECT intInterfaceid FROM tbl_Interfaces WHERE vchInterface = @p0", nombre);
+            object id = Sihcei.Escalar("SELECT intInterfaceid FROM tbl_Interfaces WHERE vchInterface = @p0", nombre);
             Assert.NotNull(id);
             Assert.Contains("REGISTRO No. " + id + " SE HA INGRESADO SATISFACTORIAMENTE.", nav.Texto);
         }
@@ -59,7 +59,7 @@ namespace ixneRa.Tests.Web
             string nuevo = "EDITADA" + DatosWeb.Sufijo();
             nav.Post(new Dictionary<string, string> { { "dvEditaCatalogo$vchInterfaces", nuevo } }, "Button4");
             Assert.Contains("REGISTRO " + id + " ACTUALIZADO SATISFACTORIAMENTE", nav.Texto);
-            Assert.Equal(nuevo, DatosWeb.Escalar("SELECT vchInterface FROM tbl_Interfaces WHERE intInterfaceid = @p0", id));
+            Assert.Equal(nuevo, Sihcei.Escalar("SELECT vchInterface FROM tbl_Interfaces WHERE intInterfaceid = @p0", id));
         }
 
         [Fact]
@@ -69,7 +69,7 @@ namespace ixneRa.Tests.Web
             Navegador nav = DatosWeb.Entra();
             nav.Post(boton: Renglon(nav, id) + "BtnElimina");
             Assert.Contains("REGISTRO " + id + " ELIMINADO SATISFACTORIAMENTE", nav.Texto);
-            Assert.Equal(false, Convert.ToBoolean(DatosWeb.Escalar("SELECT bitActivo FROM tbl_Interfaces WHERE intInterfaceid = @p0", id)));
+            Assert.Equal(false, Convert.ToBoolean(Sihcei.Escalar("SELECT bitActivo FROM tbl_Interfaces WHERE intInterfaceid = @p0", id)));
         }
     }
 }

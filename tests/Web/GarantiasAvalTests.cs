@@ -24,15 +24,15 @@ namespace ixneRa.Tests.Web
             nav.Post(boton: "btnAgrega");
             nav.Post(Garantia("Casa " + nombre, "150000.50"), "btnGuardaGarantia");
             Assert.Contains("Se actualizo el registro con exito", nav.Alertas);
-            object id = DatosWeb.Escalar("SELECT iGarantiasId FROM tbl_Garantias WHERE iOperacionId = @p0 AND vchDescripcion = @p1 AND nValorComercial = 150000.50 AND sintIndividual = 1", credito, "Casa " + nombre);
+            object id = Sihcei.Escalar("SELECT iGarantiasId FROM tbl_Garantias WHERE iOperacionId = @p0 AND vchDescripcion = @p1 AND nValorComercial = 150000.50 AND sintIndividual = 1", credito, "Casa " + nombre);
             Assert.NotNull(id);
             Assert.Contains(" " + id + " PRENDARIA Casa " + nombre + " 150000.50 PESOS ", nav.Texto);
 
             nav.Post(boton: "grvGarantias$ctl02$btnGo");
             Assert.Contains("value=\"Casa " + nombre + "\"", nav.Html);
             nav.Post(new Dictionary<string, string> { { "txtDescripcion", "Terreno " + nombre }, { "txtValorComercial", "200000" } }, "btnGuardaGarantia");
-            Assert.Equal(1, DatosWeb.Filas("SELECT 1 FROM tbl_Garantias WHERE iOperacionId = @p0", credito).Count);
-            Assert.Equal("Terreno " + nombre, DatosWeb.Escalar("SELECT vchDescripcion FROM tbl_Garantias WHERE iGarantiasId = @p0", id));
+            Assert.Equal(1, Sihcei.Filas("SELECT 1 FROM tbl_Garantias WHERE iOperacionId = @p0", credito).Count);
+            Assert.Equal("Terreno " + nombre, Sihcei.Escalar("SELECT vchDescripcion FROM tbl_Garantias WHERE iGarantiasId = @p0", id));
             Assert.Contains(" " + id + " PRENDARIA Terreno " + nombre + " 200000.00 ", nav.Texto);
         }
 
@@ -47,7 +47,7 @@ namespace ixneRa.Tests.Web
             nav.Post(boton: "btnGuardaGarantia");
             Assert.Contains("Capture el Valor Comercial", nav.Texto);
             Assert.Contains("Seleccione el Tipo de Garantía", nav.Texto);
-            Assert.Empty(DatosWeb.Filas("SELECT 1 FROM tbl_Garantias WHERE iOperacionId = @p0", credito));
+            Assert.Empty(Sihcei.Filas("SELECT 1 FROM tbl_Garantias WHERE iOperacionId = @p0", credito));
         }
 
         [Fact]
@@ -65,7 +65,7 @@ namespace ixneRa.Tests.Web
             Assert.Contains("value=\"Lopez\"", nav.Html);
             nav.Post(new Dictionary<string, string> { { "ddlTipoAval", "1" } }, "btnGuardar");
             Assert.Contains("Se guardo el Partícipe con exito", nav.Alertas);
-            object[] fila = DatosWeb.Filas("SELECT Consec, iParticipeId, tintTipoAvalID FROM tbl_Participes WHERE iOperacionId = @p0 AND iParticipeTipoId = 2", credito)[0];
+            object[] fila = Sihcei.Filas("SELECT Consec, iParticipeId, tintTipoAvalID FROM tbl_Participes WHERE iOperacionId = @p0 AND iParticipeTipoId = 2", credito)[0];
             Assert.Equal(persona, Convert.ToInt32(fila[1]));
             Assert.Equal(1, Convert.ToInt32(fila[2]));
             Assert.Contains(" " + fila[0] + " " + nombre + " Lopez Ruiz " + rfc, nav.Texto);
@@ -81,7 +81,7 @@ namespace ixneRa.Tests.Web
             nav.Post(boton: "btnAgregar");
             nav.Post(boton: "btnGuardar");
             Assert.Contains("Capture el Nombre y el RFC del Partícipe.", nav.Alertas);
-            Assert.Empty(DatosWeb.Filas("SELECT 1 FROM tbl_Participes WHERE iOperacionId = @p0", credito));
+            Assert.Empty(Sihcei.Filas("SELECT 1 FROM tbl_Participes WHERE iOperacionId = @p0", credito));
         }
     }
 }

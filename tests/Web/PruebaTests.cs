@@ -31,7 +31,7 @@ namespace ixneRa.Tests.Web
             nav.Post(boton: "btnAgregar");
             nav.Post(new Dictionary<string, string> { { "wucPersona1$txtNombre", "Luis" + nombre }, { "wucPersona1$txtApPaterno", "Perez" }, { "wucPersona1$txtRFC", "PELU800101XX" + nombre[1] } }, "btnGuardar");
             Assert.Contains("Se guardo el Partícipe con exito", nav.Alertas);
-            object consec = DatosWeb.Escalar("SELECT Consec FROM tbl_Participes WHERE iOperacionId = @p0 AND iParticipeTipoId = 3 AND sPrimerNombre = @p1", credito, "Luis" + nombre);
+            object consec = Sihcei.Escalar("SELECT Consec FROM tbl_Participes WHERE iOperacionId = @p0 AND iParticipeTipoId = 3 AND sPrimerNombre = @p1", credito, "Luis" + nombre);
             Assert.NotNull(consec);
             Assert.Contains(" " + consec + " Luis" + nombre + " Perez ", nav.Texto);
         }
@@ -43,12 +43,12 @@ namespace ixneRa.Tests.Web
             Navegador nav = Abre("E", out credito, out persona, out nombre);
             Assert.Contains("value=\"" + nombre + "\"", nav.Html);
             // los ejecutivos llegan de fuera del programa; el RFC de una persona moral (negocio empresarial) lleva tres letras
-            int ejecutivo = Convert.ToInt32(DatosWeb.Escalar("INSERT INTO tbl_CAT_EjecutivosBancarios (vchNombre) VALUES (@p0); SELECT SCOPE_IDENTITY()", "EJECUTIVO " + nombre));
+            int ejecutivo = Convert.ToInt32(Sihcei.Escalar("INSERT INTO tbl_CAT_EjecutivosBancarios (vchNombre) VALUES (@p0); SELECT SCOPE_IDENTITY()", "EJECUTIVO " + nombre));
             nav.Get("Interfaces/frmPrueba.aspx?intPersona=" + persona);
             nav.Post(new Dictionary<string, string> { { "txtRFC", "LOR" + nombre.Substring(1) + "AB1" }, { "txtNombreCNBV", "CNBV " + nombre }, { "txtTelefono", "5550001111" }, { "txtNumEmpleados", "12" },
                 { "ddlActividadEconomica", "2" }, { "ddlSectorEconomico", "2" }, { "ddlIndustria", "2" }, { "ddlSucursal", "1" }, { "ddlFisicaMoral", "2" }, { "ddlEjecutivo", ejecutivo.ToString() } }, "btnGuardaPersona");
             Assert.Contains("Se guardaron los datos del cliente", nav.Alertas);
-            object[] fila = DatosWeb.Filas("SELECT vchNombreCNBV, vchTelefono, sintNumeroEmpleados, intEjecutivoID FROM tbl_ClientesIxneRa WHERE iPersonaId = @p0 AND chNegocio = 'E'", persona)[0];
+            object[] fila = Sihcei.Filas("SELECT vchNombreCNBV, vchTelefono, sintNumeroEmpleados, intEjecutivoID FROM tbl_ClientesIxneRa WHERE iPersonaId = @p0 AND chNegocio = 'E'", persona)[0];
             Assert.Equal(new object[] { "CNBV " + nombre, "5550001111", (short)12, ejecutivo }, fila);
             nav.Get("Interfaces/frmPrueba.aspx?intPersona=" + persona);
             Assert.Contains("value=\"CNBV " + nombre + "\"", nav.Html);
@@ -75,7 +75,7 @@ namespace ixneRa.Tests.Web
             nav.Post(target: "btnEditar");
             nav.Post(new Dictionary<string, string> { { "txtCorreo", "otro" + nombre + "@correo.mx" } }, target: "btnActualizar");
             Assert.Contains(" otro" + nombre + "@correo.mx ", nav.Texto);
-            Assert.Equal("otro" + nombre + "@correo.mx", DatosWeb.Filas("SELECT sCampo1 FROM tbl_Personas_Identificaciones WHERE iPersonaId = @p0 AND iCveTipoIdentificacion = 16", persona)[0][0]);
+            Assert.Equal("otro" + nombre + "@correo.mx", Sihcei.Filas("SELECT sCampo1 FROM tbl_Personas_Identificaciones WHERE iPersonaId = @p0 AND iCveTipoIdentificacion = 16", persona)[0][0]);
         }
 
         [Fact]
@@ -83,7 +83,7 @@ namespace ixneRa.Tests.Web
         {
             int credito, persona; string nombre;
             Navegador nav = Abre("I", out credito, out persona, out nombre);
-            string cp = DatosWeb.CodigoPostal();
+            string cp = Sihcei.CodigoPostal();
             for (int vez = 0; vez < 2; vez++)
             {
                 nav.Post(boton: "btnDomicilio");
@@ -92,7 +92,7 @@ namespace ixneRa.Tests.Web
                 nav.Post(new Dictionary<string, string> { { "ddlTipoDomicilio", "1" }, { "txtCalle", "Reforma " + vez }, { "txtNumExterior", "10" }, { "ddlColonia", "COL " + cp } }, "btnGuardaDomicilio");
             }
             Assert.Contains("No es posible agregar  mas de un domicilio  de Residencia.", nav.Alertas);
-            Assert.Equal("Reforma 0", DatosWeb.Escalar("SELECT sCalle FROM tbl_Personas_Domicilios WHERE iPersonaId = @p0", persona));
+            Assert.Equal("Reforma 0", Sihcei.Escalar("SELECT sCalle FROM tbl_Personas_Domicilios WHERE iPersonaId = @p0", persona));
             Assert.Contains(" Reforma 0 ", nav.Texto);
         }
 
@@ -124,12 +124,12 @@ namespace ixneRa.Tests.Web
         {
             int credito, persona; string nombre;
             Navegador nav = Abre("E", out credito, out persona, out nombre);
-            string cp = DatosWeb.CodigoPostal();
+            string cp = Sihcei.CodigoPostal();
             var valores = Creditos(nav, cp);
             nav.Post(valores, "btnGuardaCredito");
             Assert.Contains("Se guardo el credito empresarial. Se guardo el credito hipotecario.", nav.Alertas);
-            Assert.Equal(valores["wucCredEmpresCredito1$ddlTipoLinea"], Convert.ToString(DatosWeb.Escalar("SELECT tintTipoLinRevID FROM tbl_CreditoEmpresarial WHERE iOperacionId = @p0", credito)));
-            object[] fila = DatosWeb.Filas("SELECT sCodigoPostal, decImporteIngreso FROM tbl_CreditoHipotecario WHERE iOperacionId = @p0", credito)[0];
+            Assert.Equal(valores["wucCredEmpresCredito1$ddlTipoLinea"], Convert.ToString(Sihcei.Escalar("SELECT tintTipoLinRevID FROM tbl_CreditoEmpresarial WHERE iOperacionId = @p0", credito)));
+            object[] fila = Sihcei.Filas("SELECT sCodigoPostal, decImporteIngreso FROM tbl_CreditoHipotecario WHERE iOperacionId = @p0", credito)[0];
             Assert.Equal(new object[] { cp, 250000m }, fila);
 
             nav.Get("Interfaces/frmPrueba.aspx?intCredito=" + credito);
@@ -145,7 +145,7 @@ namespace ixneRa.Tests.Web
             Navegador nav = Abre("I", out credito, out persona, out nombre);
             nav.Post(Creditos(nav, "00000"), "btnGuardaCredito");
             Assert.Contains("El Codigo Postal no existe.", string.Join(" ", nav.Alertas));
-            Assert.Equal(DBNull.Value, DatosWeb.Escalar("SELECT sCodigoPostal FROM tbl_CreditoHipotecario WHERE iOperacionId = @p0", credito) ?? DBNull.Value);
+            Assert.Equal(DBNull.Value, Sihcei.Escalar("SELECT sCodigoPostal FROM tbl_CreditoHipotecario WHERE iOperacionId = @p0", credito) ?? DBNull.Value);
         }
 
         [Fact]
@@ -154,7 +154,7 @@ namespace ixneRa.Tests.Web
             int credito, persona; string nombre;
             Navegador nav = Abre("E", out credito, out persona, out nombre);
             foreach (var lista in new[] { new[] { "ddlReestructura", "tbl_CAT_EstatusReestructura" }, new[] { "ddlInstFondeador", "tbl_CAT_Institucion" }, new[] { "ddlInformacionRecuperacion", "tbl_CAT_InformacionRecuperacion" } })
-                Assert.Equal(Convert.ToInt32(DatosWeb.Escalar("SELECT COUNT(*) FROM " + lista[1])) + 1, nav.Opciones("wucCreditoEmpresarial1$" + lista[0]).Count);
+                Assert.Equal(Convert.ToInt32(Sihcei.Escalar("SELECT COUNT(*) FROM " + lista[1])) + 1, nav.Opciones("wucCreditoEmpresarial1$" + lista[0]).Count);
         }
     }
 }

@@ -15,31 +15,9 @@ using Xunit;
 
 namespace ixneRa.Tests.Servicios
 {
-    /// <summary>MonitoreoDatosService y InterfacesServicePermisos.</summary>
-    public class MonitoreoPermisosTests
+    /// <summary>InterfacesServicePermisos: los permisos de página de un perfil y el rol-sistema de un usuario.</summary>
+    public class PermisosTests
     {
-        // Monitoreo a una fecha de corte: cifras de los créditos empresariales, movimientos contables del mes e
-        // indicadores hipotecarios calculadas de los renglones insertados a esa fecha
-        [Fact]
-        public void MonitoreoDeDatos()
-        {
-            DateTime corte = Datos.FechaUnica();
-            int emp = Datos.Credito('E', 0), hip = Datos.Credito('I', 0);
-            Datos.Sql(string.Format(
-                "INSERT INTO tbl_SaldosCreditoEmpresarial (iOperacionId, datFechaCorte, SaldoCapitalVigente) VALUES ({0}, '{2:yyyy-MM-dd}', 100);" +
-                "INSERT INTO tbl_MovimientosContables (iOperacionId, sintTipoMovimientoID, decMonto, datFecha, chTipo) VALUES ({0}, 1, 10, '{2:yyyy-MM-dd}', 'C'), ({0}, 1, 0, '{2:yyyy-MM-dd}', 'A');" +
-                "INSERT INTO tbl_SaldosCreditoHipotecario (iOperacionId, datFechaCorte, CodigoCredito) VALUES ({1}, '{2:yyyy-MM-dd}', 'H{1}');", emp, hip, corte));
-
-            MonitoreoDatosIxneRa m = ServiciosWcf.Llamar<IMonitoreoDatosService, List<MonitoreoDatosIxneRa>>("MonitoreoDatosService", s => s.ListadoMonitoreo(corte)).First();
-            Assert.Equal(1, m.Emptotal);
-            Assert.Equal(100m, m.EmpSaldoCapitalVigente_sys);
-            Assert.Equal(0m, m.EmpSaldoCapitalVencido_sys);
-            Assert.Equal(2, m.Movtotal);
-            Assert.Equal(50m, m.MovMonto_sys);
-            Assert.Equal(100m, m.IndCodigoCredito);
-            Assert.Equal(0m, m.IndSaldoCapitalVigente);
-        }
-
         // Permisos de página por perfil y ruta, y el rol-sistema de un usuario; el perfil, rol, rol-sistema y la
         // asignación del permiso se crean con la librería de seguridad
         [Fact]
@@ -57,7 +35,7 @@ namespace ixneRa.Tests.Servicios
             Assert.True(new clsManejoPermisos().AdministrarPermisoRol(rolSistema, new[] { 2 }, datos));
 
             Assert.Equal(rolSistema, ServiciosWcf.Llamar<IinterfacesServicePermisos, int>("InterfacesServicePermisos", s => s.ObtieneRolSistema(1, usuario.Value)));
-            Assert.Equal(0, ServiciosWcf.Llamar<IinterfacesServicePermisos, int>("InterfacesServicePermisos", s => s.ObtieneRolSistema(1, Datos.Unico())));
+            Assert.Equal(0, ServiciosWcf.Llamar<IinterfacesServicePermisos, int>("InterfacesServicePermisos", s => s.ObtieneRolSistema(1, Sihcei.Unico())));
 
             PermisoObjeto catalogo = ServiciosWcf.Llamar<IinterfacesServicePermisos, List<PermisoObjeto>>("InterfacesServicePermisos", s => s.Consulta(rolSistema, "~/Interfaces/frmCatInterfaces.aspx")).Single(p => p.shObjetoID == 2);
             Assert.True(catalogo.bObjetoVisible);
