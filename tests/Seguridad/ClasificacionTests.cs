@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Seguridad.DataAccessIntegration.Clasificacion;
 using Seguridad.Logic.Clasificacion;
 using Xunit;
@@ -12,23 +15,31 @@ namespace ixneRa.Tests.Seguridad
     // Áreas, departamentos, puestos y sucursales: guardar por su procedimiento, listar, buscar por nombre, leer uno.
     public class ClasificacionTests : PruebaSie
     {
+        // Un registro de catálogo por sus operaciones 1 (alta), 2 (cambio) y 3 (baja): el nombre repetido se rechaza (-1), se
+        // encuentra por nombre, inactivo sigue en la lista completa y sale de la de activos, y eliminado ya no se lee. campoId nombra su id.
+        static void SeGuardaBuscaYElimina<T>(T registro, string campoId, Func<int, int?> opera, Func<List<T>> busca, Func<T> lee, Func<bool, List<T>> lista)
+        {
+            PropertyInfo campo = typeof(T).GetProperty(campoId);
+            Func<T, int> id = x => Convert.ToInt32(campo.GetValue(x));
+            campo.SetValue(registro, Convert.ChangeType(opera(1).Value, campo.PropertyType));
+            Assert.Equal(-1, opera(1));
+            Assert.Equal(id(registro), id(busca().Single()));
+            typeof(T).GetProperty("bitEstatus").SetValue(registro, false);
+            Assert.Equal(1, opera(2));
+            Assert.False((bool)typeof(T).GetProperty("bitEstatus").GetValue(lee()));
+            Assert.Contains(lista(true), x => id(x) == id(registro));
+            Assert.DoesNotContain(lista(false) ?? new List<T>(), x => id(x) == id(registro));
+            Assert.Equal(1, opera(3));
+            Assert.Null(lee());
+        }
+
         [Fact]
         public void AreasSeGuardanBuscanYEliminan()
         {
             var areas = new clsManejoArea();
-            string nombre = "Area " + Sie.Sufijo();
-            var a = new Area { vchNombre = nombre, vchDescripcion = "Alta", bitEstatus = true };
-
-            a.sintAreaID = (short)areas.RealizarOperacionArea(clsAreaDA.OperacionAreas.INSERTAR, a, Sie.Datos).Value;
-            Assert.Equal(-1, areas.RealizarOperacionArea(clsAreaDA.OperacionAreas.INSERTAR, a, Sie.Datos));
-            Assert.Equal(a.sintAreaID, areas.GetAreas(nombre.ToLower()).Single().sintAreaID);
-            a.bitEstatus = false;
-            Assert.Equal(1, areas.RealizarOperacionArea(clsAreaDA.OperacionAreas.ACTUALIZAR, a, Sie.Datos));
-            Assert.False(areas.GetArea(a.sintAreaID).bitEstatus);
-            Assert.Contains(areas.GetAreas(true), x => x.sintAreaID == a.sintAreaID);
-            Assert.DoesNotContain(areas.GetAreas(false), x => x.sintAreaID == a.sintAreaID);
-            Assert.Equal(1, areas.RealizarOperacionArea(clsAreaDA.OperacionAreas.BORRAR, a, Sie.Datos));
-            Assert.Null(areas.GetArea(a.sintAreaID));
+            var a = new Area { vchNombre = "Area " + Sie.Sufijo(), vchDescripcion = "Alta", bitEstatus = true };
+            SeGuardaBuscaYElimina(a, "sintAreaID", op => areas.RealizarOperacionArea((clsAreaDA.OperacionAreas)op, a, Sie.Datos),
+                () => areas.GetAreas(a.vchNombre.ToLower()), () => areas.GetArea(a.sintAreaID), areas.GetAreas);
         }
 
         [Fact]
@@ -56,38 +67,18 @@ namespace ixneRa.Tests.Seguridad
         public void PuestosSeGuardanBuscanYEliminan()
         {
             var puestos = new clsManejoPuesto();
-            string nombre = "Puesto " + Sie.Sufijo();
-            var p = new Puesto { vchNombre = nombre, vchDescripcion = "Alta", bitEstatus = true };
-
-            p.intPuestoEmpleadoID = puestos.RealizarOperacionArea(clsPuestoEmpleadoDA.OperacionPuestos.INSERTAR, p, Sie.Datos);
-            Assert.Equal(-1, puestos.RealizarOperacionArea(clsPuestoEmpleadoDA.OperacionPuestos.INSERTAR, p, Sie.Datos));
-            Assert.Equal(p.intPuestoEmpleadoID, puestos.GetPuestos(nombre.ToUpper()).Single().intPuestoEmpleadoID);
-            p.bitEstatus = false;
-            Assert.Equal(1, puestos.RealizarOperacionArea(clsPuestoEmpleadoDA.OperacionPuestos.ACTUALIZAR, p, Sie.Datos));
-            Assert.False(puestos.GetPuesto(p.intPuestoEmpleadoID).bitEstatus);
-            Assert.Contains(puestos.GetPuestos(true), x => x.intPuestoEmpleadoID == p.intPuestoEmpleadoID);
-            Assert.DoesNotContain(puestos.GetPuestos(false) ?? new System.Collections.Generic.List<Puesto>(), x => x.intPuestoEmpleadoID == p.intPuestoEmpleadoID);
-            Assert.Equal(1, puestos.RealizarOperacionArea(clsPuestoEmpleadoDA.OperacionPuestos.BORRAR, p, Sie.Datos));
-            Assert.Null(puestos.GetPuesto(p.intPuestoEmpleadoID));
+            var p = new Puesto { vchNombre = "Puesto " + Sie.Sufijo(), vchDescripcion = "Alta", bitEstatus = true };
+            SeGuardaBuscaYElimina(p, "intPuestoEmpleadoID", op => puestos.RealizarOperacionArea((clsPuestoEmpleadoDA.OperacionPuestos)op, p, Sie.Datos),
+                () => puestos.GetPuestos(p.vchNombre.ToUpper()), () => puestos.GetPuesto(p.intPuestoEmpleadoID), puestos.GetPuestos);
         }
 
         [Fact]
         public void SucursalesSeGuardanBuscanYEliminan()
         {
             var sucursales = new clsManejoSucursal();
-            string nombre = "Sucursal " + Sie.Sufijo();
-            var s = new Sucursal { vchNombre = nombre, vchDescripcion = "Alta", bitEstatus = true };
-
-            s.sintSucursalID = (short)sucursales.RealizarOperacionSucursal(clsSucursalDA.OperacionSucursales.INSERTAR, s, Sie.Datos);
-            Assert.Equal(-1, sucursales.RealizarOperacionSucursal(clsSucursalDA.OperacionSucursales.INSERTAR, s, Sie.Datos));
-            Assert.Equal(s.sintSucursalID, sucursales.GetSucursales(nombre).Single().sintSucursalID);
-            s.bitEstatus = false;
-            Assert.Equal(1, sucursales.RealizarOperacionSucursal(clsSucursalDA.OperacionSucursales.ACTUALIZAR, s, Sie.Datos));
-            Assert.False(sucursales.GetSucursal(s.sintSucursalID).bitEstatus);
-            Assert.Contains(sucursales.GetSucursales(true), x => x.sintSucursalID == s.sintSucursalID);
-            Assert.DoesNotContain(sucursales.GetSucursales(false) ?? new System.Collections.Generic.List<Sucursal>(), x => x.sintSucursalID == s.sintSucursalID);
-            Assert.Equal(1, sucursales.RealizarOperacionSucursal(clsSucursalDA.OperacionSucursales.BORRAR, s, Sie.Datos));
-            Assert.Null(sucursales.GetSucursal(s.sintSucursalID));
+            var s = new Sucursal { vchNombre = "Sucursal " + Sie.Sufijo(), vchDescripcion = "Alta", bitEstatus = true };
+            SeGuardaBuscaYElimina(s, "sintSucursalID", op => sucursales.RealizarOperacionSucursal((clsSucursalDA.OperacionSucursales)op, s, Sie.Datos),
+                () => sucursales.GetSucursales(s.vchNombre), () => sucursales.GetSucursal(s.sintSucursalID), sucursales.GetSucursales);
         }
     }
 }

@@ -11,13 +11,20 @@ namespace ixneRa.Tests.Web
             { "ddlTipoGarantia", "5" }, { "txtValorComercial", valor }, { "ddlMoneda", "1" }, { "txtFechaValuacion", "15/03/2026" },
             { "txtGradoPrelacion", "1" }, { "txtDescripcion", descripcion }, { "ddlInstitucion", "1" } };
 
+        // Entra a la página dada (garantías o avales) con un crédito hipotecario nuevo.
+        static Navegador Abre(string pagina, out int credito, out int persona, out string nombre)
+        {
+            credito = DatosWeb.CreaCredito("I", out persona, out nombre);
+            Navegador nav = DatosWeb.Entra("I");
+            nav.Get(pagina + "?intCredito=" + credito);
+            return nav;
+        }
+
         [Fact]
         public void AgregaYEditaUnaGarantiaDelCredito()
         {
-            int persona; string nombre;
-            int credito = DatosWeb.CreaCredito("I", out persona, out nombre);
-            Navegador nav = DatosWeb.Entra("I");
-            nav.Get("Garantias/frmGrantias.aspx?intCredito=" + credito);
+            int credito, persona; string nombre;
+            Navegador nav = Abre("Garantias/frmGrantias.aspx", out credito, out persona, out nombre);
             Assert.Contains(credito + "- " + nombre + " Lopez Ruiz", nav.Texto);
             Assert.Contains("Sin Garantías", nav.Texto);
 
@@ -39,10 +46,8 @@ namespace ixneRa.Tests.Web
         [Fact]
         public void GarantiaSinDatosMuestraLosMensajesDelControl()
         {
-            int persona; string nombre;
-            int credito = DatosWeb.CreaCredito("I", out persona, out nombre);
-            Navegador nav = DatosWeb.Entra("I");
-            nav.Get("Garantias/frmGrantias.aspx?intCredito=" + credito);
+            int credito, persona; string nombre;
+            Navegador nav = Abre("Garantias/frmGrantias.aspx", out credito, out persona, out nombre);
             nav.Post(boton: "btnAgrega");
             nav.Post(boton: "btnGuardaGarantia");
             Assert.Contains("Capture el Valor Comercial", nav.Texto);
@@ -53,11 +58,9 @@ namespace ixneRa.Tests.Web
         [Fact]
         public void BuscaUnaPersonaYLaAgregaComoAval()
         {
-            int persona; string nombre;
-            int credito = DatosWeb.CreaCredito("I", out persona, out nombre);
+            int credito, persona; string nombre;
+            Navegador nav = Abre("Aval/frmAval.aspx", out credito, out persona, out nombre);
             string rfc = "LORA" + nombre.Substring(1) + "AB1";
-            Navegador nav = DatosWeb.Entra("I");
-            nav.Get("Aval/frmAval.aspx?intCredito=" + credito);
             Assert.Contains("Sin Partícipes", nav.Texto);
             nav.Post(boton: "btnAgregar");
             nav.Post(new Dictionary<string, string> { { "txtRFC", rfc } }, "btnBuscar");
@@ -74,10 +77,8 @@ namespace ixneRa.Tests.Web
         [Fact]
         public void AvalSinNombreNiRfcMuestraElMensajeDelControl()
         {
-            int persona; string nombre;
-            int credito = DatosWeb.CreaCredito("I", out persona, out nombre);
-            Navegador nav = DatosWeb.Entra("I");
-            nav.Get("Aval/frmAval.aspx?intCredito=" + credito);
+            int credito, persona; string nombre;
+            Navegador nav = Abre("Aval/frmAval.aspx", out credito, out persona, out nombre);
             nav.Post(boton: "btnAgregar");
             nav.Post(boton: "btnGuardar");
             Assert.Contains("Capture el Nombre y el RFC del Partícipe.", nav.Alertas);
