@@ -6,8 +6,8 @@ using Xunit;
 
 namespace ixneRa.Tests.Servicios
 {
-    /// <summary>Accionistas de un crédito empresarial (ninguna página los captura).</summary>
-    public class AccionistasTests
+    /// <summary>Accionistas de un crédito empresarial: lo del crédito que ninguna página captura.</summary>
+    public class CreditosTests
     {
         // Accionistas: alta (Consec en ResultValue), lista de la operación y cambio del mismo accionista
         [Fact]
