@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace ixneRa.Tests.Web
@@ -6,13 +9,20 @@ namespace ixneRa.Tests.Web
     // frmInicio: entrada por la librería de seguridad y menú del rol-sistema; frmBusqueda: búsqueda de créditos.
     public class InicioTests
     {
+        // El menú lleva las cinco páginas que abren solas, y cada liga abre su página (el Navegador falla con un HTTP 500)
         [Fact]
         public void EntraYVeElMenuDeSusPermisos()
         {
             Navegador nav = DatosWeb.Entra("E");
             Assert.Contains("Empresarial", nav.Texto);
-            foreach (string pagina in new[] { "frmBusqueda.aspx", "frmCatInterfaces.aspx", "frmBitacoraInterface.aspx", "fmMonitoreo.aspx", "frmGrantias.aspx", "frmAval.aspx" })
-                Assert.Contains(pagina, nav.Html);
+            var ligas = Regex.Matches(nav.Html, "href=\"([^\"]*\\.aspx)\"").Cast<Match>().Select(m => new Uri(new Uri(nav.Url), m.Groups[1].Value)).ToList();
+            Assert.Equal(new[] { "frmBusqueda.aspx", "frmCatInterfaces.aspx", "frmBitacoraInterface.aspx", "fmMonitoreo.aspx", "frmPrueba.aspx" }, ligas.Select(l => l.Segments.Last()));
+            foreach (Uri liga in ligas)
+            {
+                nav.Get(liga.ToString());
+                Assert.Equal(liga.AbsolutePath, new Uri(nav.Url).AbsolutePath);
+                Assert.DoesNotContain("Server Error", nav.Html);
+            }
         }
 
         [Fact]
