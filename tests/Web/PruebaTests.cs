@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -106,44 +107,60 @@ namespace ixneRa.Tests.Web
             Assert.Contains("El Código Postal 00000 no existe.", nav.Alertas);
         }
 
-        // Las listas de los dos controles de crédito en su primera opción (la página valida los dos: el crédito se lee en ambos),
-        // el código postal (tras su revisión) y los ingresos.
-        static Dictionary<string, string> Creditos(Navegador nav, string cp)
+        // Abre un crédito del negocio dado, llena lo que la página valida para él en la primera opción de cada lista (el control
+        // empresarial, grupo vsg_CredEmpres; o el hipotecario, vsg_CredHipot, con el código postal tras su revisión y los ingresos) y lo guarda.
+        static Navegador GuardaCredito(string negocio, string cp, out int credito, out Dictionary<string, string> valores)
         {
-            nav.Post(new Dictionary<string, string> { { "wucCredHipotecsCredito1$txtCP", cp } }, target: "wucCredHipotecsCredito1$txtCP");
-            var valores = new Dictionary<string, string> { { "wucCredHipotecsCredito1$txtIngresosAnuales", "250000" } };
-            foreach (string lista in new[] { "ddlDestinoCredito", "ddlTasaReferencia", "ddlClasificacionLegal", "ddlMetodologia", "ddlTipoAlta", "ddlDispCredito", "ddlPeriodicidadInteres", "ddlPosicion", "ddlTipoCreditoR04A", "ddlTipoLinea" })
-                valores["wucCredEmpresCredito1$" + lista] = nav.Opciones("wucCredEmpresCredito1$" + lista)[1];
-            foreach (string lista in new[] { "ddlDestinoCredito", "ddlEntidadCofinanciadora", "ddlSectorLaboral", "ddlTasaReferencia", "ddlTipoAlta", "ddlTipoBaja", "ddlTipoCompIngresos", "ddlTipoSeguro", "ddlTipoTasaInteres", "ddlTipoCreditoR04A" })
-                valores["wucCredHipotecsCredito1$" + lista] = nav.Opciones("wucCredHipotecsCredito1$" + lista)[1];
-            return valores;
+            int persona; string nombre;
+            Navegador nav = Abre(negocio, out credito, out persona, out nombre);
+            string control = negocio == "E" ? "wucCredEmpresCredito1$" : "wucCredHipotecsCredito1$";
+            valores = new Dictionary<string, string>();
+            if (negocio == "I")
+            {
+                nav.Post(new Dictionary<string, string> { { control + "txtCP", cp } }, target: control + "txtCP");
+                valores[control + "txtIngresosAnuales"] = "250000";
+            }
+            foreach (string lista in negocio == "E" ? new[] { "ddlDestinoCredito", "ddlTasaReferencia", "ddlClasificacionLegal", "ddlMetodologia", "ddlTipoAlta", "ddlDispCredito" }
+                : new[] { "ddlDestinoCredito", "ddlEntidadCofinanciadora", "ddlSectorLaboral", "ddlTasaReferencia", "ddlTipoAlta", "ddlTipoBaja", "ddlTipoCompIngresos", "ddlTipoSeguro", "ddlTipoTasaInteres", "ddlTipoCreditoR04A" })
+                valores[control + lista] = nav.Opciones(control + lista)[1];
+            nav.Post(valores, "btnGuardaCredito");
+            return nav;
         }
 
+        // Un crédito empresarial guarda su bloque empresarial y ningún crédito hipotecario; al volver a abrirlo lo muestra.
         [Fact]
-        public void CargaYGuardaLosDatosDelCreditoEmpresarialEHipotecario()
+        public void GuardaLosDatosDelCreditoEmpresarial()
         {
-            int credito, persona; string nombre;
-            Navegador nav = Abre("E", out credito, out persona, out nombre);
-            string cp = Sihcei.CodigoPostal();
-            var valores = Creditos(nav, cp);
-            nav.Post(valores, "btnGuardaCredito");
-            Assert.Contains("Se guardo el credito empresarial. Se guardo el credito hipotecario.", nav.Alertas);
-            Assert.Equal(valores["wucCredEmpresCredito1$ddlTipoLinea"], Convert.ToString(Sihcei.Escalar("SELECT tintTipoLinRevID FROM tbl_CreditoEmpresarial WHERE iOperacionId = @p0", credito)));
-            object[] fila = Sihcei.Filas("SELECT sCodigoPostal, decImporteIngreso FROM tbl_CreditoHipotecario WHERE iOperacionId = @p0", credito)[0];
-            Assert.Equal(new object[] { cp, 250000m }, fila);
-
+            int credito; Dictionary<string, string> valores;
+            Navegador nav = GuardaCredito("E", null, out credito, out valores);
+            Assert.Equal("Se guardo el credito empresarial.", nav.Alertas.Single().Trim());
+            string destino = valores["wucCredEmpresCredito1$ddlDestinoCredito"];
+            Assert.Equal(destino, Convert.ToString(Sihcei.Escalar("SELECT sintDestinoCredID FROM tbl_CreditoEmpresarial WHERE iOperacionId = @p0", credito)));
+            Assert.Empty(Sihcei.Filas("SELECT 1 FROM tbl_CreditoHipotecario WHERE iOperacionId = @p0", credito));
             nav.Get("Interfaces/frmPrueba.aspx?intCredito=" + credito);
-            Assert.Equal(valores["wucCredEmpresCredito1$ddlTipoLinea"], Seleccion(nav, "wucCredEmpresCredito1$ddlTipoLinea"));
-            Assert.Equal(valores["wucCredHipotecsCredito1$ddlTipoSeguro"], Seleccion(nav, "wucCredHipotecsCredito1$ddlTipoSeguro"));
+            Assert.Equal(destino, Seleccion(nav, "wucCredEmpresCredito1$ddlDestinoCredito"));
+        }
+
+        // Un crédito hipotecario guarda su bloque hipotecario (código postal e ingresos) y ningún crédito empresarial; al volver a abrirlo lo muestra.
+        [Fact]
+        public void GuardaLosDatosDelCreditoHipotecario()
+        {
+            int credito; Dictionary<string, string> valores;
+            string cp = Sihcei.CodigoPostal();
+            Navegador nav = GuardaCredito("I", cp, out credito, out valores);
+            Assert.Equal("Se guardo el credito hipotecario.", nav.Alertas.Single());
+            Assert.Equal(new object[] { cp, 250000m }, Sihcei.Filas("SELECT sCodigoPostal, decImporteIngreso FROM tbl_CreditoHipotecario WHERE iOperacionId = @p0", credito).Single());
+            Assert.Empty(Sihcei.Filas("SELECT 1 FROM tbl_CreditoEmpresarial WHERE iOperacionId = @p0", credito));
+            nav.Get("Interfaces/frmPrueba.aspx?intCredito=" + credito);
             Assert.Contains("value=\"" + cp + "\"", nav.Html);
+            Assert.Contains("value=\"250000\"", nav.Html);
         }
 
         [Fact]
         public void CodigoPostalDesconocidoNoGuardaElCreditoHipotecario()
         {
-            int credito, persona; string nombre;
-            Navegador nav = Abre("I", out credito, out persona, out nombre);
-            nav.Post(Creditos(nav, "00000"), "btnGuardaCredito");
+            int credito; Dictionary<string, string> valores;
+            Navegador nav = GuardaCredito("I", "00000", out credito, out valores);
             Assert.Contains("El Codigo Postal no existe.", string.Join(" ", nav.Alertas));
             Assert.Equal(DBNull.Value, Sihcei.Escalar("SELECT sCodigoPostal FROM tbl_CreditoHipotecario WHERE iOperacionId = @p0", credito) ?? DBNull.Value);
         }
