@@ -45,6 +45,8 @@ namespace ixneRa.Tests.Web
             string texto = nav.Texto;
             string mov = texto.Substring(texto.IndexOf("MOVIMIENTOS"), texto.IndexOf("GARANT") - texto.IndexOf("MOVIMIENTOS"));
             Assert.Contains("100.00 100.00 100.00 100.00 3", System.Text.RegularExpressions.Regex.Replace(mov, "\\s+", " "));
+            // La columna Categoria, sólo en la tabla de créditos individuales (la única que la llena)
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(nav.Html, "<th[^>]*>Categoria</th>"));
         }
     }
 }
