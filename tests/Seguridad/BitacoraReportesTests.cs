@@ -71,6 +71,10 @@ namespace ixneRa.Tests.Seguridad
             Assert.Equal(@"C:\Repositorio\SIE\ReportesXLS\", respuesta[1]);
             string archivo = File.ReadAllText("/Repositorio/SIE/ReportesXLS/" + respuesta[0]);
             Assert.Contains(u.vchUsuario + "\t", archivo);
+            // El de sesiones lleva la sesión abierta: su fecha de cierre (NULL) va como campo vacío, no como \N
+            archivo = File.ReadAllText("/Repositorio/SIE/ReportesXLS/" + new clsReporte(3, u.vchUsuario, 0, 0, 0, 0, 1, "").generaArchivoXLSBD().Split('|')[0]);
+            Assert.Contains(u.vchUsuario, archivo);
+            Assert.DoesNotContain("\\N", archivo);
         }
 
         [Fact]
