@@ -11,12 +11,14 @@ namespace ixneRa.Tests.Web
             { "ddlTipoGarantia", "5" }, { "txtValorComercial", valor }, { "ddlMoneda", "1" }, { "txtFechaValuacion", "15/03/2026" },
             { "txtGradoPrelacion", "1" }, { "txtDescripcion", descripcion }, { "ddlInstitucion", "1" } };
 
-        // Entra a la página dada (garantías o avales) con un crédito hipotecario nuevo.
-        static Navegador Abre(string pagina, out int credito, out int persona, out string nombre)
+        // Entra a la página dada (garantías o avales) con un crédito hipotecario nuevo y oprime los botones dados.
+        static Navegador Abre(string pagina, out int credito, out int persona, out string nombre, params string[] botones)
         {
             credito = DatosWeb.CreaCredito("I", out persona, out nombre);
             Navegador nav = DatosWeb.Entra("I");
             nav.Get(pagina + "?intCredito=" + credito);
+            foreach (string boton in botones)
+                nav.Post(boton: boton);
             return nav;
         }
 
@@ -47,9 +49,7 @@ namespace ixneRa.Tests.Web
         public void GarantiaSinDatosMuestraLosMensajesDelControl()
         {
             int credito, persona; string nombre;
-            Navegador nav = Abre("Garantias/frmGrantias.aspx", out credito, out persona, out nombre);
-            nav.Post(boton: "btnAgrega");
-            nav.Post(boton: "btnGuardaGarantia");
+            Navegador nav = Abre("Garantias/frmGrantias.aspx", out credito, out persona, out nombre, "btnAgrega", "btnGuardaGarantia");
             Assert.Contains("Capture el Valor Comercial", nav.Texto);
             Assert.Contains("Seleccione el Tipo de Garantía", nav.Texto);
             Assert.Empty(Sihcei.Filas("SELECT 1 FROM tbl_Garantias WHERE iOperacionId = @p0", credito));
@@ -78,9 +78,7 @@ namespace ixneRa.Tests.Web
         public void AvalSinNombreNiRfcMuestraElMensajeDelControl()
         {
             int credito, persona; string nombre;
-            Navegador nav = Abre("Aval/frmAval.aspx", out credito, out persona, out nombre);
-            nav.Post(boton: "btnAgregar");
-            nav.Post(boton: "btnGuardar");
+            Navegador nav = Abre("Aval/frmAval.aspx", out credito, out persona, out nombre, "btnAgregar", "btnGuardar");
             Assert.Contains("Capture el Nombre y el RFC del Partícipe.", nav.Alertas);
             Assert.Empty(Sihcei.Filas("SELECT 1 FROM tbl_Participes WHERE iOperacionId = @p0", credito));
         }
