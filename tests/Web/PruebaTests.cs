@@ -30,7 +30,7 @@ namespace ixneRa.Tests.Web
             Navegador nav = Abre("I", out credito, out persona, out nombre);
             nav.Post(new Dictionary<string, string> { { "ddlTipoParticipe", "3" } }, target: "ddlTipoParticipe");
             nav.Post(boton: "btnAgregar");
-            nav.Post(new Dictionary<string, string> { { "wucPersona1$txtNombre", "Luis" + nombre }, { "wucPersona1$txtApPaterno", "Perez" }, { "wucPersona1$txtRFC", "PELU800101XX" + nombre[1] } }, "btnGuardar");
+            nav.Post(new Dictionary<string, string> { { "wucPersona1$txtNombre", "Luis" + nombre }, { "wucPersona1$txtApPaterno", "Perez" }, { "wucPersona1$txtRFC", "PELU" + nombre.Substring(1) + "XX1" } }, "btnGuardar");
             Assert.Contains("Se guardo el Partícipe con exito", nav.Alertas);
             object consec = Sihcei.Escalar("SELECT Consec FROM tbl_Participes WHERE iOperacionId = @p0 AND iParticipeTipoId = 3 AND sPrimerNombre = @p1", credito, "Luis" + nombre);
             Assert.NotNull(consec);
