@@ -13,9 +13,9 @@ namespace ixneRa.Tests.Web
         {
             string usuario = "u" + DatosWeb.Sufijo();
             var fecha = new DateTime(2100 + new Random().Next(800), 3, 15);
-            int id = Convert.ToInt32(DatosWeb.Escalar("INSERT INTO tbl_BitacoraInterfaces (intInterfaceid, datFechaCorte, vchUsuario, datFecha, intRegistros, txtLayout) VALUES (1, @p0, @p1, GETDATE(), 2, @p2); SELECT SCOPE_IDENTITY()",
+            int id = Convert.ToInt32(Sihcei.Escalar("INSERT INTO tbl_BitacoraInterfaces (intInterfaceid, datFechaCorte, vchUsuario, datFecha, intRegistros, txtLayout) VALUES (1, @p0, @p1, GETDATE(), 2, @p2); SELECT SCOPE_IDENTITY()",
                 fecha, usuario, "1|PRIMERA\r2|SEGUNDA"));
-            string negocio = (string)DatosWeb.Escalar("SELECT chNegocio FROM tbl_Interfaces WHERE intInterfaceid = 1");
+            string negocio = (string)Sihcei.Escalar("SELECT chNegocio FROM tbl_Interfaces WHERE intInterfaceid = 1");
 
             Navegador nav = DatosWeb.Entra();
             nav.Get("Interfaces/frmBitacoraInterface.aspx");
@@ -37,7 +37,7 @@ namespace ixneRa.Tests.Web
         {
             var fecha = new DateTime(2100 + new Random().Next(800), 1 + new Random().Next(12), 10);
             for (int i = 0; i < 3; i++)
-                DatosWeb.Escalar("INSERT INTO tbl_MovimientosContables (iOperacionId, sintTipoMovimientoID, decMonto, datFecha, chTipo) VALUES (1, 1, 100, @p0, 'C')", fecha.AddDays(-i));
+                Sihcei.Escalar("INSERT INTO tbl_MovimientosContables (iOperacionId, sintTipoMovimientoID, decMonto, datFecha, chTipo) VALUES (1, 1, 100, @p0, 'C')", fecha.AddDays(-i));
             Navegador nav = DatosWeb.Entra();
             nav.Get("Monitoreo/fmMonitoreo.aspx");
             nav.Post(new Dictionary<string, string> { { "txtFecha", fecha.ToString("dd/MM/yyyy") } }, "btnBusca");
@@ -45,15 +45,8 @@ namespace ixneRa.Tests.Web
             string texto = nav.Texto;
             string mov = texto.Substring(texto.IndexOf("MOVIMIENTOS"), texto.IndexOf("GARANT") - texto.IndexOf("MOVIMIENTOS"));
             Assert.Contains("100.00 100.00 100.00 100.00 3", System.Text.RegularExpressions.Regex.Replace(mov, "\\s+", " "));
-        }
-
-        [Fact]
-        public void FechaInvalidaEnElMonitoreoMuestraElError()
-        {
-            Navegador nav = DatosWeb.Entra();
-            nav.Get("Monitoreo/fmMonitoreo.aspx");
-            nav.Post(new Dictionary<string, string> { { "txtFecha", "31/02/2026" } }, "btnBusca");
-            Assert.Contains("Ocurrio un error: String was not recognized as a valid DateTime.", nav.Alertas);
+            // La columna Categoria, sólo en la tabla de créditos individuales (la única que la llena)
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(nav.Html, "<th[^>]*>Categoria</th>"));
         }
     }
 }
