@@ -1476,8 +1476,8 @@ END//
 -- Commercial credit (CreditoEmpresarialDataContext)
 -- ---------------------------------------------------------------------------------------------
 -- The regulatory data of a commercial credit (one row per credit of business line 'E' in tbl_Creditos;
--- NULLs where nothing was captured; no row for a mortgage credit). sintClasificacionContaID1 is the id of the accounting classification found in the
--- product names catalogue.
+-- NULLs where nothing was captured; no row for a mortgage credit). sintClasificacionContaID1 is the id
+-- of the accounting classification found in the product names catalogue.
 CREATE PROCEDURE stp_ListarCreditoEmpresarialBajaWere(IN iOperacionId INT)
 BEGIN
   SELECT c.iOperacionId, e.sintDestinoCredID, e.sintTasaRefID, e.tintMetodologiaID, e.tintTipoAltaID,
