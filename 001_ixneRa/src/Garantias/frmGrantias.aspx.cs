@@ -4,6 +4,7 @@ using ixneRa.InterfacesServicesCatalogos;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.ServiceModel;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;
@@ -87,7 +88,16 @@ namespace ixneRa.Garantias
                 cbusquedaCredit.strDesarrollo = string.Empty;
                 cbusquedaCredit.strTipoNegocio = Session["negocio"].ToString();
 
-                ixneRa.InterfacesService.CreditosResult cresult = new ixneRa.InterfacesService.IinterfacesServiceClient().ObtieneCreditos(cbusquedaCredit).ToList().First();
+                ixneRa.InterfacesService.IinterfacesServiceClient rsCreditos = new ixneRa.InterfacesService.IinterfacesServiceClient();
+                ixneRa.InterfacesService.CreditosResult cresult;
+                try
+                {
+                    cresult = rsCreditos.ObtieneCreditos(cbusquedaCredit).ToList().First();
+                }
+                finally
+                {
+                    CierraCliente(rsCreditos);
+                }
 
                 Label lblOperaNombre = ((Label)Master.FindControl("lblNomModulo"));
 
@@ -182,6 +192,31 @@ namespace ixneRa.Garantias
             iGarantiasId = 0;
             wucGarantiaCredito1.LimpiaDatos();
             mdlDatosGarantia.Show();
+        }
+
+        protected override void OnUnload(EventArgs e)
+        {
+            CierraCliente(rsCatalogos);
+            CierraCliente(rsGarantias);
+            base.OnUnload(e);
+        }
+
+        private static void CierraCliente(object cliente)
+        {
+            ICommunicationObject canal = cliente as ICommunicationObject;
+            if (canal == null)
+                return;
+            try
+            {
+                if (canal.State == CommunicationState.Faulted)
+                    canal.Abort();
+                else
+                    canal.Close();
+            }
+            catch
+            {
+                canal.Abort();
+            }
         }
     }
 }
