@@ -2,8 +2,8 @@
  * Lists interface log entries for a chosen business line, layout and cut-off date, pages through
  * them in a grid, and lets staff download one entry as a text file. Page_Load fills the layout
  * list once per visit. The two filter lists and the date box are then enabled one step at a time,
- * and ConsultaLayout_Click runs the filtered query. The paging and page-size handlers re-read
- * ListarBitacoraInterface, which takes no filter arguments. The export button turns the entry's
+ * and ConsultaLayout_Click runs the filtered query. The paging, go-to-page and page-size handlers re-run
+ * the last filtered query from the values kept in ViewState. The export button turns the entry's
  * text into a MemoryStream, puts it in Session["GetData"] and points the hidden iframe at the
  * download page.
  */
@@ -39,7 +39,7 @@ namespace ixneRa.Interfaces
                     // item.
                     dllLayout.DataSource = rscomboInter.ListarInterfaces();
                     dllLayout.DataBind();
-                    clsUtilerias.cargaDropDownList(new InterfacesService.IinterfacesServiceClient().ListarInterfaces(), "vchInterface", "intInterfaceid", ref dllLayout);
+                    clsUtilerias.cargaDropDownList(rscomboInter.ListarInterfaces(), "vchInterface", "intInterfaceid", ref dllLayout);
                 }
                 System.Threading.Thread.Sleep(0);
             }
@@ -60,7 +60,7 @@ namespace ixneRa.Interfaces
         {
             DropDownList btn = (DropDownList)sender;
             GV_Catalogos.PageSize = int.Parse(btn.SelectedValue);
-            GV_Catalogos.DataSource = this.rsInterfaces.ListarBitacoraInterface();
+            GV_Catalogos.DataSource = ObtenerBitacora();
             GV_Catalogos.DataBind();
         }
         protected void GV_Catalogos_RowCreated(object sender, GridViewRowEventArgs e)
@@ -172,27 +172,28 @@ namespace ixneRa.Interfaces
             // rebound.
             if (e.NewPageIndex != -1)
                 GV_Catalogos.PageIndex = e.NewPageIndex;
-            GV_Catalogos.DataSource = this.rsInterfaces.ListarBitacoraInterface();
+            GV_Catalogos.DataSource = ObtenerBitacora();
             GV_Catalogos.DataBind();
         }
 
         protected void GoToPage_TextChanged(object sender, System.EventArgs e)
         {
             TextBox txt = (TextBox)sender;
-            // The typed number is one-based. With 5 pages, "3" sets PageIndex 2. "0" or "6" falls
-            // to the else branch, which returns to the first page.
-            int pagenumber = int.Parse(txt.Text);
+            // The typed number is one-based. With 5 pages, "3" sets PageIndex 2. "0", "6" or text
+            // that is not a number falls to the else branch, which returns to the first page.
+            int pagenumber;
+            int.TryParse(txt.Text, out pagenumber);
             if ((pagenumber > 0) && (pagenumber <= GV_Catalogos.PageCount))
             {
                 GV_Catalogos.PageIndex = pagenumber - 1;
 
-                GV_Catalogos.DataSource = this.rsInterfaces.ListarBitacoraInterface();
+                GV_Catalogos.DataSource = ObtenerBitacora();
                 GV_Catalogos.DataBind();
             }
             else
             {
                 GV_Catalogos.PageIndex = (0);
-                GV_Catalogos.DataSource = this.rsInterfaces.ListarBitacoraInterface();
+                GV_Catalogos.DataSource = ObtenerBitacora();
                 GV_Catalogos.DataBind();
             }
         }
@@ -237,9 +238,9 @@ namespace ixneRa.Interfaces
         }
 
         /// <summary>
-        /// Only the first entry's Interface text is written. It is split on carriage returns and
-        /// each piece is written with WriteLine. With CRLF text, "a\r\nb" gives "a" and "\nb", so
-        /// the line feed starts the next piece. An empty array makes First() throw, and the
+        /// Only the first entry's Interface text is written. It is split on CRLF pairs or lone
+        /// carriage returns and each piece is written with WriteLine. With CRLF text, "a\r\nb"
+        /// gives "a" and "b". An empty array makes First() throw, and the
         /// exception is passed on.
         /// </summary>
         private MemoryStream GetData(ixneRa.InterfacesService.BitacoraInterfaces[] bit)
@@ -251,7 +252,7 @@ namespace ixneRa.Interfaces
 
                 StreamWriter writer = new StreamWriter(memorystream);
 
-                var histor = bit.First().Interface.Split('\r');
+                var histor = bit.First().Interface.Split(new[] { "\r\n", "\r" }, StringSplitOptions.None);
                 foreach (string item in histor)
                 {
                     writer.WriteLine(item);
@@ -268,6 +269,26 @@ namespace ixneRa.Interfaces
             return memorystream;
 
         }
+        protected override void OnUnload(EventArgs e)
+        {
+            base.OnUnload(e);
+            CerrarCliente(rsInterfaces);
+            CerrarCliente(rscomboInter);
+        }
+
+        private static void CerrarCliente(System.ServiceModel.ICommunicationObject cliente)
+        {
+            try { cliente.Close(); }
+            catch (Exception) { cliente.Abort(); }
+        }
+
+        private object ObtenerBitacora()
+        {
+            if (ViewState["LayoutId"] == null)
+                return this.rsInterfaces.ListarBitacoraInterface();
+            return this.rsInterfaces.ListarBitacoraInterfaceLayout((string)ViewState["Negocio"], (int)ViewState["LayoutId"], (DateTime)ViewState["FechaToma"]);
+        }
+
         protected void ConsultaLayout_Click(object sender, System.EventArgs e)
         {
             string negocio = ddlNegocio.SelectedValue;
@@ -275,9 +296,19 @@ namespace ixneRa.Interfaces
             DateTime FechaToma;
             // An empty cut-off box means the current date and time are used as the cut-off.
             if (FechaCorte.Text != "")
-                FechaToma = Convert.ToDateTime(FechaCorte.Text);
+            {
+                if (!DateTime.TryParse(FechaCorte.Text, out FechaToma))
+                {
+                    Msg.Text = "LA FECHA DE CORTE NO ES VALIDA";
+                    UP_Msg.Update();
+                    return;
+                }
+            }
             else
                 FechaToma = Convert.ToDateTime(DateTime.Now);
+            ViewState["Negocio"] = negocio;
+            ViewState["LayoutId"] = LayoutId;
+            ViewState["FechaToma"] = FechaToma;
             GV_Catalogos.DataSource = this.rsInterfaces.ListarBitacoraInterfaceLayout(negocio, LayoutId, FechaToma);
             GV_Catalogos.AutoGenerateColumns = false;
             // The four bound columns are added only while the markup's single column is the only
