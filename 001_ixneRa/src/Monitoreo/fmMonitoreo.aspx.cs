@@ -13,6 +13,22 @@ namespace ixneRa.Monitoreo
     {
         IMonitoreoDatosService rsMonitoreo = new MonitoreoDatosServiceClient();
 
+        protected override void OnUnload(EventArgs e)
+        {
+            base.OnUnload(e);
+            var canal = rsMonitoreo as System.ServiceModel.ICommunicationObject;
+            if (canal != null)
+            {
+                if (canal.State == System.ServiceModel.CommunicationState.Faulted)
+                    canal.Abort();
+                else
+                {
+                    try { canal.Close(); }
+                    catch { canal.Abort(); }
+                }
+            }
+        }
+
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
@@ -26,9 +42,9 @@ namespace ixneRa.Monitoreo
 
         protected void btnBusca_Click1(object sender, EventArgs e)
         {
-            var Listado= rsMonitoreo.ListadoMonitoreo(Convert.ToDateTime(txtFecha.Text)).ToList();
             try
             {
+                var Listado= rsMonitoreo.ListadoMonitoreo(Convert.ToDateTime(txtFecha.Text)).ToList();
                 grvPersonas.DataSource = Listado;
                 grvPersonas.DataBind();
                 grvEjec.DataSource = Listado;
