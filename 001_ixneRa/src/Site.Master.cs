@@ -12,14 +12,11 @@ namespace ixneRa
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            if (Session["User"] == null || Session["User"] == (object)"")
             {
-                if (Session["User"] == null || Session["User"] == (object)"")
-                {
-                    ScriptManager.RegisterStartupScript(this, this.GetType(), "Alerta", "javascript:alert('La Session ha caducado o es Invalida.');", true);
-                    ScriptManager.RegisterStartupScript(this, this.GetType(), "Cierra", "javascript:window.close();", true);
-
-                }
+                Response.Clear();
+                Response.Write("<script type=\"text/javascript\">alert('La Session ha caducado o es Invalida.');window.close();</script>");
+                Response.End();
             }
 
             if (Session["Perfil_Id"] != null)
