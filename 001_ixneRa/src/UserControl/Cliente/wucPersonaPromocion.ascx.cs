@@ -96,6 +96,8 @@ namespace ixneRa.UserControl.Cliente
                 }
                 catch
                 {
+                    ddlIndustria.Items.Add(new ListItem(objDatosPersona.shIndustria.ToString(), objDatosPersona.shIndustria.ToString()));
+                    ddlIndustria.SelectedValue = objDatosPersona.shIndustria.ToString();
                 }
 
                 try
@@ -103,21 +105,30 @@ namespace ixneRa.UserControl.Cliente
                     ddlSectorEconomico.SelectedValue = objDatosPersona.shSectorEconomico.ToString();
                 }
                 catch
-                { }
+                {
+                    ddlSectorEconomico.Items.Add(new ListItem(objDatosPersona.shSectorEconomico.ToString(), objDatosPersona.shSectorEconomico.ToString()));
+                    ddlSectorEconomico.SelectedValue = objDatosPersona.shSectorEconomico.ToString();
+                }
 
                 try
                 {
                     ddlSucursal.SelectedValue = objDatosPersona.shSucursalID.ToString();
                 }
                 catch
-                { }
+                {
+                    ddlSucursal.Items.Add(new ListItem(objDatosPersona.shSucursalID.ToString(), objDatosPersona.shSucursalID.ToString()));
+                    ddlSucursal.SelectedValue = objDatosPersona.shSucursalID.ToString();
+                }
 
                 try
                 {
                     ddlActividadEconomica.SelectedValue = objDatosPersona.shActividadEconomicaID.ToString();
                 }
                 catch
-                { }
+                {
+                    ddlActividadEconomica.Items.Add(new ListItem(objDatosPersona.shActividadEconomicaID.ToString(), objDatosPersona.shActividadEconomicaID.ToString()));
+                    ddlActividadEconomica.SelectedValue = objDatosPersona.shActividadEconomicaID.ToString();
+                }
 
                 this.ViewState["lstDomicilio"] = rsDomicilio.ObtieneDomicilio(intPersonaID, Session["negocio"].ToString()); ;
                 grvDomiciliosCliente.DataSource = this.ViewState["lstDomicilio"];
