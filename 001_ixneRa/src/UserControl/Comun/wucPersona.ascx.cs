@@ -5,6 +5,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
+using System.ServiceModel;
 using ixneRa.InterfacesServicesCatalogos;
 using ixneRa.InterfacesServicePersonas;
 
@@ -18,6 +19,29 @@ namespace ixneRa.UserControl.Comun
         protected void Page_Load(object sender, EventArgs e)
         {
             
+        }
+
+        protected override void OnUnload(EventArgs e)
+        {
+            CierraCliente(rsCatalogos as ICommunicationObject);
+            CierraCliente(rsDatosPersona as ICommunicationObject);
+            base.OnUnload(e);
+        }
+
+        private static void CierraCliente(ICommunicationObject cliente)
+        {
+            if (cliente == null) return;
+            try
+            {
+                if (cliente.State == CommunicationState.Faulted)
+                    cliente.Abort();
+                else
+                    cliente.Close();
+            }
+            catch (Exception)
+            {
+                cliente.Abort();
+            }
         }
 
         protected void ddlFisicaMoral_OnSelectedIndexChanged(object sender, EventArgs e)
