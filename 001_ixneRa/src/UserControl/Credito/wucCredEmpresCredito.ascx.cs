@@ -2,6 +2,7 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using System.ServiceModel;
 using ixneRa.CreditoEmpresarialService;
 using ixneRa.InterfacesServicesCatalogos;
 
@@ -17,6 +18,30 @@ namespace ixneRa.UserControl.Credito
             if (!IsPostBack)
             {
                 LlenaCombos();
+            }
+        }
+
+        protected override void OnUnload(EventArgs e)
+        {
+            CierraCliente(rsCreditoEmp as ICommunicationObject);
+            CierraCliente(rsCatalogos as ICommunicationObject);
+            base.OnUnload(e);
+        }
+
+        private static void CierraCliente(ICommunicationObject cliente)
+        {
+            if (cliente == null)
+                return;
+            try
+            {
+                if (cliente.State == CommunicationState.Faulted)
+                    cliente.Abort();
+                else
+                    cliente.Close();
+            }
+            catch (Exception)
+            {
+                cliente.Abort();
             }
         }
 
