@@ -9,6 +9,8 @@ namespace ixneRa.UserControl.Credito
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (IsPostBack) return;
+
             ddlReestructura.DataSource = rsCatalogos.ListaReestructura();
             ddlReestructura.DataTextField = "vchInterface";
             ddlReestructura.DataValueField = "intInterfaceid";
@@ -73,5 +75,12 @@ namespace ixneRa.UserControl.Credito
         }
 
         public ixneRa.InterfacesServicesCatalogos.IinterfacesServicesCatalogos rsCatalogos = new InterfacesServicesCatalogos.IinterfacesServicesCatalogosClient();
+
+        protected void Page_Unload(object sender, EventArgs e)
+        {
+            var canal = rsCatalogos as System.ServiceModel.ICommunicationObject;
+            if (canal == null) return;
+            if (canal.State == System.ServiceModel.CommunicationState.Faulted) canal.Abort(); else canal.Close();
+        }
     }
 }
