@@ -261,7 +261,9 @@ namespace FENNETO.IxneRa.Services
             }
             catch (Exception err)
             {
-                Console.WriteLine("Error en InterfacesService. EjecutaInterfaces: " + err.Message);
+                Sresult = new ServiceResult();
+                Sresult.ErrorMessage = "Error en InterfacesService. EjecutaInterfaces: " + err.Message;
+                Console.WriteLine(Sresult.ErrorMessage);
             }
 
             return Sresult;
