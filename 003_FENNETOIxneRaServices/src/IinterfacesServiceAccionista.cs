@@ -31,6 +31,7 @@ namespace FENNETO.IxneRa.Services
             catch (Exception err)
             {
                 Console.WriteLine("Error en InterfaceServicesAccionistas. ObtieneAccionistas: " + err.Message);
+                throw new FaultException("Error al obtener el listado de accionistas.");
             }
             return result;
         }
