@@ -18,6 +18,7 @@ namespace FENNETO.IxneRa.Services
             catch (Exception error)
             {
                 Console.WriteLine("Error en CatalogosService. ListadoRelacionAcreditado: " + error.Message);
+                throw new FaultException("Error al consultar el catalogo.");
             }
             return lstListado;
         }
@@ -103,6 +104,7 @@ namespace FENNETO.IxneRa.Services
             catch (Exception error)
             {
                 Console.WriteLine("Error en InterfacesServicesCatalogos.ListaEstados: " + error.Message);
+                throw new FaultException("Error al consultar el catalogo.");
             }
             return lstEstados;
         }
@@ -117,6 +119,7 @@ namespace FENNETO.IxneRa.Services
             catch (Exception error)
             {
                 Console.WriteLine("Error en CatalogosService. ListaMunicipios: " + error.Message);
+                throw new FaultException("Error al consultar el catalogo.");
             }
             return lstMunicipios;
         }
@@ -131,6 +134,7 @@ namespace FENNETO.IxneRa.Services
             catch (Exception error)
             {
                 Console.WriteLine("Error en InterfacesServicesCatalogos.ListaMunicipios: " + error.Message);
+                throw new FaultException("Error al consultar el catalogo.");
             }
             return lstMunicipios;
         }
@@ -146,6 +150,7 @@ namespace FENNETO.IxneRa.Services
             catch (Exception error)
             {
                 Console.WriteLine("Error en CatalogosService. ListaColonias: " + error.Message);
+                throw new FaultException("Error al consultar el catalogo.");
             }
             return lstMunicipios;
         }
@@ -188,6 +193,7 @@ namespace FENNETO.IxneRa.Services
             catch (Exception error)
             {
                 Console.WriteLine("Error en InterfacesServicesCatalogos.ListaColonias: " + error.Message);
+                throw new FaultException("Error al consultar el catalogo.");
             }
             return lstMunicipios;
         }
@@ -203,6 +209,7 @@ namespace FENNETO.IxneRa.Services
             catch (Exception error)
             {
                 Console.WriteLine("Error en InterfacesServicesCatalogos.ListadoTipoGarantia: " + error.Message);
+                throw new FaultException("Error al consultar el catalogo.");
             }
             return lstListado;
         }
@@ -690,6 +697,7 @@ namespace FENNETO.IxneRa.Services
             catch (Exception ex)
             {
                 Console.WriteLine("Error en CatalogosService. ListarEntidadSeguro: " + ex.Message);
+                throw new FaultException("Error al consultar el catalogo.");
             }
             return lstAreas;
         }
