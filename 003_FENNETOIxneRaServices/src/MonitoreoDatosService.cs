@@ -26,6 +26,7 @@ namespace FENNETO.IxneRa.Services
             catch (Exception err)
             {
                 Console.WriteLine("Error en MonitoreoDatosService. ListadoMonitoreo: " + err.Message);
+                throw;
             }
 
             return lstMonitoreoDatos;
