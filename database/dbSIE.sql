@@ -976,7 +976,7 @@ proc: BEGIN
 END$$
 
 -- =====================================================================================
--- stpOperacionesPlantillaRol (template <-> RolSistema). 007 maps it IsComposable (see the report).
+-- stpOperacionesPlantillaRol (template <-> RolSistema).
 --  pOpcion: 1 INSERTAR (answers sintPlantillaRolID, the existing one if already linked; -1 template not
 --             found, -2 RolSistema not found), 2 ELIMINAR (by pPlantillaRolID; 1 / -1),
 --           3 ELIMINAR_POR_ROL_SISTEMA, 4 ELIMINAR_POR_PLANTILLA (answer how many, >= 0).

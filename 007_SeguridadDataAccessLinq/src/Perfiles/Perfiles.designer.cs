@@ -123,12 +123,12 @@ namespace Seguridad.DataAccess.Linq.Perfiles
 			return ((ISingleResult<stpOperacionesPlantillasResult>)(result.ReturnValue));
 		}
 		
-		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.stpOperacionesPlantillaRol", IsComposable=true)]
-		public object stpOperacionesPlantillaRol([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> pOpcion, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="SmallInt")] System.Nullable<short> pPlantillaRolID, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="SmallInt")] System.Nullable<short> pPlantillaID, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> pRolSistemaID, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> pUsuarioID, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="VarChar(15)")] string pIP, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] ref System.Nullable<int> pResultado)
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.stpOperacionesPlantillaRol")]
+		public int stpOperacionesPlantillaRol([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> pOpcion, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="SmallInt")] System.Nullable<short> pPlantillaRolID, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="SmallInt")] System.Nullable<short> pPlantillaID, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> pRolSistemaID, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> pUsuarioID, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="VarChar(15)")] string pIP, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] ref System.Nullable<int> pResultado)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), pOpcion, pPlantillaRolID, pPlantillaID, pRolSistemaID, pUsuarioID, pIP, pResultado);
 			pResultado = ((System.Nullable<int>)(result.GetParameterValue(6)));
-			return ((object)(result.ReturnValue));
+			return ((int)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.stpOperacionesPerfiles")]
