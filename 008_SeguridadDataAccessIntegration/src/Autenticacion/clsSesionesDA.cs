@@ -196,7 +196,7 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
                               where session.bitEstatusSesion == true && session.intUsuarioID == intUsuario && system.sintSistemaID == sintSistema
                               orderby system.vchNombre
                               select session;
-                result = queryResult.First();
+                result = queryResult.FirstOrDefault();
             }
             catch (Exception exception)
             {
