@@ -101,12 +101,22 @@ namespace Seguridad.DataAccessIntegration.Autorizacion
                     query.Append(" OR p.sintObjetoPadre = ");
                     query.Append(padre);
                     query.Append(")");
+                    if (tipoObjeto != -1)
+                    {
+                        query.Append(" AND p.sintTipoObjetoID = ");
+                        query.Append(tipoObjeto);
+                    }
                 }
                 else if (sistemaId != -1 && !string.IsNullOrEmpty(objeto))
                 {
                     query.Append(" p.sintSistemaID = ");
                     query.Append(sistemaId);
                     query.Append(" AND p.vchObjeto LIKE '%' + {0} + '%'");
+                    if (tipoObjeto != -1)
+                    {
+                        query.Append(" AND p.sintTipoObjetoID = ");
+                        query.Append(tipoObjeto);
+                    }
                 }
                 else if (sistemaId != -1 && tipoObjeto != -1)
                 {
