@@ -88,7 +88,7 @@ namespace Seguridad.DataAccessIntegration.Perfiles
                 var rols = from rs in dbPerfiles.tbl_REL_RolSistema
                             where rs.sintRolID == rolId && rs.sintSistemaID == sistemaId && rs.bitEstatus
                             select rs;
-                resultado = rols.First();
+                resultado = rols.FirstOrDefault();
             }
             catch(Exception ex)
             {
