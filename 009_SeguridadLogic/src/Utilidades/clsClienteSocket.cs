@@ -30,10 +30,13 @@ namespace Seguridad.Logic.Utilidades
                     clientStream.Flush();
 
                     byte[] messageBytes = new byte[34];
-                    clientStream.Read(messageBytes, 0, messageBytes.Length);
+                    int leidos = 0;
+                    int n;
+                    while (leidos < messageBytes.Length && (n = clientStream.Read(messageBytes, leidos, messageBytes.Length - leidos)) > 0)
+                        leidos += n;
 
 
-                    retorno = System.Text.Encoding.ASCII.GetString(messageBytes);
+                    retorno = System.Text.Encoding.ASCII.GetString(messageBytes, 0, leidos);
                     retorno = retorno.Substring(2);
                 }
                 catch (Exception)
