@@ -125,6 +125,8 @@ namespace Seguridad.Logic.Utilidades
                 string wsSalida = string.Empty;
                 string strEntrada = string.Empty;
 
+                if (password.Length > 16)
+                    throw new ArgumentException("La contraseña no puede exceder 16 caracteres.", "password");
                 password += RepiteCaracterString(16 - password.Length, " ");
                 res = encriptarPassword(password, 16);
                 StringBuilder Salida = new StringBuilder("HP");
@@ -139,9 +141,9 @@ namespace Seguridad.Logic.Utilidades
                     return string.Empty;
                 return wsSalida;
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                throw new Exception(e.Message);
+                throw;
             }
         }
 
