@@ -150,4 +150,29 @@ public class clsUtilerias
         drp.DataValueField = DataValueField;
         drp.DataBind();
     }
+
+    /// <summary>
+    /// Closes the service clients of a page or control when the request ends. A faulted client, or
+    /// one whose Close fails, is aborted instead.
+    /// </summary>
+    public static void CierraCliente(params object[] clientes)
+    {
+        foreach (object cliente in clientes)
+        {
+            System.ServiceModel.ICommunicationObject canal = cliente as System.ServiceModel.ICommunicationObject;
+            if (canal == null)
+                continue;
+            try
+            {
+                if (canal.State == System.ServiceModel.CommunicationState.Faulted)
+                    canal.Abort();
+                else
+                    canal.Close();
+            }
+            catch
+            {
+                canal.Abort();
+            }
+        }
+    }
 }

@@ -4,7 +4,6 @@ using ixneRa.InterfacesServicesCatalogos;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.ServiceModel;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;
@@ -96,7 +95,7 @@ namespace ixneRa.Garantias
                 }
                 finally
                 {
-                    CierraCliente(rsCreditos);
+                    clsUtilerias.CierraCliente(rsCreditos);
                 }
 
                 Label lblOperaNombre = ((Label)Master.FindControl("lblNomModulo"));
@@ -196,27 +195,8 @@ namespace ixneRa.Garantias
 
         protected override void OnUnload(EventArgs e)
         {
-            CierraCliente(rsCatalogos);
-            CierraCliente(rsGarantias);
+            clsUtilerias.CierraCliente(rsCatalogos, rsGarantias);
             base.OnUnload(e);
-        }
-
-        private static void CierraCliente(object cliente)
-        {
-            ICommunicationObject canal = cliente as ICommunicationObject;
-            if (canal == null)
-                return;
-            try
-            {
-                if (canal.State == CommunicationState.Faulted)
-                    canal.Abort();
-                else
-                    canal.Close();
-            }
-            catch
-            {
-                canal.Abort();
-            }
         }
     }
 }

@@ -271,15 +271,8 @@ namespace ixneRa.Interfaces
         }
         protected override void OnUnload(EventArgs e)
         {
+            clsUtilerias.CierraCliente(rsInterfaces, rscomboInter);
             base.OnUnload(e);
-            CerrarCliente(rsInterfaces);
-            CerrarCliente(rscomboInter);
-        }
-
-        private static void CerrarCliente(System.ServiceModel.ICommunicationObject cliente)
-        {
-            try { cliente.Close(); }
-            catch (Exception) { cliente.Abort(); }
         }
 
         private object ObtenerBitacora()

@@ -15,18 +15,8 @@ namespace ixneRa.Monitoreo
 
         protected override void OnUnload(EventArgs e)
         {
+            clsUtilerias.CierraCliente(rsMonitoreo);
             base.OnUnload(e);
-            var canal = rsMonitoreo as System.ServiceModel.ICommunicationObject;
-            if (canal != null)
-            {
-                if (canal.State == System.ServiceModel.CommunicationState.Faulted)
-                    canal.Abort();
-                else
-                {
-                    try { canal.Close(); }
-                    catch { canal.Abort(); }
-                }
-            }
         }
 
         protected void Page_Load(object sender, EventArgs e)

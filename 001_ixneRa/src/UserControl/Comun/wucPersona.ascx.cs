@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using System.ServiceModel;
 using ixneRa.InterfacesServicesCatalogos;
 using ixneRa.InterfacesServicePersonas;
 
@@ -23,25 +22,8 @@ namespace ixneRa.UserControl.Comun
 
         protected override void OnUnload(EventArgs e)
         {
-            CierraCliente(rsCatalogos as ICommunicationObject);
-            CierraCliente(rsDatosPersona as ICommunicationObject);
+            clsUtilerias.CierraCliente(rsCatalogos, rsDatosPersona);
             base.OnUnload(e);
-        }
-
-        private static void CierraCliente(ICommunicationObject cliente)
-        {
-            if (cliente == null) return;
-            try
-            {
-                if (cliente.State == CommunicationState.Faulted)
-                    cliente.Abort();
-                else
-                    cliente.Close();
-            }
-            catch (Exception)
-            {
-                cliente.Abort();
-            }
         }
 
         protected void ddlFisicaMoral_OnSelectedIndexChanged(object sender, EventArgs e)

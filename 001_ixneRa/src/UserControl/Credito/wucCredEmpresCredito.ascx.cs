@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using System.ServiceModel;
 using ixneRa.CreditoEmpresarialService;
 using ixneRa.InterfacesServicesCatalogos;
 
@@ -23,26 +22,8 @@ namespace ixneRa.UserControl.Credito
 
         protected override void OnUnload(EventArgs e)
         {
-            CierraCliente(rsCreditoEmp as ICommunicationObject);
-            CierraCliente(rsCatalogos as ICommunicationObject);
+            clsUtilerias.CierraCliente(rsCreditoEmp, rsCatalogos);
             base.OnUnload(e);
-        }
-
-        private static void CierraCliente(ICommunicationObject cliente)
-        {
-            if (cliente == null)
-                return;
-            try
-            {
-                if (cliente.State == CommunicationState.Faulted)
-                    cliente.Abort();
-                else
-                    cliente.Close();
-            }
-            catch (Exception)
-            {
-                cliente.Abort();
-            }
         }
 
         private void LlenaCombos()

@@ -64,27 +64,8 @@ namespace ixneRa.UserControl.Credito
 
         protected override void OnUnload(EventArgs e)
         {
+            clsUtilerias.CierraCliente(rsCatalogos, rsCreditHipo);
             base.OnUnload(e);
-            CierraCliente(rsCatalogos);
-            CierraCliente(rsCreditHipo);
-        }
-
-        private static void CierraCliente(object cliente)
-        {
-            System.ServiceModel.ICommunicationObject canal = cliente as System.ServiceModel.ICommunicationObject;
-            if (canal == null)
-                return;
-            try
-            {
-                if (canal.State == System.ServiceModel.CommunicationState.Faulted)
-                    canal.Abort();
-                else
-                    canal.Close();
-            }
-            catch
-            {
-                canal.Abort();
-            }
         }
 
         private void LlenaCombos()

@@ -76,11 +76,10 @@ namespace ixneRa.UserControl.Credito
 
         public ixneRa.InterfacesServicesCatalogos.IinterfacesServicesCatalogos rsCatalogos = new InterfacesServicesCatalogos.IinterfacesServicesCatalogosClient();
 
-        protected void Page_Unload(object sender, EventArgs e)
+        protected override void OnUnload(EventArgs e)
         {
-            var canal = rsCatalogos as System.ServiceModel.ICommunicationObject;
-            if (canal == null) return;
-            if (canal.State == System.ServiceModel.CommunicationState.Faulted) canal.Abort(); else canal.Close();
+            clsUtilerias.CierraCliente(rsCatalogos);
+            base.OnUnload(e);
         }
     }
 }
