@@ -28,7 +28,16 @@ namespace ixneRa.Aval
                 parametros.strDesarrollo = string.Empty;
                 parametros.strTipoNegocio = (Session["negocio"].ToString());
                 // First() throws if the service returns no credit for this ID.
-                InterfacesService.CreditosResult result = (new InterfacesService.IinterfacesServiceClient().ObtieneCreditos(parametros)).ToList().First();
+                InterfacesService.IinterfacesServiceClient rsCreditos = new InterfacesService.IinterfacesServiceClient();
+                InterfacesService.CreditosResult result;
+                try
+                {
+                    result = rsCreditos.ObtieneCreditos(parametros).ToList().First();
+                }
+                finally
+                {
+                    clsUtilerias.CierraCliente(rsCreditos);
+                }
 
                 Label lblCabecero = (Label)Master.FindControl("lblNomModulo");
                 lblCabecero.Text = result.iOperacionId.ToString() + "- " + result.vhcNombre;

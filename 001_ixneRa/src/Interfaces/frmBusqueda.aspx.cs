@@ -38,7 +38,15 @@ namespace ixneRa.Interfaces
             busqueda.strDesarrollo = txtDesarrollo.Text;
             busqueda.strTipoNegocio = Session["negocio"].ToString();
 
-            grvCreditos.DataSource = new IinterfacesServiceClient().ObtieneCreditos(busqueda);
+            IinterfacesServiceClient rsCreditos = new IinterfacesServiceClient();
+            try
+            {
+                grvCreditos.DataSource = rsCreditos.ObtieneCreditos(busqueda);
+            }
+            finally
+            {
+                clsUtilerias.CierraCliente(rsCreditos);
+            }
             grvCreditos.DataBind();
         }
     }

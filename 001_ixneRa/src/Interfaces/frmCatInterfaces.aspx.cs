@@ -15,6 +15,12 @@ namespace ixneRa.Interfaces
     {
         public IinterfacesServiceClient rsInterfaces = new IinterfacesServiceClient();
 
+        protected override void OnUnload(EventArgs e)
+        {
+            clsUtilerias.CierraCliente(rsInterfaces);
+            base.OnUnload(e);
+        }
+
         protected void Page_Load(object sender, EventArgs e)
         {
             try
@@ -332,6 +338,10 @@ namespace ixneRa.Interfaces
                 Msg.Text = "OCURRIO UN ERROR EN LA APLICACION ACTUAL, CONTACTE AL ADMINISTRADOR DEL SISTEMA " + ex.ToString();
                 UP_Msg.Update();
             }
+            finally
+            {
+                clsUtilerias.CierraCliente(rsG);
+            }
         }
 
         private ixneRa.InterfacesServicesCatalogos.Interfaces getEditarInterfaceses()
@@ -382,6 +392,10 @@ namespace ixneRa.Interfaces
             {
                 Msg.Text = "OCURRIO UN ERROR EN LA APLICACION ACTUAL, CONTACTE AL ADMINISTRADOR DEL SISTEMA " + ex.ToString();
                 UP_Msg.Update();
+            }
+            finally
+            {
+                clsUtilerias.CierraCliente(rsAgentesG);
             }
         }
     }

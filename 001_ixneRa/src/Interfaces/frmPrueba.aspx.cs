@@ -56,21 +56,46 @@ namespace ixneRa.Interfaces
 
         private ixneRa.CreditoEmpresarialService.CreditoEmpresarial ObtieneCreditoEmpresarial()
         {
-            return new ixneRa.CreditoEmpresarialService.CreditoEmpresarialServiceClient().ListarCreditoEmpresarial(Convert.ToInt32(Request.QueryString["intCredito"])).FirstOrDefault();
+            ixneRa.CreditoEmpresarialService.CreditoEmpresarialServiceClient rsCreditoEmp = new ixneRa.CreditoEmpresarialService.CreditoEmpresarialServiceClient();
+            try
+            {
+                return rsCreditoEmp.ListarCreditoEmpresarial(Convert.ToInt32(Request.QueryString["intCredito"])).FirstOrDefault();
+            }
+            finally
+            {
+                clsUtilerias.CierraCliente(rsCreditoEmp);
+            }
         }
 
         private ixneRa.InterfaceServiceCreditHipot.CreditoHipotecario ObtieneCreditoHipotecario()
         {
             ixneRa.InterfaceServiceCreditHipot.CreditoHipotecario credHipo = new ixneRa.InterfaceServiceCreditHipot.CreditoHipotecario();
             credHipo.iOperacionId = Convert.ToInt32(Request.QueryString["intCredito"]);
-            return new ixneRa.InterfaceServiceCreditHipot.IinterfacesServiceCreditHipotClient().ListarCreditHipotecario(credHipo).FirstOrDefault();
+            ixneRa.InterfaceServiceCreditHipot.IinterfacesServiceCreditHipotClient rsCreditHipo = new ixneRa.InterfaceServiceCreditHipot.IinterfacesServiceCreditHipotClient();
+            try
+            {
+                return rsCreditHipo.ListarCreditHipotecario(credHipo).FirstOrDefault();
+            }
+            finally
+            {
+                clsUtilerias.CierraCliente(rsCreditHipo);
+            }
         }
 
         protected void btnGuardaPersona_Click(object sender, EventArgs e)
         {
             if (!Page.IsValid || Request.QueryString["intPersona"] == null)
                 return;
-            ixneRa.InterfacesServicePersonas.ServiceResult resultado = new ixneRa.InterfacesServicePersonas.IinterfacesServicePersonasClient().InsertaDatosPersonas(wucPersonaPromocion1.ObtieneDatos(), Convert.ToInt16(Session["sintDepartamentoID"]));
+            ixneRa.InterfacesServicePersonas.IinterfacesServicePersonasClient rsDatosPersona = new ixneRa.InterfacesServicePersonas.IinterfacesServicePersonasClient();
+            ixneRa.InterfacesServicePersonas.ServiceResult resultado;
+            try
+            {
+                resultado = rsDatosPersona.InsertaDatosPersonas(wucPersonaPromocion1.ObtieneDatos(), Convert.ToInt16(Session["sintDepartamentoID"]));
+            }
+            finally
+            {
+                clsUtilerias.CierraCliente(rsDatosPersona);
+            }
             MuestraMensaje(resultado.ServiceOk ? "Se guardaron los datos del cliente" : resultado.ErrorMessage, resultado.ServiceOk ? (short)1 : (short)2);
         }
 

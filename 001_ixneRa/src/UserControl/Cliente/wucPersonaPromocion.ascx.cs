@@ -16,6 +16,12 @@ namespace ixneRa.UserControl.Cliente
         public ixneRa.InterfacesServicePersonas.IinterfacesServiceDomicilio rsDomicilio = new IinterfacesServiceDomicilioClient();
         public ixneRa.InterfacesServicePersonas.IinterfacesServicePersonas rsDatosPersona = new ixneRa.InterfacesServicePersonas.IinterfacesServicePersonasClient();
 
+        protected override void OnUnload(EventArgs e)
+        {
+            clsUtilerias.CierraCliente(rsCatalogos, rsDomicilio, rsDatosPersona);
+            base.OnUnload(e);
+        }
+
         #endregion
         #region "Eventos"
         public delegate void getRegistroEventHandler(string mensaje, short sintTipo);

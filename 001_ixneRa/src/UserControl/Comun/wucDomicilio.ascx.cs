@@ -17,6 +17,12 @@ namespace ixneRa.UserControl.Comun
     {
         public ixneRa.InterfacesServicesCatalogos.IinterfacesServicesCatalogos rsCatalogos = new ixneRa.InterfacesServicesCatalogos.IinterfacesServicesCatalogosClient();
 
+        protected override void OnUnload(EventArgs e)
+        {
+            clsUtilerias.CierraCliente(rsCatalogos);
+            base.OnUnload(e);
+        }
+
         #region "Eventos"
         public delegate void getRegistroEventHandler();
         public event getRegistroEventHandler getRegistroEvent;

@@ -18,6 +18,12 @@ namespace ixneRa.UserControl.Grantia
         public IinterfacesServicesCatalogos rsCatalogos = new IinterfacesServicesCatalogosClient();
         public IinterfacesServiceGarantia rsGarantias = new IinterfacesServiceGarantiaClient();
 
+        protected override void OnUnload(EventArgs e)
+        {
+            clsUtilerias.CierraCliente(rsCatalogos, rsGarantias);
+            base.OnUnload(e);
+        }
+
         #region Variables Globales
         public int? iGarantiasId
         {

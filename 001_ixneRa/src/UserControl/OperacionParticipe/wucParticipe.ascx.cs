@@ -21,6 +21,12 @@ namespace ixneRa.UserControl.OperacionParticipe
         public ixneRa.InterfacesServicePersonas.IinterfacesServicePersonas rsDatosPersona = new ixneRa.InterfacesServicePersonas.IinterfacesServicePersonasClient();
         public ixneRa.InterfaceServicesAvales.IinterfacesServiceAval rsAvales = new ixneRa.InterfaceServicesAvales.IinterfacesServiceAvalClient();
 
+        protected override void OnUnload(EventArgs e)
+        {
+            clsUtilerias.CierraCliente(rsCatalogos, rsDatosPersona, rsAvales);
+            base.OnUnload(e);
+        }
+
         #region "Eventos"
         public event BotonCerrar BotonCerrarEvent;
         public event BotonInserta BotonInsertaEvent;
