@@ -34,6 +34,8 @@ namespace ixneRa.Tests.Seguridad
 
             Assert.False(usuarios.EsPasswordCorrecto(u.intUsuarioID, clsEncriptacion.CifraPassword(Clave)));
             Assert.True(usuarios.EsPasswordCorrecto(u.intUsuarioID, clsEncriptacion.CifraPassword("Otra7Clave")));
+            // El mensaje a PELNELOR lleva 16 caracteres cifrados: uno más largo no se envía
+            Assert.Throws<System.ArgumentException>(() => clsEncriptacion.CifraPassword("Diecisiete7Letras"));
         }
 
         [Fact]

@@ -49,6 +49,9 @@ namespace ixneRa.Tests.Seguridad
 
             Assert.Equal(new[] { 0, 0 }, manejo.GuardarRolesSistema(s, new short[0], new[] { r2 }, Sie.Datos));
             Assert.Equal(new[] { r1 }, manejo.GetRolesPorSistema(s).Select(r => r.sintRolID));
+            Assert.Null(manejo.GetRolSistema(r2, s));
+            Assert.Equal(-1, new clsPlantillaRolDA().RealizarOperacionPlantillaRol(clsPlantillaRolDA.OperacionPlantillasRol.INSERTAR,
+                new global::Seguridad.DataAccess.Linq.Perfiles.tbl_REL_PlantillaRol { sintPlantillaID = short.MaxValue, intRolSistemaID = rs1 }, Sie.Datos));
             Assert.Equal(1, manejo.RealizarOperacionRolSistema(clsRolSistemaDA.OperacionRolesSistema.ELIMINAR, manejo.GetRolSistema(r1, s), Sie.Datos));
             Assert.Null(manejo.GetRolesPorSistema(s));
         }

@@ -42,6 +42,9 @@ namespace ixneRa.Tests.Seguridad
             Assert.Equal(new[] { a[1], a[2] }, permisos.GetPermisos(s, -1, "", -1).Select(p => p.intPermisoID));
             Assert.Equal(2, permisos.GetPermisos(s, (short)a[1], "", -1).Count);
             Assert.Equal(a[2], permisos.GetPermisos(-1, -1, "Pagina" + sufijo, 10).Single().intPermisoID);
+            // El tipo de objeto también filtra con sistema y padre, y con sistema y objeto
+            Assert.Equal(new[] { a[2] }, permisos.GetPermisos(s, (short)a[1], "", 10).Select(p => p.intPermisoID));
+            Assert.Equal(new[] { a[1] }, permisos.GetPermisos(s, -1, sufijo, 1).Select(p => p.intPermisoID));
             Assert.Contains(permisos.GetPermisoSistema(s), p => p.IntPermisoID == a[2] && p.VchObjeto == "Pagina" + sufijo + " - Permisos " + sufijo);
             Assert.Contains(permisos.GetPermisoSistema(), p => p.IntPermisoID == a[2] && p.SintObjetoPadre == a[1]);
             Assert.Contains(permisos.GetPermisos(true), p => p.intPermisoID == a[1]);

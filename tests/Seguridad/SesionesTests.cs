@@ -55,6 +55,7 @@ namespace ixneRa.Tests.Seguridad
             Assert.Null(manejo.ValidarSesion(token, u, s, Sie.Ip));
             Assert.False(manejo.ExisteSesionAbiertaUsuarioSistemaToken(u, s, token.ToString()));
             Assert.Null(manejo.ObtenerSesionesPorUsuarioSistema(u));
+            Assert.Null(manejo.ObtieneSesionPorUsuarioSistema(u, s));
         }
 
         [Fact]

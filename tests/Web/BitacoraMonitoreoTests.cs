@@ -13,8 +13,12 @@ namespace ixneRa.Tests.Web
         {
             string usuario = "u" + DatosWeb.Sufijo();
             var fecha = new DateTime(2100 + new Random().Next(800), 3, 15);
-            int id = Convert.ToInt32(Sihcei.Escalar("INSERT INTO tbl_BitacoraInterfaces (intInterfaceid, datFechaCorte, vchUsuario, datFecha, intRegistros, txtLayout) VALUES (1, @p0, @p1, GETDATE(), 2, @p2); SELECT SCOPE_IDENTITY()",
-                fecha, usuario, "1|PRIMERA\r2|SEGUNDA"));
+            const string alta = "INSERT INTO tbl_BitacoraInterfaces (intInterfaceid, datFechaCorte, vchUsuario, datFecha, intRegistros, txtLayout) VALUES (1, @p0, @p1, GETDATE(), 2, @p2); SELECT SCOPE_IDENTITY()";
+            int id = Convert.ToInt32(Sihcei.Escalar(alta, fecha, usuario, "1|PRIMERA\r2|SEGUNDA"));
+            // Diez más del mismo corte, con los saltos CRLF con que la ejecución de interfaces guarda el layout, y una de otro corte
+            for (int i = 0; i < 10; i++)
+                Sihcei.Escalar(alta, fecha, usuario, "1|PRIMERA\r\n2|SEGUNDA");
+            int otroCorte = Convert.ToInt32(Sihcei.Escalar(alta, fecha.AddDays(1), usuario, ""));
             string negocio = (string)Sihcei.Escalar("SELECT chNegocio FROM tbl_Interfaces WHERE intInterfaceid = 1");
 
             Navegador nav = DatosWeb.Entra();
@@ -22,12 +26,18 @@ namespace ixneRa.Tests.Web
             nav.Post(new Dictionary<string, string> { { "ddlNegocio", negocio } }, target: "ddlNegocio");
             nav.Post(new Dictionary<string, string> { { "dllLayout", "1" } }, target: "dllLayout");
             nav.Post(new Dictionary<string, string> { { "FechaCorte", fecha.ToString("dd/MM/yyyy") } }, "ConsultaLayout");
-            Assert.Contains(" " + id + " ", nav.Texto);
             Assert.Contains(usuario, nav.Texto);
+            // La página 2 y el cambio de registros por página siguen en la consulta filtrada
+            nav.Post(target: "lnkSiguiente");
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(nav.Html, "value=\"Descargar\""));
+            Assert.Contains(" " + id + " ", nav.Texto);
+            nav.Post(new Dictionary<string, string> { { "ddlPageSize", "50" } }, target: "ddlPageSize");
+            Assert.Equal(11, System.Text.RegularExpressions.Regex.Matches(nav.Html, "value=\"Descargar\"").Count);
+            Assert.DoesNotContain(" " + otroCorte + " ", nav.Texto);
 
             nav.Post(boton: "GV_Catalogos$ctl02$btnExportText");
             string src = System.Text.RegularExpressions.Regex.Match(nav.Html, "<iframe[^>]*src=\"([^\"]*)\"").Groups[1].Value;
-            Assert.EndsWith(id + "&amp;tipo=.txt", src);
+            Assert.EndsWith(id + 10 + "&amp;tipo=.txt", src);
             nav.Get(new Uri(new Uri(nav.Url), System.Net.WebUtility.HtmlDecode(src)).ToString());
             Assert.Equal("1|PRIMERA\n2|SEGUNDA\n", Encoding.UTF8.GetString(nav.Bytes));
         }
@@ -47,6 +57,9 @@ namespace ixneRa.Tests.Web
             Assert.Contains("100.00 100.00 100.00 100.00 3", System.Text.RegularExpressions.Regex.Replace(mov, "\\s+", " "));
             // La columna Categoria, sólo en la tabla de créditos individuales (la única que la llena)
             Assert.Single(System.Text.RegularExpressions.Regex.Matches(nav.Html, "<th[^>]*>Categoria</th>"));
+            // Una fecha ilegible se avisa en la página
+            nav.Post(new Dictionary<string, string> { { "txtFecha", "31/31/2020" } }, "btnBusca");
+            Assert.Contains(nav.Alertas, a => a.StartsWith("Ocurrio un error"));
         }
     }
 }

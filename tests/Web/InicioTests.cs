@@ -25,6 +25,16 @@ namespace ixneRa.Tests.Web
             }
         }
 
+        // Sin sesión, una página del menú sólo avisa que la sesión caducó
+        [Fact]
+        public void PaginaSinSesionSoloAvisa()
+        {
+            var nav = new Navegador();
+            nav.Get("Interfaces/frmCatInterfaces.aspx");
+            Assert.Equal(new[] { "La Session ha caducado o es Invalida." }, nav.Alertas);
+            Assert.DoesNotContain("GV_Catalogos", nav.Html);
+        }
+
         [Fact]
         public void ClaveEquivocadaMuestraElRechazo()
         {
