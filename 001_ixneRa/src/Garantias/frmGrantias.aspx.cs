@@ -87,7 +87,16 @@ namespace ixneRa.Garantias
                 cbusquedaCredit.strDesarrollo = string.Empty;
                 cbusquedaCredit.strTipoNegocio = Session["negocio"].ToString();
 
-                ixneRa.InterfacesService.CreditosResult cresult = new ixneRa.InterfacesService.IinterfacesServiceClient().ObtieneCreditos(cbusquedaCredit).ToList().First();
+                ixneRa.InterfacesService.IinterfacesServiceClient rsCreditos = new ixneRa.InterfacesService.IinterfacesServiceClient();
+                ixneRa.InterfacesService.CreditosResult cresult;
+                try
+                {
+                    cresult = rsCreditos.ObtieneCreditos(cbusquedaCredit).ToList().First();
+                }
+                finally
+                {
+                    clsUtilerias.CierraCliente(rsCreditos);
+                }
 
                 Label lblOperaNombre = ((Label)Master.FindControl("lblNomModulo"));
 
@@ -182,6 +191,12 @@ namespace ixneRa.Garantias
             iGarantiasId = 0;
             wucGarantiaCredito1.LimpiaDatos();
             mdlDatosGarantia.Show();
+        }
+
+        protected override void OnUnload(EventArgs e)
+        {
+            clsUtilerias.CierraCliente(rsCatalogos, rsGarantias);
+            base.OnUnload(e);
         }
     }
 }

@@ -13,6 +13,12 @@ namespace ixneRa.Monitoreo
     {
         IMonitoreoDatosService rsMonitoreo = new MonitoreoDatosServiceClient();
 
+        protected override void OnUnload(EventArgs e)
+        {
+            clsUtilerias.CierraCliente(rsMonitoreo);
+            base.OnUnload(e);
+        }
+
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
@@ -26,9 +32,9 @@ namespace ixneRa.Monitoreo
 
         protected void btnBusca_Click1(object sender, EventArgs e)
         {
-            var Listado= rsMonitoreo.ListadoMonitoreo(Convert.ToDateTime(txtFecha.Text)).ToList();
             try
             {
+                var Listado= rsMonitoreo.ListadoMonitoreo(Convert.ToDateTime(txtFecha.Text)).ToList();
                 grvPersonas.DataSource = Listado;
                 grvPersonas.DataBind();
                 grvEjec.DataSource = Listado;

@@ -20,6 +20,12 @@ namespace ixneRa.UserControl.Comun
             
         }
 
+        protected override void OnUnload(EventArgs e)
+        {
+            clsUtilerias.CierraCliente(rsCatalogos, rsDatosPersona);
+            base.OnUnload(e);
+        }
+
         protected void ddlFisicaMoral_OnSelectedIndexChanged(object sender, EventArgs e)
         {
             if (ddlFisicaMoral.SelectedValue == "2")

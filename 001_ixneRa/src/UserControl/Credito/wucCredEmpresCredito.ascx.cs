@@ -20,6 +20,12 @@ namespace ixneRa.UserControl.Credito
             }
         }
 
+        protected override void OnUnload(EventArgs e)
+        {
+            clsUtilerias.CierraCliente(rsCreditoEmp, rsCatalogos);
+            base.OnUnload(e);
+        }
+
         private void LlenaCombos()
         {
             ddlDestinoCredito.DataSource = (rsCatalogos.ListaDestinoCredito());

@@ -62,6 +62,12 @@ namespace ixneRa.UserControl.Credito
             }
         }
 
+        protected override void OnUnload(EventArgs e)
+        {
+            clsUtilerias.CierraCliente(rsCatalogos, rsCreditHipo);
+            base.OnUnload(e);
+        }
+
         private void LlenaCombos()
         {
             ddlDestinoCredito.DataSource = rsCatalogos.ListaDestinoCredito();

@@ -9,6 +9,8 @@ namespace ixneRa.UserControl.Credito
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (IsPostBack) return;
+
             ddlReestructura.DataSource = rsCatalogos.ListaReestructura();
             ddlReestructura.DataTextField = "vchInterface";
             ddlReestructura.DataValueField = "intInterfaceid";
@@ -73,5 +75,11 @@ namespace ixneRa.UserControl.Credito
         }
 
         public ixneRa.InterfacesServicesCatalogos.IinterfacesServicesCatalogos rsCatalogos = new InterfacesServicesCatalogos.IinterfacesServicesCatalogosClient();
+
+        protected override void OnUnload(EventArgs e)
+        {
+            clsUtilerias.CierraCliente(rsCatalogos);
+            base.OnUnload(e);
+        }
     }
 }
