@@ -298,7 +298,7 @@ namespace ixneRa.Interfaces
                 }
             }
             else
-                FechaToma = Convert.ToDateTime(DateTime.Now);
+                FechaToma = DateTime.Now;
             ViewState["Negocio"] = negocio;
             ViewState["LayoutId"] = LayoutId;
             ViewState["FechaToma"] = FechaToma;
@@ -308,29 +308,29 @@ namespace ixneRa.Interfaces
             // one, so later queries do not add them again.
             if(GV_Catalogos.Columns.Count ==1)
             {
-                BoundField colUnidade = new BoundField();
-                colUnidade.DataField = "intBitDetID";
-                colUnidade.HeaderText = "ID";
-                 colUnidade.HeaderStyle.Width = Unit.Pixel(45);
-                            colUnidade.ControlStyle.Width = Unit.Pixel(45);
-                BoundField colGrupo = new BoundField();
-                colGrupo.DataField = "Layout";
-                colGrupo.HeaderText = "Layout";
-                            colGrupo.HeaderStyle.Width = Unit.Pixel(500);
-                            colGrupo.ControlStyle.Width = Unit.Pixel(500);
-                BoundField colPiscina = new BoundField();
-                colPiscina.DataField = "Usuario";
-                colPiscina.HeaderText = "Usuario";
-                            colPiscina.HeaderStyle.Width = Unit.Pixel(250);
-                            colPiscina.ControlStyle.Width = Unit.Pixel(250);
+                BoundField colId = new BoundField();
+                colId.DataField = "intBitDetID";
+                colId.HeaderText = "ID";
+                 colId.HeaderStyle.Width = Unit.Pixel(45);
+                            colId.ControlStyle.Width = Unit.Pixel(45);
+                BoundField colLayout = new BoundField();
+                colLayout.DataField = "Layout";
+                colLayout.HeaderText = "Layout";
+                            colLayout.HeaderStyle.Width = Unit.Pixel(500);
+                            colLayout.ControlStyle.Width = Unit.Pixel(500);
+                BoundField colUsuario = new BoundField();
+                colUsuario.DataField = "Usuario";
+                colUsuario.HeaderText = "Usuario";
+                            colUsuario.HeaderStyle.Width = Unit.Pixel(250);
+                            colUsuario.ControlStyle.Width = Unit.Pixel(250);
                 BoundField colFecha = new BoundField();
                 colFecha.DataField = "Fecha";
                 colFecha.HeaderText = "Fecha";
                             colFecha.HeaderStyle.Width = Unit.Pixel(50);
                             colFecha.ControlStyle.Width = Unit.Pixel(50);
-                GV_Catalogos.Columns.Add(colUnidade);
-                GV_Catalogos.Columns.Add(colGrupo);
-                GV_Catalogos.Columns.Add(colPiscina);
+                GV_Catalogos.Columns.Add(colId);
+                GV_Catalogos.Columns.Add(colLayout);
+                GV_Catalogos.Columns.Add(colUsuario);
                 GV_Catalogos.Columns.Add(colFecha);
             }
             GV_Catalogos.DataBind();
