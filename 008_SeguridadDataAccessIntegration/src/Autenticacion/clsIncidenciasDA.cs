@@ -44,7 +44,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception exception)
             {
-                var trace = new System.Diagnostics.StackTrace(exception);
                 throw new Exception(exception.Message);
             }
         }

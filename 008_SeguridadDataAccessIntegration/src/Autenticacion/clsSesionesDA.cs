@@ -53,7 +53,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception exception)
             {
-                var trace = new System.Diagnostics.StackTrace(exception);
                 throw new Exception(exception.Message);
             }
         }
@@ -92,7 +91,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception exception)
             {
-                var trace = new System.Diagnostics.StackTrace(exception);
                 throw new Exception(exception.Message);
             }
         }
@@ -113,7 +111,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception exception)
             {
-                var trace = new System.Diagnostics.StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return result;
@@ -151,7 +148,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception exception)
             {
-                var trace = new System.Diagnostics.StackTrace(exception);
                 throw new Exception(exception.Message);
             }
         }
@@ -178,7 +174,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception exception)
             {
-                var trace = new System.Diagnostics.StackTrace(exception);
                 throw new Exception(exception.Message);
             }
 

@@ -42,7 +42,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception ex)
             {
-                StackTrace st = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
 
@@ -68,7 +67,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             catch (Exception ex)
             {
                 lstSistemas = new List<Seguridad.DataAccess.Linq.Perfiles.tbl_CAT_Sistemas>();
-                StackTrace st = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
 
@@ -95,7 +93,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception ex)
             {
-                StackTrace st = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
 
@@ -122,7 +119,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception ex)
             {
-                StackTrace st = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
 
@@ -151,7 +147,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception ex)
             {
-                StackTrace st = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
 

@@ -122,7 +122,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception ex)
             {
-                StackTrace stackTrace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
 
@@ -152,7 +151,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception ex)
             {
-                StackTrace stackTrace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
 
@@ -184,7 +182,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception ex)
             {
-                StackTrace stackTrace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
 
@@ -213,7 +210,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception ex)
             {
-                StackTrace stackTrace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
         }
@@ -263,7 +259,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             catch (Exception ex)
             {
                 lstUsuarios = new List<tbl_CAT_Usuarios>();
-                StackTrace stackTrace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return lstUsuarios;
@@ -301,7 +296,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception ex)
             {
-                StackTrace stackTrace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
 
@@ -342,7 +336,6 @@ namespace Seguridad.DataAccessIntegration.Autenticacion
             }
             catch (Exception ex)
             {
-                StackTrace stackTrace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return datosUsuario;

@@ -42,7 +42,6 @@ namespace Seguridad.DataAccessIntegration.Autorizacion
             }
             catch (Exception ex)
             {
-                StackTrace trace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return resultado;
@@ -182,7 +181,6 @@ namespace Seguridad.DataAccessIntegration.Autorizacion
             }
             catch (Exception ex)
             {
-                StackTrace trace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return result;
@@ -217,7 +215,6 @@ namespace Seguridad.DataAccessIntegration.Autorizacion
             }
             catch (Exception ex)
             {
-                StackTrace trace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return result;
@@ -261,7 +258,6 @@ namespace Seguridad.DataAccessIntegration.Autorizacion
             }
             catch (Exception ex)
             {
-                StackTrace trace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return result;
@@ -278,7 +274,6 @@ namespace Seguridad.DataAccessIntegration.Autorizacion
             }
             catch (Exception ex)
             {
-                StackTrace trace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return resultado;
@@ -303,7 +298,6 @@ namespace Seguridad.DataAccessIntegration.Autorizacion
             }
             catch (Exception ex)
             {
-                StackTrace trace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return result;
@@ -330,7 +324,6 @@ namespace Seguridad.DataAccessIntegration.Autorizacion
             }
             catch (Exception ex)
             {
-                StackTrace trace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return result;
@@ -355,7 +348,6 @@ namespace Seguridad.DataAccessIntegration.Autorizacion
             }
             catch (Exception ex)
             {
-                StackTrace trace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return resultado;
@@ -375,7 +367,6 @@ namespace Seguridad.DataAccessIntegration.Autorizacion
             }
             catch (Exception ex)
             {
-                StackTrace trace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return result;
@@ -395,7 +386,6 @@ namespace Seguridad.DataAccessIntegration.Autorizacion
             }
             catch (Exception ex)
             {
-                StackTrace trace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return result;

@@ -54,7 +54,6 @@ namespace Seguridad.DataAccessIntegration.Autorizacion
             }
             catch (Exception ex)
             {
-                StackTrace trace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return bCorrecto;

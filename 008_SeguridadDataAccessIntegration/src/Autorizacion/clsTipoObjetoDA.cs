@@ -30,7 +30,6 @@ namespace Seguridad.DataAccessIntegration.Autorizacion {
                 dbAutorizacion.stpOperacionesTiposObjeto(intOperacion, tipo.sintTipoObjetoID, tipo.vchDescripcion, tipo.vchNombre, tipo.bitEstatus, datos.UsuarioID, datos.StrIP, ref id);
             }
             catch (Exception ex) {
-                StackTrace trace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return id;
@@ -47,7 +46,6 @@ namespace Seguridad.DataAccessIntegration.Autorizacion {
                 if (tipos.Count() > 0) lTiposObjeto = tipos.ToList();
             }
             catch (Exception ex) {
-                StackTrace trace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return lTiposObjeto;
@@ -64,7 +62,6 @@ namespace Seguridad.DataAccessIntegration.Autorizacion {
                 if (tipos.Count() > 0) lTiposObjeto = tipos.ToList();
             }
             catch (Exception ex) {
-                StackTrace trace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return lTiposObjeto;

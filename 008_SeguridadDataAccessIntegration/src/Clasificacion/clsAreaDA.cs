@@ -49,7 +49,6 @@ namespace Seguridad.DataAccessIntegration.Clasificacion
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return registroAfectado;
@@ -73,7 +72,6 @@ namespace Seguridad.DataAccessIntegration.Clasificacion
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
 
@@ -100,7 +98,6 @@ namespace Seguridad.DataAccessIntegration.Clasificacion
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return areas;
@@ -125,7 +122,6 @@ namespace Seguridad.DataAccessIntegration.Clasificacion
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return area;

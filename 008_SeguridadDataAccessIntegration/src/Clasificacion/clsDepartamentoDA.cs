@@ -50,7 +50,6 @@ namespace Seguridad.DataAccessIntegration.Clasificacion
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return registroAfectado;
@@ -74,7 +73,6 @@ namespace Seguridad.DataAccessIntegration.Clasificacion
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
 
@@ -101,7 +99,6 @@ namespace Seguridad.DataAccessIntegration.Clasificacion
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return deptos;
@@ -127,7 +124,6 @@ namespace Seguridad.DataAccessIntegration.Clasificacion
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return deptos;
@@ -152,7 +148,6 @@ namespace Seguridad.DataAccessIntegration.Clasificacion
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return deptos;

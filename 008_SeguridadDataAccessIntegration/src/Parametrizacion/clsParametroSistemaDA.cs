@@ -42,7 +42,6 @@ namespace Seguridad.DataAccessIntegration.Parametrizacion
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return registroAfectado;
@@ -67,7 +66,6 @@ namespace Seguridad.DataAccessIntegration.Parametrizacion
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return parametros;

@@ -54,7 +54,6 @@ namespace Seguridad.DataAccessIntegration.Parametrizacion
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return registroAfectado;

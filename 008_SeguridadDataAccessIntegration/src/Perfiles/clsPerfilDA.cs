@@ -55,7 +55,6 @@ namespace Seguridad.DataAccessIntegration.Perfiles
             }
             catch (Exception ex)
             {
-                var st = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
 
@@ -86,7 +85,6 @@ namespace Seguridad.DataAccessIntegration.Perfiles
             }
             catch (Exception ex)
             {
-                var st = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
 
@@ -110,7 +108,6 @@ namespace Seguridad.DataAccessIntegration.Perfiles
             }
             catch (Exception ex)
             {
-                var st = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
 

@@ -28,7 +28,6 @@ namespace Seguridad.DataAccessIntegration.Perfiles
             }
             catch (Exception ex)
             {
-                StackTrace stTrace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return resultado;

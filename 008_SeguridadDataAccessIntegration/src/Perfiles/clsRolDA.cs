@@ -51,7 +51,6 @@ namespace Seguridad.DataAccessIntegration.Perfiles
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return registroAfectado;
@@ -74,7 +73,6 @@ namespace Seguridad.DataAccessIntegration.Perfiles
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return roles;
@@ -99,7 +97,6 @@ namespace Seguridad.DataAccessIntegration.Perfiles
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return roles;
@@ -132,7 +129,6 @@ namespace Seguridad.DataAccessIntegration.Perfiles
             }
             catch (Exception exception)
             {
-                StackTrace st = new StackTrace(exception);
                 throw new Exception(exception.Message);
             }
             return idrolsistema;

@@ -30,7 +30,6 @@ namespace Seguridad.DataAccessIntegration.Perfiles
             }
             catch (Exception ex)
             {
-                StackTrace stTrace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return resultado;
@@ -52,7 +51,6 @@ namespace Seguridad.DataAccessIntegration.Perfiles
             }
             catch (Exception ex)
             {
-                StackTrace stTrace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return resultado;
@@ -74,7 +72,6 @@ namespace Seguridad.DataAccessIntegration.Perfiles
             }
             catch (Exception ex)
             {
-                StackTrace stTrace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return resultado;
@@ -92,7 +89,6 @@ namespace Seguridad.DataAccessIntegration.Perfiles
             }
             catch(Exception ex)
             {
-                StackTrace stTrace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return resultado;
@@ -110,7 +106,6 @@ namespace Seguridad.DataAccessIntegration.Perfiles
             }
             catch (Exception ex)
             {
-                StackTrace stTrace = new StackTrace(ex);
                 throw new Exception(ex.Message);
             }
             return resultado;

@@ -80,7 +80,6 @@ namespace Seguridad.Logic.Perfiles
             catch (System.Exception e)
             {
 
-                StackTrace trace = new StackTrace(e);
                 throw new System.Exception(e.Message);
             }
 

@@ -41,7 +41,6 @@ namespace Seguridad.Logic.Utilidades
                 }
                 catch (Exception)
                 {
-                    StackTrace V_T1 = new StackTrace(true);
                     throw new Exception("Error de comunicación, no se pudo conectar con el servidor de autenticación, contacte al administrador del sistema.");
                 }
             }
