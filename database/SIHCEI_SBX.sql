@@ -1,4 +1,4 @@
--- SIHCEI_SBX: tables, procedures and functions used by FENNETO.DataAccess (006) through the
+-- SIHCEI_SBX: tables, procedures and functions used by FENNETO.DataAccess through the
 -- connection string SIHCEI_SBXConnectionString. MariaDB 10.11 dialect; loaded by database/create.sh
 -- into a fresh database. Names and parameter names are those the LINQ to SQL contexts bind to.
 --
@@ -44,7 +44,7 @@ END//
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
--- Tables mapped by the 006 contexts (columns and types as their [Column] attributes declare)
+-- Tables mapped by the FENNETO.DataAccess contexts (columns and types as their [Column] attributes declare)
 -- ---------------------------------------------------------------------------------------------
 CREATE TABLE `tbl_CAT_ActividadINEGI` (
   `sintActividadINEGIID` SMALLINT NOT NULL AUTO_INCREMENT,

@@ -1,6 +1,6 @@
 -- dbSIE: tables, stored procedures and functions of the security library
--- (007_SeguridadDataAccessLinq, 008_SeguridadDataAccessIntegration, 009_SeguridadLogic)
--- plus stp_getRolSistema and stp_getListaObjetosPorPerfil of 006's lnqSeguridadDataContext.
+-- (Seguridad.DataAccess.Linq, Seguridad.DataAccessIntegration, Seguridad.Logic)
+-- plus stp_getRolSistema and stp_getListaObjetosPorPerfil of FENNETO.DataAccess's lnqSeguridadDataContext.
 -- MariaDB 10.11, default sql_mode. Loaded by database/create.sh into a fresh database dbSIE.
 -- Names and case as the C# maps them; procedure parameters as the C# names without '@'.
 
@@ -219,7 +219,7 @@ CREATE TABLE tbl_REL_PlantillaRol (
   CONSTRAINT FK_PlantillaRol_RolSistema FOREIGN KEY (intRolSistemaID) REFERENCES tbl_REL_RolSistema (intRolSistemaID)
 );
 
--- Exactly one row. vchSIBAMEX (mapped) and vchPELNELOR (read by 009's socket client) both hold the
+-- Exactly one row. vchSIBAMEX (mapped) and vchPELNELOR (read by Seguridad.Logic's socket client) both hold the
 -- host of the encryption server; intPuerto its port.
 CREATE TABLE tbl_ParametrosGenerales (
   sintParametroID SMALLINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -310,7 +310,7 @@ VALUES
   (5, 'Prueba', 'frmPrueba', '~/Interfaces/frmPrueba.aspx', 0, 0, 10, 5, NULL, 1, 1, NULL);
 
 -- =====================================================================================
--- Functions used by 008's raw SQL
+-- Functions used by Seguridad.DataAccessIntegration's raw SQL
 -- =====================================================================================
 
 DELIMITER $$
@@ -1245,7 +1245,7 @@ BEGIN
   DROP TEMPORARY TABLE tmp_EsFuncionario;
 END$$
 
--- stp_getRolSistema (006): the intRolSistemaID of the user's active profile in the system
+-- stp_getRolSistema (FENNETO.DataAccess): the intRolSistemaID of the user's active profile in the system
 -- (active profile, active role-system link, active role); no row when there is none.
 CREATE PROCEDURE stp_getRolSistema(sintSistemaID SMALLINT, intUsuarioID INT)
   READS SQL DATA
@@ -1260,12 +1260,12 @@ BEGIN
    LIMIT 1;
 END$$
 
--- stp_getListaObjetosPorPerfil (006): the page at vchRuta and the objects under it (active permissions of
+-- stp_getListaObjetosPorPerfil (FENNETO.DataAccess): the page at vchRuta and the objects under it (active permissions of
 -- the page's system), for the profile intPerfilID (= intRolSistemaID, what DatosUsuario.Perfil_Id and
 -- stp_getRolSistema give). vchRuta matches vchPagina with or without the leading '~', case-insensitively,
 -- also when it carries a virtual-directory prefix ('/app/Interfaces/frmBusqueda.aspx').
 -- bObjetoVisible: 1 when the object is assigned (active) to that RolSistema. sintObjetoPadre carries the
--- object's type (tbl_CAT_TiposObjeto id), which is what 001's Permisos.cs switches on; sintOrden 0 when NULL.
+-- object's type (tbl_CAT_TiposObjeto id), which is what ixneRa's Permisos.cs switches on; sintOrden 0 when NULL.
 CREATE PROCEDURE stp_getListaObjetosPorPerfil(intPerfilID INT, vchRuta TEXT)
   READS SQL DATA
 BEGIN

@@ -1,5 +1,5 @@
 // Stand-in for the PELNELOR sign-in/encryption server, which cannot be had here.
-// The security library (009 clsClienteSocket.ConectarEncriptarPELNELOR, called by
+// The security library (Seguridad.Logic clsClienteSocket.ConectarEncriptarPELNELOR, called by
 // clsEncriptacion.CifraPassword) connects over TCP, writes one ASCII message with no
 // length prefix and no terminator ("HP" + 16 obfuscated password characters + 12 'X' +
 // 12 spaces), then does one Read of 34 bytes and keeps the characters after the first 2.

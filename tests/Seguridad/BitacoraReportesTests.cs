@@ -19,7 +19,7 @@ using Sucursal = Seguridad.DataAccess.Linq.Clasificacion.tbl_CAT_Sucursales;
 
 namespace ixneRa.Tests.Seguridad
 {
-    // Parámetros generales, bitácora de errores, los cuatro reportes y los llenados de listas desplegables de 008.
+    // Parámetros generales, bitácora de errores, los cuatro reportes y los llenados de listas desplegables de Seguridad.DataAccessIntegration.
     public class BitacoraReportesTests : PruebaSie
     {
         const string Clave = "Reporte7Clave";

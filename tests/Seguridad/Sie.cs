@@ -14,7 +14,7 @@ using Perfil = Seguridad.DataAccess.Linq.Perfiles.tbl_REL_Perfiles;
 
 namespace ixneRa.Tests.Seguridad
 {
-    // Datos de las pruebas de la librería de seguridad (007-009) contra dbSIE, por el sustituto de SQL Server.
+    // Datos de las pruebas de la librería de seguridad (Seguridad.DataAccess.Linq, Seguridad.DataAccessIntegration, Seguridad.Logic) contra dbSIE, por el sustituto de SQL Server.
     // Todo lo que las pruebas usan lo crean por la propia librería; sólo el paso del tiempo (la fecha de inicio
     // de vigencia del password) se simula con un UPDATE, porque ninguna llamada de la librería la mueve.
     public static class Sie
@@ -25,7 +25,7 @@ namespace ixneRa.Tests.Seguridad
         static readonly Random azar = new Random();
 
         // Bajo xunit, Mono busca applicationSettings junto al ensamblado de entrada (no hay en el dominio de la
-        // prueba): la cadena de dbSIE se toma de la sección de App.config y se da a los Settings de 007.
+        // prueba): la cadena de dbSIE se toma de la sección de App.config y se da a los Settings de Seguridad.DataAccess.Linq.
         static Sie()
         {
             var seccion = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/Seguridad.DataAccess.Properties.Settings");

@@ -5,7 +5,7 @@ using System.Xml;
 namespace ixneRa.Tests.Servicios
 {
     /// <summary>
-    /// Canales WCF hacia los servicios que hospeda el programa de servicios (004), ya iniciado por scripts/start.sh.
+    /// Canales WCF hacia los servicios que hospeda el programa de servicios (FENNETO.IxneRa.TestHost), ya iniciado por scripts/start.sh.
     /// No inicia nada: solo crea el canal, como lo hacen los proxies de la aplicación web.
     /// </summary>
     public static class ServiciosWcf
