@@ -58,8 +58,8 @@ namespace ixneRa.Interfaces
         /// </summary>
         protected void GV_Catalogos_SelectedIndexChanged(object sender, EventArgs e)
         {
-            DropDownList btn = (DropDownList)sender;
-            GV_Catalogos.PageSize = int.Parse(btn.SelectedValue);
+            DropDownList ddlPageSize = (DropDownList)sender;
+            GV_Catalogos.PageSize = int.Parse(ddlPageSize.SelectedValue);
             GV_Catalogos.DataSource = ObtenerBitacora();
             GV_Catalogos.DataBind();
         }
@@ -209,9 +209,9 @@ namespace ixneRa.Interfaces
                 GridViewRow row = (GridViewRow)btn.NamingContainer;
                 // The first data key value is the log entry ID that is sent to
                 // ListarBitacoraInterfaceID.
-                int rowindex = Convert.ToInt32(GV_Catalogos.DataKeys[row.RowIndex].Values[0]);
+                int bitacoraId = Convert.ToInt32(GV_Catalogos.DataKeys[row.RowIndex].Values[0]);
 
-                ixneRa.InterfacesService.BitacoraInterfaces[] bitacora = rsInterfaces.ListarBitacoraInterfaceID(rowindex);
+                ixneRa.InterfacesService.BitacoraInterfaces[] bitacora = rsInterfaces.ListarBitacoraInterfaceID(bitacoraId);
                 MemoryStream ms = GetData(bitacora);
                 String Nombrefile = dllLayout.SelectedItem.Text;
                 Session["GetData"] = null;
@@ -219,7 +219,7 @@ namespace ixneRa.Interfaces
                 // The file name is the selected layout's text followed by the entry ID: a layout
                 // "X" and ID 12 give "X12". Loading the iframe requests the download page, which
                 // is handed the stream through Session["GetData"].
-                iframe.Attributes.Add("src", "../frmDescarga.aspx?nombre=" + Nombrefile + rowindex + "&tipo=" + ".txt");
+                iframe.Attributes.Add("src", "../frmDescarga.aspx?nombre=" + Nombrefile + bitacoraId + "&tipo=" + ".txt");
             }
             else
             {
@@ -246,7 +246,6 @@ namespace ixneRa.Interfaces
         private MemoryStream GetData(ixneRa.InterfacesService.BitacoraInterfaces[] bit)
         {
             MemoryStream memorystream = new MemoryStream();
-            List<string> listcolor = new List<string>();
             try
             {
 
