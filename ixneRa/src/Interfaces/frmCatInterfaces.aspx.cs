@@ -314,13 +314,13 @@ namespace ixneRa.Interfaces
         public void ActualizaRegistro(Object sender, EventArgs e)
         {
             ixneRa.InterfacesServicesCatalogos.Interfaces rs;
-            IinterfacesServiceClient rsG = new IinterfacesServiceClient();
+            IinterfacesServiceClient rsActualiza = new IinterfacesServiceClient();
             ServiceResult result = new ServiceResult();
 
             try
             {
                 rs = getEditarInterfaceses();
-                getValorResult(rsG.ActualizarInterfaces(rs));
+                getValorResult(rsActualiza.ActualizarInterfaces(rs));
 
                 hdnInterfaces.Value = Convert.ToString(rs.intInterfaceid);
 
@@ -340,7 +340,7 @@ namespace ixneRa.Interfaces
             }
             finally
             {
-                clsUtilerias.CierraCliente(rsG);
+                clsUtilerias.CierraCliente(rsActualiza);
             }
         }
 
@@ -374,11 +374,11 @@ namespace ixneRa.Interfaces
             Button btn = (Button)sender;
             GridViewRow row = (GridViewRow)btn.NamingContainer;
             int id = Convert.ToInt32(GV_Catalogos.DataKeys[row.RowIndex].Values[0]);
-            ixneRa.InterfacesService.IinterfacesServiceClient rsAgentesG = new ixneRa.InterfacesService.IinterfacesServiceClient();
+            ixneRa.InterfacesService.IinterfacesServiceClient rsBaja = new ixneRa.InterfacesService.IinterfacesServiceClient();
             ServiceResult result = new ServiceResult();
             try
             {
-                getValorResult(rsAgentesG.BajaInterfaces(id));
+                getValorResult(rsBaja.BajaInterfaces(id));
 
                 hdnInterfaces.Value = Convert.ToString(id);
 
@@ -395,7 +395,7 @@ namespace ixneRa.Interfaces
             }
             finally
             {
-                clsUtilerias.CierraCliente(rsAgentesG);
+                clsUtilerias.CierraCliente(rsBaja);
             }
         }
     }
