@@ -429,6 +429,22 @@ namespace FENNETO.IxneRa.BusinessLogic
             return lstIndustria;
         }
 
+        public List<Interfaces> ListadoSector()
+        {
+            List<Interfaces> lstSector = null;
+            try
+            {
+                lstSector = InterfacesDA.ListadoSector();
+            }
+
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+
+            return lstSector;
+        }
+
         public List<Interfaces> ListadoGradoRiesgo()
         {
             List<Interfaces> lstGradoRiesgo = null;

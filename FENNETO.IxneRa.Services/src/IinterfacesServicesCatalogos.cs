@@ -109,6 +109,9 @@ namespace FENNETO.IxneRa.Services
         List<Interfaces> ListadoIndustria();
 
         [OperationContract]
+        List<Interfaces> ListadoSector();
+
+        [OperationContract]
         List<Interfaces> ListadoGradoRiesgo();
 
         [OperationContract]

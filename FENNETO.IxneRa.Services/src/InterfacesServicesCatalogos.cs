@@ -509,6 +509,20 @@ namespace FENNETO.IxneRa.Services
             return lstIndustrias;
         }
 
+        public List<Interfaces> ListadoSector()
+        {
+            List<Interfaces> lstSectores = null;
+            try
+            {
+                lstSectores = new InterfacesLogicCatalogos().ListadoSector();
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("Error en CatalogosService. ListadoSector: " + ex.Message);
+            }
+            return lstSectores;
+        }
+
         public List<Interfaces> ListadoGradoRiesgo()
         {
             List<Interfaces> lstRiesgos = null;

@@ -10,13 +10,13 @@ namespace ixneRa.Tests.Servicios
     /// <summary>InterfacesServicesCatalogos: las listas de catálogos.</summary>
     public class CatalogosTests
     {
-        // Cada una de las 50 listas del contrato contesta con renglones (el servicio devuelve null si falla)
+        // Cada una de las 51 listas del contrato contesta con renglones (el servicio devuelve null si falla)
         [Fact]
         public void ListasDeCatalogos()
         {
             IinterfacesServicesCatalogos canal = ServiciosWcf.Canal<IinterfacesServicesCatalogos>("InterfacesServicesCatalogos");
             MethodInfo[] listas = typeof(IinterfacesServicesCatalogos).GetMethods().Where(m => m.Name != "ObtineEdoMpoPorCP").ToArray();
-            Assert.Equal(50, listas.Length);
+            Assert.Equal(51, listas.Length);
             string[] fallan = listas.Where(m =>
             {
                 object[] args = m.GetParameters().Select(p => p.ParameterType == typeof(string) ? (object)"06600" : Convert.ChangeType(1, p.ParameterType)).ToArray();

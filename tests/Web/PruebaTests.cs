@@ -43,6 +43,7 @@ namespace ixneRa.Tests.Web
             int credito, persona; string nombre;
             Navegador nav = Abre("E", out credito, out persona, out nombre);
             Assert.Contains("value=\"" + nombre + "\"", nav.Html);
+            Assert.Equal(Convert.ToInt32(Sihcei.Escalar("SELECT COUNT(*) FROM tbl_CAT_Sector")) + 1, nav.Opciones("ddlSectorEconomico").Count);
             // los ejecutivos llegan de fuera del programa; el RFC de una persona moral (negocio empresarial) lleva tres letras
             int ejecutivo = Convert.ToInt32(Sihcei.Escalar("INSERT INTO tbl_CAT_EjecutivosBancarios (vchNombre) VALUES (@p0); SELECT SCOPE_IDENTITY()", "EJECUTIVO " + nombre));
             nav.Get("Interfaces/frmPrueba.aspx?intPersona=" + persona);

@@ -103,6 +103,9 @@ namespace ixneRa.InterfacesServicesCatalogos {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IinterfacesServicesCatalogos/ListadoIndustria", ReplyAction="http://tempuri.org/IinterfacesServicesCatalogos/ListadoIndustriaResponse")]
         Interfaces[] ListadoIndustria();
 
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IinterfacesServicesCatalogos/ListadoSector", ReplyAction="http://tempuri.org/IinterfacesServicesCatalogos/ListadoSectorResponse")]
+        Interfaces[] ListadoSector();
+
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IinterfacesServicesCatalogos/ListadoGradoRiesgo", ReplyAction="http://tempuri.org/IinterfacesServicesCatalogos/ListadoGradoRiesgoResponse")]
         Interfaces[] ListadoGradoRiesgo();
 

@@ -374,6 +374,10 @@ namespace ixneRa.InterfacesServicesCatalogos {
             return base.Channel.ListadoIndustria();
         }
 
+        public Interfaces[] ListadoSector() {
+            return base.Channel.ListadoSector();
+        }
+
         public Interfaces[] ListadoGradoRiesgo() {
             return base.Channel.ListadoGradoRiesgo();
         }

@@ -200,7 +200,7 @@ namespace ixneRa.UserControl.Cliente
                 ddlActividadEconomica.DataValueField = "intInterfaceid";
                 ddlActividadEconomica.DataBind();
 
-                ddlSectorEconomico.DataSource = rsCatalogos.ListaActivides();
+                ddlSectorEconomico.DataSource = rsCatalogos.ListadoSector();
                 ddlSectorEconomico.DataTextField = "vchInterface";
                 ddlSectorEconomico.DataValueField = "intInterfaceid";
                 ddlSectorEconomico.DataBind();
