@@ -75,20 +75,21 @@ public class clsUtilerias
 
     /// <summary>
     /// A valid dd/mm/yyyy value is reordered into yyyymmdd with no separators, and the parts are
-    /// trimmed. With conComillas the result is wrapped in single quotes for direct use in SQL text.
-    /// An invalid value returns the literal NULL.
+    /// trimmed, a one-digit day or month taking a leading zero. With conComillas the result is
+    /// wrapped in single quotes for direct use in SQL text. A blank or invalid value returns the
+    /// literal NULL.
     /// </summary>
     public static string obtieneFechaSQL(string fecha, bool conComillas)
     {
         string resFecha = validaFecha(fecha, "fecha");
-        if (resFecha.Equals("OK"))
+        if (resFecha.Equals("OK") && fecha.Trim() != "")
         {
             fecha = fecha.Trim();
             string[] arrFecha = fecha.Split('/');
             if (conComillas)
-                return "'" + arrFecha[2].Trim() + "" + arrFecha[1].Trim() + "" + arrFecha[0].Trim() +  "'";
+                return "'" + arrFecha[2].Trim() + "" + arrFecha[1].Trim().PadLeft(2, '0') + "" + arrFecha[0].Trim().PadLeft(2, '0') +  "'";
             else
-                return arrFecha[2].Trim() + "" + arrFecha[1].Trim() + "" + arrFecha[0].Trim();
+                return arrFecha[2].Trim() + "" + arrFecha[1].Trim().PadLeft(2, '0') + "" + arrFecha[0].Trim().PadLeft(2, '0');
 
         }
         else

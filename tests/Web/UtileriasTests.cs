@@ -42,12 +42,14 @@ namespace ixneRa.Tests.Web
         {
             Assert.Equal("20210305", clsUtilerias.obtieneFechaSQL("05/03/2021", false));
             Assert.Equal("'20210305'", clsUtilerias.obtieneFechaSQL(" 05/03/2021 ", true));
+            Assert.Equal("20210305", clsUtilerias.obtieneFechaSQL("5/3/2021", false));
         }
 
         [Fact]
         public void FechaSQLInvalidaEsNULL()
         {
             Assert.Equal("NULL", clsUtilerias.obtieneFechaSQL("05/mar/2021", false));
+            Assert.Equal("NULL", clsUtilerias.obtieneFechaSQL("  ", true));
         }
 
         [Fact]
