@@ -209,9 +209,9 @@ namespace FENNETO.DataAccess
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-              
+                throw ex;
             }
             return oList;
         }
